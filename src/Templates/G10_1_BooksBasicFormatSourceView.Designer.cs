@@ -1,0 +1,235 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using VELBELIO.Shared.Controls;
+
+namespace VELBELIO.Sources.Views.Templates
+{
+	[ToolboxItem(false)]
+	internal class G10_1_BooksBasicFormatSourceView : SourceView
+	{
+		private IContainer components;
+		
+		private HintTextBox authorSurnameHintTextBox;
+		private HintTextBox authorForenamesHintTextBox;
+		private HintTextBox authorCredentialsHintTextBox;
+		private HintTextBox authorOtherHintTextBox;
+		private HintTextBox mainTitleHintTextBox;
+		private HintTextBox subtitleHintTextBox;
+		private HintTextBox publisherHintTextBox;
+		private HintTextBox publicationPlaceHintTextBox;
+		private HintTextBox yearHintTextBox;
+		
+		
+		public G10_1_BooksBasicFormatSourceView()
+		{
+			InitializeComponent();
+		}
+		
+		protected override void Dispose(bool disposing) 
+		{
+			if(disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		
+		private void InitializeComponent() 
+		{
+			components = new Container();
+			this.authorSurnameHintTextBox = new HintTextBox(components);
+			this.authorForenamesHintTextBox = new HintTextBox(components);
+			this.authorCredentialsHintTextBox = new HintTextBox(components);
+			this.authorOtherHintTextBox = new HintTextBox(components);
+			this.mainTitleHintTextBox = new HintTextBox(components);
+			this.subtitleHintTextBox = new HintTextBox(components);
+			this.publisherHintTextBox = new HintTextBox(components);
+			this.publicationPlaceHintTextBox = new HintTextBox(components);
+			this.yearHintTextBox = new HintTextBox(components);
+			Label authorSurnameLabel = new Label();
+			Label authorForenamesLabel = new Label();
+			Label authorCredentialsLabel = new Label();
+			Label authorOtherLabel = new Label();
+			Label mainTitleLabel = new Label();
+			Label subtitleLabel = new Label();
+			Label publisherLabel = new Label();
+			Label publicationPlaceLabel = new Label();
+			Label yearLabel = new Label();
+			((ISupportInitialize)(this.bindingSource)).BeginInit();
+			((ISupportInitialize)(this.sources)).BeginInit();
+			this.SuspendLayout();
+			this.bindingSource.DataMember = "G10_1_BooksBasicFormatSource";
+			authorSurnameLabel.AutoSize = true;
+			authorSurnameLabel.Location = new System.Drawing.Point(3, 6);
+			authorSurnameLabel.Name = "authorSurnameLabel";
+			authorSurnameLabel.Size = new System.Drawing.Size(84, 13);
+			authorSurnameLabel.TabIndex = 0;
+			authorSurnameLabel.Text = "&Author surname:";
+			this.authorSurnameHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorSurname", true));
+			this.authorSurnameHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.authorSurnameHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.authorSurnameHintTextBox.HintText = null;
+			this.authorSurnameHintTextBox.LeaveOnEnter = true;
+			this.authorSurnameHintTextBox.Location = new System.Drawing.Point(108, 3);
+			this.authorSurnameHintTextBox.Name = "authorSurnameHintTextBox";
+			this.authorSurnameHintTextBox.ResetTextOnEscape = true;
+			this.authorSurnameHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.authorSurnameHintTextBox.TabIndex = 1;
+			authorForenamesLabel.AutoSize = true;
+			authorForenamesLabel.Location = new System.Drawing.Point(3, 32);
+			authorForenamesLabel.Name = "authorForenamesLabel";
+			authorForenamesLabel.Size = new System.Drawing.Size(99, 13);
+			authorForenamesLabel.TabIndex = 2;
+			authorForenamesLabel.Text = "Author &forename(s):";
+			this.authorForenamesHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorForenames", true));
+			this.authorForenamesHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.authorForenamesHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.authorForenamesHintTextBox.HintText = null;
+			this.authorForenamesHintTextBox.LeaveOnEnter = true;
+			this.authorForenamesHintTextBox.Location = new System.Drawing.Point(108, 29);
+			this.authorForenamesHintTextBox.Name = "authorForenamesHintTextBox";
+			this.authorForenamesHintTextBox.ResetTextOnEscape = true;
+			this.authorForenamesHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.authorForenamesHintTextBox.TabIndex = 3;
+			authorCredentialsLabel.AutoSize = true;
+			authorCredentialsLabel.Location = new System.Drawing.Point(3, 58);
+			authorCredentialsLabel.Name = "authorCredentialsLabel";
+			authorCredentialsLabel.Size = new System.Drawing.Size(95, 13);
+			authorCredentialsLabel.TabIndex = 4;
+			authorCredentialsLabel.Text = "Author cre&dentials:";
+			this.authorCredentialsHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorCredentials", true));
+			this.authorCredentialsHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.authorCredentialsHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.authorCredentialsHintTextBox.HintText = null;
+			this.authorCredentialsHintTextBox.LeaveOnEnter = true;
+			this.authorCredentialsHintTextBox.Location = new System.Drawing.Point(108, 55);
+			this.authorCredentialsHintTextBox.Name = "authorCredentialsHintTextBox";
+			this.authorCredentialsHintTextBox.ResetTextOnEscape = true;
+			this.authorCredentialsHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.authorCredentialsHintTextBox.TabIndex = 5;
+			authorOtherLabel.AutoSize = true;
+			authorOtherLabel.Location = new System.Drawing.Point(3, 84);
+			authorOtherLabel.Name = "authorOtherLabel";
+			authorOtherLabel.Size = new System.Drawing.Size(80, 13);
+			authorOtherLabel.TabIndex = 6;
+			authorOtherLabel.Text = "Other a&uthor(s):";
+			this.authorOtherHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorOther", true));
+			this.authorOtherHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.authorOtherHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.authorOtherHintTextBox.HintText = null;
+			this.authorOtherHintTextBox.LeaveOnEnter = true;
+			this.authorOtherHintTextBox.Location = new System.Drawing.Point(108, 81);
+			this.authorOtherHintTextBox.Name = "authorOtherHintTextBox";
+			this.authorOtherHintTextBox.ResetTextOnEscape = true;
+			this.authorOtherHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.authorOtherHintTextBox.TabIndex = 7;
+			mainTitleLabel.AutoSize = true;
+			mainTitleLabel.Location = new System.Drawing.Point(3, 110);
+			mainTitleLabel.Name = "mainTitleLabel";
+			mainTitleLabel.Size = new System.Drawing.Size(52, 13);
+			mainTitleLabel.TabIndex = 8;
+			mainTitleLabel.Text = "Main &title:";
+			this.mainTitleHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "MainTitle", true));
+			this.mainTitleHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.mainTitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.mainTitleHintTextBox.HintText = null;
+			this.mainTitleHintTextBox.LeaveOnEnter = true;
+			this.mainTitleHintTextBox.Location = new System.Drawing.Point(108, 107);
+			this.mainTitleHintTextBox.Name = "mainTitleHintTextBox";
+			this.mainTitleHintTextBox.ResetTextOnEscape = true;
+			this.mainTitleHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.mainTitleHintTextBox.TabIndex = 9;
+			subtitleLabel.AutoSize = true;
+			subtitleLabel.Location = new System.Drawing.Point(3, 136);
+			subtitleLabel.Name = "subtitleLabel";
+			subtitleLabel.Size = new System.Drawing.Size(45, 13);
+			subtitleLabel.TabIndex = 10;
+			subtitleLabel.Text = "Su&btitle:";
+			this.subtitleHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "Subtitle", true));
+			this.subtitleHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.subtitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.subtitleHintTextBox.HintText = null;
+			this.subtitleHintTextBox.LeaveOnEnter = true;
+			this.subtitleHintTextBox.Location = new System.Drawing.Point(108, 133);
+			this.subtitleHintTextBox.Name = "subtitleHintTextBox";
+			this.subtitleHintTextBox.ResetTextOnEscape = true;
+			this.subtitleHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.subtitleHintTextBox.TabIndex = 11;
+			publisherLabel.AutoSize = true;
+			publisherLabel.Location = new System.Drawing.Point(3, 162);
+			publisherLabel.Name = "publisherLabel";
+			publisherLabel.Size = new System.Drawing.Size(53, 13);
+			publisherLabel.TabIndex = 12;
+			publisherLabel.Text = "&Publisher:";
+			this.publisherHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "Publisher", true));
+			this.publisherHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.publisherHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.publisherHintTextBox.HintText = null;
+			this.publisherHintTextBox.LeaveOnEnter = true;
+			this.publisherHintTextBox.Location = new System.Drawing.Point(108, 159);
+			this.publisherHintTextBox.Name = "publisherHintTextBox";
+			this.publisherHintTextBox.ResetTextOnEscape = true;
+			this.publisherHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.publisherHintTextBox.TabIndex = 13;
+			publicationPlaceLabel.AutoSize = true;
+			publicationPlaceLabel.Location = new System.Drawing.Point(3, 188);
+			publicationPlaceLabel.Name = "publicationPlaceLabel";
+			publicationPlaceLabel.Size = new System.Drawing.Size(91, 13);
+			publicationPlaceLabel.TabIndex = 14;
+			publicationPlaceLabel.Text = "Publ&ication place:";
+			this.publicationPlaceHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "PublicationPlace", true));
+			this.publicationPlaceHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.publicationPlaceHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.publicationPlaceHintTextBox.HintText = null;
+			this.publicationPlaceHintTextBox.LeaveOnEnter = true;
+			this.publicationPlaceHintTextBox.Location = new System.Drawing.Point(108, 185);
+			this.publicationPlaceHintTextBox.Name = "publicationPlaceHintTextBox";
+			this.publicationPlaceHintTextBox.ResetTextOnEscape = true;
+			this.publicationPlaceHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.publicationPlaceHintTextBox.TabIndex = 15;
+			yearLabel.AutoSize = true;
+			yearLabel.Location = new System.Drawing.Point(3, 214);
+			yearLabel.Name = "yearLabel";
+			yearLabel.Size = new System.Drawing.Size(32, 13);
+			yearLabel.TabIndex = 16;
+			yearLabel.Text = "&Year:";
+			this.yearHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "Year", true));
+			this.yearHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.yearHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+			this.yearHintTextBox.HintText = null;
+			this.yearHintTextBox.LeaveOnEnter = true;
+			this.yearHintTextBox.Location = new System.Drawing.Point(108, 211);
+			this.yearHintTextBox.Name = "yearHintTextBox";
+			this.yearHintTextBox.ResetTextOnEscape = true;
+			this.yearHintTextBox.Size = new System.Drawing.Size(100, 20);
+			this.yearHintTextBox.TabIndex = 17;
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.Controls.Add(authorSurnameLabel);
+			this.Controls.Add(this.authorSurnameHintTextBox);
+			this.Controls.Add(authorForenamesLabel);
+			this.Controls.Add(this.authorForenamesHintTextBox);
+			this.Controls.Add(authorCredentialsLabel);
+			this.Controls.Add(this.authorCredentialsHintTextBox);
+			this.Controls.Add(authorOtherLabel);
+			this.Controls.Add(this.authorOtherHintTextBox);
+			this.Controls.Add(mainTitleLabel);
+			this.Controls.Add(this.mainTitleHintTextBox);
+			this.Controls.Add(subtitleLabel);
+			this.Controls.Add(this.subtitleHintTextBox);
+			this.Controls.Add(publisherLabel);
+			this.Controls.Add(this.publisherHintTextBox);
+			this.Controls.Add(publicationPlaceLabel);
+			this.Controls.Add(this.publicationPlaceHintTextBox);
+			this.Controls.Add(yearLabel);
+			this.Controls.Add(this.yearHintTextBox);
+			LabelWidth = 108;
+			this.Name = "G10_1_BooksBasicFormatSourceView";
+			this.Size = new System.Drawing.Size(212, 235);
+			((ISupportInitialize)(this.bindingSource)).EndInit();
+			((ISupportInitialize)(this.sources)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+	}
+}

@@ -1,0 +1,225 @@
+namespace VELBELIO.Sources.Views.Templates
+{
+    [System.ComponentModel.ToolboxItem(false)]
+    internal class G4_18_DatabaseOnlineSourceView : SourceView
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+
+        public G4_18_DatabaseOnlineSourceView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.compilerHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.databaseTitleHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.websiteCreatorOwnerHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.websiteTitleHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.uRLHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.yearHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            System.Windows.Forms.Label compilerLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label databaseTitleLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label websiteCreatorOwnerLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label websiteTitleLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label uRLLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label yearLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bindingSource
+            // 
+            this.bindingSource.DataMember = "G4_18_DatabaseOnlineSource";
+            // 
+            // compilerLabel
+            // 
+            compilerLabel.AutoSize = true;
+            compilerLabel.Location = new System.Drawing.Point(3, 6);
+            compilerLabel.Name = "compilerLabel";
+            compilerLabel.Size = new System.Drawing.Size(50, 13);
+            compilerLabel.TabIndex = 0;
+            compilerLabel.Text = "Comp&iler:";
+            // 
+            // databaseTitleLabel
+            // 
+            databaseTitleLabel.AutoSize = true;
+            databaseTitleLabel.Location = new System.Drawing.Point(3, 32);
+            databaseTitleLabel.Name = "databaseTitleLabel";
+            databaseTitleLabel.Size = new System.Drawing.Size(75, 13);
+            databaseTitleLabel.TabIndex = 2;
+            databaseTitleLabel.Text = "&Database title:";
+            // 
+            // websiteCreatorOwnerLabel
+            // 
+            websiteCreatorOwnerLabel.AutoSize = true;
+            websiteCreatorOwnerLabel.Location = new System.Drawing.Point(3, 58);
+            websiteCreatorOwnerLabel.Name = "websiteCreatorOwnerLabel";
+            websiteCreatorOwnerLabel.Size = new System.Drawing.Size(119, 13);
+            websiteCreatorOwnerLabel.TabIndex = 4;
+            websiteCreatorOwnerLabel.Text = "&Website creator/owner:";
+            // 
+            // websiteTitleLabel
+            // 
+            websiteTitleLabel.AutoSize = true;
+            websiteTitleLabel.Location = new System.Drawing.Point(3, 84);
+            websiteTitleLabel.Name = "websiteTitleLabel";
+            websiteTitleLabel.Size = new System.Drawing.Size(68, 13);
+            websiteTitleLabel.TabIndex = 6;
+            websiteTitleLabel.Text = "Website &title:";
+            // 
+            // uRLLabel
+            // 
+            uRLLabel.AutoSize = true;
+            uRLLabel.Location = new System.Drawing.Point(3, 110);
+            uRLLabel.Name = "uRLLabel";
+            uRLLabel.Size = new System.Drawing.Size(32, 13);
+            uRLLabel.TabIndex = 8;
+            uRLLabel.Text = "&URL:";
+            // 
+            // yearLabel
+            // 
+            yearLabel.AutoSize = true;
+            yearLabel.Location = new System.Drawing.Point(3, 136);
+            yearLabel.Name = "yearLabel";
+            yearLabel.Size = new System.Drawing.Size(32, 13);
+            yearLabel.TabIndex = 10;
+            yearLabel.Text = "&Year:";
+            // 
+            // compilerHintTextBox
+            // 
+            this.compilerHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "Compiler", true));
+            this.compilerHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.compilerHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.compilerHintTextBox.HintText = null;
+            this.compilerHintTextBox.LeaveOnEnter = true;
+            this.compilerHintTextBox.Location = new System.Drawing.Point(129, 3);
+            this.compilerHintTextBox.Name = "compilerHintTextBox";
+            this.compilerHintTextBox.ResetTextOnEscape = true;
+            this.compilerHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.compilerHintTextBox.TabIndex = 1;
+            // 
+            // databaseTitleHintTextBox
+            // 
+            this.databaseTitleHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "DatabaseTitle", true));
+            this.databaseTitleHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.databaseTitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.databaseTitleHintTextBox.HintText = null;
+            this.databaseTitleHintTextBox.LeaveOnEnter = true;
+            this.databaseTitleHintTextBox.Location = new System.Drawing.Point(129, 29);
+            this.databaseTitleHintTextBox.Name = "databaseTitleHintTextBox";
+            this.databaseTitleHintTextBox.ResetTextOnEscape = true;
+            this.databaseTitleHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.databaseTitleHintTextBox.TabIndex = 3;
+            // 
+            // websiteCreatorOwnerHintTextBox
+            // 
+            this.websiteCreatorOwnerHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "WebsiteCreatorOwner", true));
+            this.websiteCreatorOwnerHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.websiteCreatorOwnerHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.websiteCreatorOwnerHintTextBox.HintText = null;
+            this.websiteCreatorOwnerHintTextBox.LeaveOnEnter = true;
+            this.websiteCreatorOwnerHintTextBox.Location = new System.Drawing.Point(129, 55);
+            this.websiteCreatorOwnerHintTextBox.Name = "websiteCreatorOwnerHintTextBox";
+            this.websiteCreatorOwnerHintTextBox.ResetTextOnEscape = true;
+            this.websiteCreatorOwnerHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.websiteCreatorOwnerHintTextBox.TabIndex = 5;
+            // 
+            // websiteTitleHintTextBox
+            // 
+            this.websiteTitleHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "WebsiteTitle", true));
+            this.websiteTitleHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.websiteTitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.websiteTitleHintTextBox.HintText = null;
+            this.websiteTitleHintTextBox.LeaveOnEnter = true;
+            this.websiteTitleHintTextBox.Location = new System.Drawing.Point(129, 81);
+            this.websiteTitleHintTextBox.Name = "websiteTitleHintTextBox";
+            this.websiteTitleHintTextBox.ResetTextOnEscape = true;
+            this.websiteTitleHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.websiteTitleHintTextBox.TabIndex = 7;
+            // 
+            // uRLHintTextBox
+            // 
+            this.uRLHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "URL", true));
+            this.uRLHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.uRLHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.uRLHintTextBox.HintText = null;
+            this.uRLHintTextBox.LeaveOnEnter = true;
+            this.uRLHintTextBox.Location = new System.Drawing.Point(129, 107);
+            this.uRLHintTextBox.Name = "uRLHintTextBox";
+            this.uRLHintTextBox.ResetTextOnEscape = true;
+            this.uRLHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.uRLHintTextBox.TabIndex = 9;
+            // 
+            // yearHintTextBox
+            // 
+            this.yearHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "Year", true));
+            this.yearHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.yearHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.yearHintTextBox.HintText = null;
+            this.yearHintTextBox.LeaveOnEnter = true;
+            this.yearHintTextBox.Location = new System.Drawing.Point(129, 133);
+            this.yearHintTextBox.Name = "yearHintTextBox";
+            this.yearHintTextBox.ResetTextOnEscape = true;
+            this.yearHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.yearHintTextBox.TabIndex = 11;
+            // 
+            // G4_18_DatabaseOnlineSourceView
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(compilerLabel);
+            this.Controls.Add(this.compilerHintTextBox);
+            this.Controls.Add(databaseTitleLabel);
+            this.Controls.Add(this.databaseTitleHintTextBox);
+            this.Controls.Add(websiteCreatorOwnerLabel);
+            this.Controls.Add(this.websiteCreatorOwnerHintTextBox);
+            this.Controls.Add(websiteTitleLabel);
+            this.Controls.Add(this.websiteTitleHintTextBox);
+            this.Controls.Add(uRLLabel);
+            this.Controls.Add(this.uRLHintTextBox);
+            this.Controls.Add(yearLabel);
+            this.Controls.Add(this.yearHintTextBox);
+            this.LabelWidth = 129;
+            this.Name = "G4_18_DatabaseOnlineSourceView";
+            this.Size = new System.Drawing.Size(236, 161);
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private VELBELIO.Shared.Controls.HintTextBox compilerHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox databaseTitleHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox websiteCreatorOwnerHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox websiteTitleHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox uRLHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox yearHintTextBox;
+    }
+}

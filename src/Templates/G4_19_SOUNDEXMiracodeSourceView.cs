@@ -1,0 +1,32 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Microsoft.Practices.CompositeUI;
+using ASTA = VELBELIO.Sources.Controllers.ApplicationStartTerminateAware;
+using ASTC = VELBELIO.Sources.Controllers.ApplicationStartTerminateController;
+using MC = VELBELIO.Sources.Controllers.MainController;
+using AMBC = VELBELIO.Shared.Locales.AppMessageBoxCaption;
+using AMBT = VELBELIO.Shared.Locales.AppMessageBoxText;
+using VELBELIO.Sources.Constants;
+using VELBELIO.Sources.Locales;
+using VELBELIO.Sources.Models;
+using VELBELIO.Sources.Views;
+using VELBELIO.Sources.Views.Templates;
+using VELBELIO.Shared.Controls;
+
+namespace VELBELIO.Sources.Views.Templates
+{
+    [ToolboxItem(false)]
+    partial class G4_19_SOUNDEXMiracodeSourceView : SourceView
+    {
+        /// <summary>
+        /// Panel for the SOUNDEX or Miracode template. The designer binds five fields through
+        /// bindingSource to the "G4_19_SOUNDEXMiracodeSource" member, so renaming a model property
+        /// silently breaks its binding.
+        /// </summary>
+        public G4_19_SOUNDEXMiracodeSourceView()
+        {
+            // Must run first; it sets bindingSource.DataMember and the label width.
+            InitializeComponent();
+        }
+    }
+}

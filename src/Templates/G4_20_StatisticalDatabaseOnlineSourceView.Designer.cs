@@ -1,0 +1,196 @@
+namespace VELBELIO.Sources.Views.Templates
+{
+    partial class G4_20_StatisticalDatabaseOnlineSourceView
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.Windows.Forms.Label compilerLabel;
+            System.Windows.Forms.Label databaseTitleLabel;
+            System.Windows.Forms.Label websiteTitleLabel;
+            System.Windows.Forms.Label uRLLabel;
+            System.Windows.Forms.Label yearLabel;
+            this.compilerHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.databaseTitleHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.websiteTitleHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.uRLHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.yearHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            compilerLabel = new System.Windows.Forms.Label();
+            databaseTitleLabel = new System.Windows.Forms.Label();
+            websiteTitleLabel = new System.Windows.Forms.Label();
+            uRLLabel = new System.Windows.Forms.Label();
+            yearLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bindingSource
+            // 
+            this.bindingSource.DataMember = "G4_20_StatisticalDatabaseOnlineSource";
+            // 
+            // compilerLabel
+            // 
+            compilerLabel.AutoSize = true;
+            compilerLabel.Location = new System.Drawing.Point(3, 6);
+            compilerLabel.Name = "compilerLabel";
+            compilerLabel.Size = new System.Drawing.Size(50, 13);
+            compilerLabel.TabIndex = 0;
+            compilerLabel.Text = "Comp&iler:";
+            // 
+            // databaseTitleLabel
+            // 
+            databaseTitleLabel.AutoSize = true;
+            databaseTitleLabel.Location = new System.Drawing.Point(3, 32);
+            databaseTitleLabel.Name = "databaseTitleLabel";
+            databaseTitleLabel.Size = new System.Drawing.Size(75, 13);
+            databaseTitleLabel.TabIndex = 2;
+            databaseTitleLabel.Text = "&Database title:";
+            // 
+            // websiteTitleLabel
+            // 
+            websiteTitleLabel.AutoSize = true;
+            websiteTitleLabel.Location = new System.Drawing.Point(3, 58);
+            websiteTitleLabel.Name = "websiteTitleLabel";
+            websiteTitleLabel.Size = new System.Drawing.Size(68, 13);
+            websiteTitleLabel.TabIndex = 4;
+            websiteTitleLabel.Text = "&Website title:";
+            // 
+            // uRLLabel
+            // 
+            uRLLabel.AutoSize = true;
+            uRLLabel.Location = new System.Drawing.Point(3, 84);
+            uRLLabel.Name = "uRLLabel";
+            uRLLabel.Size = new System.Drawing.Size(32, 13);
+            uRLLabel.TabIndex = 6;
+            uRLLabel.Text = "&URL:";
+            // 
+            // yearLabel
+            // 
+            yearLabel.AutoSize = true;
+            yearLabel.Location = new System.Drawing.Point(3, 110);
+            yearLabel.Name = "yearLabel";
+            yearLabel.Size = new System.Drawing.Size(32, 13);
+            yearLabel.TabIndex = 8;
+            yearLabel.Text = "&Year:";
+            // 
+            // compilerHintTextBox
+            // 
+            this.compilerHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "Compiler", true));
+            this.compilerHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.compilerHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.compilerHintTextBox.HintText = null;
+            this.compilerHintTextBox.LeaveOnEnter = true;
+            this.compilerHintTextBox.Location = new System.Drawing.Point(88, 3);
+            this.compilerHintTextBox.Name = "compilerHintTextBox";
+            this.compilerHintTextBox.ResetTextOnEscape = true;
+            this.compilerHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.compilerHintTextBox.TabIndex = 1;
+            // 
+            // databaseTitleHintTextBox
+            // 
+            this.databaseTitleHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "DatabaseTitle", true));
+            this.databaseTitleHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.databaseTitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.databaseTitleHintTextBox.HintText = null;
+            this.databaseTitleHintTextBox.LeaveOnEnter = true;
+            this.databaseTitleHintTextBox.Location = new System.Drawing.Point(88, 29);
+            this.databaseTitleHintTextBox.Name = "databaseTitleHintTextBox";
+            this.databaseTitleHintTextBox.ResetTextOnEscape = true;
+            this.databaseTitleHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.databaseTitleHintTextBox.TabIndex = 3;
+            // 
+            // websiteTitleHintTextBox
+            // 
+            this.websiteTitleHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "WebsiteTitle", true));
+            this.websiteTitleHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.websiteTitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.websiteTitleHintTextBox.HintText = null;
+            this.websiteTitleHintTextBox.LeaveOnEnter = true;
+            this.websiteTitleHintTextBox.Location = new System.Drawing.Point(88, 55);
+            this.websiteTitleHintTextBox.Name = "websiteTitleHintTextBox";
+            this.websiteTitleHintTextBox.ResetTextOnEscape = true;
+            this.websiteTitleHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.websiteTitleHintTextBox.TabIndex = 5;
+            // 
+            // uRLHintTextBox
+            // 
+            this.uRLHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "URL", true));
+            this.uRLHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.uRLHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.uRLHintTextBox.HintText = null;
+            this.uRLHintTextBox.LeaveOnEnter = true;
+            this.uRLHintTextBox.Location = new System.Drawing.Point(88, 81);
+            this.uRLHintTextBox.Name = "uRLHintTextBox";
+            this.uRLHintTextBox.ResetTextOnEscape = true;
+            this.uRLHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.uRLHintTextBox.TabIndex = 7;
+            // 
+            // yearHintTextBox
+            // 
+            this.yearHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "Year", true));
+            this.yearHintTextBox.ForeColor = System.Drawing.SystemColors.GrayText;
+            this.yearHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.yearHintTextBox.HintText = null;
+            this.yearHintTextBox.LeaveOnEnter = true;
+            this.yearHintTextBox.Location = new System.Drawing.Point(88, 107);
+            this.yearHintTextBox.Name = "yearHintTextBox";
+            this.yearHintTextBox.ResetTextOnEscape = true;
+            this.yearHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.yearHintTextBox.TabIndex = 9;
+            // 
+            // G4_20_StatisticalDatabaseOnlineSourceView
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(compilerLabel);
+            this.Controls.Add(this.compilerHintTextBox);
+            this.Controls.Add(databaseTitleLabel);
+            this.Controls.Add(this.databaseTitleHintTextBox);
+            this.Controls.Add(websiteTitleLabel);
+            this.Controls.Add(this.websiteTitleHintTextBox);
+            this.Controls.Add(uRLLabel);
+            this.Controls.Add(this.uRLHintTextBox);
+            this.Controls.Add(yearLabel);
+            this.Controls.Add(this.yearHintTextBox);
+            this.LabelWidth = 88;
+            this.Name = "G4_20_StatisticalDatabaseOnlineSourceView";
+            this.Size = new System.Drawing.Size(193, 131);
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private VELBELIO.Shared.Controls.HintTextBox compilerHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox databaseTitleHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox websiteTitleHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox uRLHintTextBox;
+        private VELBELIO.Shared.Controls.HintTextBox yearHintTextBox;
+    }
+}

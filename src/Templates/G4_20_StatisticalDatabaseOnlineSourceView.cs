@@ -1,0 +1,32 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Microsoft.Practices.CompositeUI;
+using ASTA = VELBELIO.Sources.Controllers.ApplicationStartTerminateAware;
+using ASTC = VELBELIO.Sources.Controllers.ApplicationStartTerminateController;
+using MC = VELBELIO.Sources.Controllers.MainController;
+using AMBC = VELBELIO.Shared.Locales.AppMessageBoxCaption;
+using AMBT = VELBELIO.Shared.Locales.AppMessageBoxText;
+using VELBELIO.Sources.Constants;
+using VELBELIO.Sources.Locales;
+using VELBELIO.Sources.Models;
+using VELBELIO.Sources.Views;
+using VELBELIO.Sources.Views.Templates;
+using VELBELIO.Shared.Controls;
+
+namespace VELBELIO.Sources.Views.Templates
+{
+    [ToolboxItem(false)]
+    partial class G4_20_StatisticalDatabaseOnlineSourceView : SourceView
+    {
+        /// <summary>
+        /// Panel for an online statistical database: five fields bound to
+        /// "G4_20_StatisticalDatabaseOnlineSource". Unlike the census panels, its text boxes use
+        /// GrayText as ForeColor and leave PopupEnabled unset.
+        /// </summary>
+        public G4_20_StatisticalDatabaseOnlineSourceView()
+        {
+            // Builds the controls and sets the binding member.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,181 @@
+namespace VELBELIO.Sources.Views.Templates
+{
+	[System.ComponentModel.ToolboxItem(false)]
+	internal class G6_1_LocalCaseFilesSourceView : SourceView
+	{
+		/// <summary> 
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+		private VELBELIO.Shared.Controls.HintTextBox stateCountryHintTextBox;
+		private VELBELIO.Shared.Controls.HintTextBox countyHintTextBox;
+		private VELBELIO.Shared.Controls.HintTextBox recordSeriesHintTextBox;
+		private VELBELIO.Shared.Controls.HintTextBox seriesDateHintTextBox;
+
+		public G6_1_LocalCaseFilesSourceView()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary> 
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Component Designer generated code
+
+		/// <summary> 
+		/// Required method for Designer support - do not modify 
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.components = new System.ComponentModel.Container();
+            this.stateCountryHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.countyHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.recordSeriesHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            this.seriesDateHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            System.Windows.Forms.Label stateCountryLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label countyLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label recordSeriesLabel = new System.Windows.Forms.Label();
+            System.Windows.Forms.Label seriesDateLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stateCountryHintTextBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.countyHintTextBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.recordSeriesHintTextBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.seriesDateHintTextBox)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bindingSource
+            // 
+            this.bindingSource.DataMember = "G6_1_LocalCaseFilesSource";
+            // 
+            // stateCountryLabel
+            // 
+            stateCountryLabel.AutoSize = true;
+            stateCountryLabel.Location = new System.Drawing.Point(3, 6);
+            stateCountryLabel.Name = "stateCountryLabel";
+            stateCountryLabel.Size = new System.Drawing.Size(85, 13);
+            stateCountryLabel.TabIndex = 0;
+            stateCountryLabel.Text = "St&ate or country:";
+            // 
+            // stateCountryHintTextBox
+            // 
+            this.stateCountryHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "StateCountry", true));
+            this.stateCountryHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.stateCountryHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.stateCountryHintTextBox.HintText = null;
+            this.stateCountryHintTextBox.LeaveOnEnter = true;
+            this.stateCountryHintTextBox.Location = new System.Drawing.Point(94, 3);
+            this.stateCountryHintTextBox.Name = "stateCountryHintTextBox";
+            this.stateCountryHintTextBox.PopupEnabled = true;
+            this.stateCountryHintTextBox.ResetTextOnEscape = true;
+            this.stateCountryHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.stateCountryHintTextBox.TabIndex = 1;
+            // 
+            // countyLabel
+            // 
+            countyLabel.AutoSize = true;
+            countyLabel.Location = new System.Drawing.Point(3, 32);
+            countyLabel.Name = "countyLabel";
+            countyLabel.Size = new System.Drawing.Size(43, 13);
+            countyLabel.TabIndex = 2;
+            countyLabel.Text = "Co&unty:";
+            // 
+            // countyHintTextBox
+            // 
+            this.countyHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "County", true));
+            this.countyHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.countyHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.countyHintTextBox.HintText = null;
+            this.countyHintTextBox.LeaveOnEnter = true;
+            this.countyHintTextBox.Location = new System.Drawing.Point(94, 29);
+            this.countyHintTextBox.Name = "countyHintTextBox";
+            this.countyHintTextBox.PopupEnabled = true;
+            this.countyHintTextBox.ResetTextOnEscape = true;
+            this.countyHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.countyHintTextBox.TabIndex = 3;
+            // 
+            // recordSeriesLabel
+            // 
+            recordSeriesLabel.AutoSize = true;
+            recordSeriesLabel.Location = new System.Drawing.Point(3, 58);
+            recordSeriesLabel.Name = "recordSeriesLabel";
+            recordSeriesLabel.Size = new System.Drawing.Size(75, 13);
+            recordSeriesLabel.TabIndex = 4;
+            recordSeriesLabel.Text = "Record ser&ies:";
+            // 
+            // recordSeriesHintTextBox
+            // 
+            this.recordSeriesHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "RecordSeries", true));
+            this.recordSeriesHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.recordSeriesHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.recordSeriesHintTextBox.HintText = null;
+            this.recordSeriesHintTextBox.LeaveOnEnter = true;
+            this.recordSeriesHintTextBox.Location = new System.Drawing.Point(94, 55);
+            this.recordSeriesHintTextBox.Name = "recordSeriesHintTextBox";
+            this.recordSeriesHintTextBox.PopupEnabled = true;
+            this.recordSeriesHintTextBox.ResetTextOnEscape = true;
+            this.recordSeriesHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.recordSeriesHintTextBox.TabIndex = 5;
+            // 
+            // seriesDateLabel
+            // 
+            seriesDateLabel.AutoSize = true;
+            seriesDateLabel.Location = new System.Drawing.Point(3, 84);
+            seriesDateLabel.Name = "seriesDateLabel";
+            seriesDateLabel.Size = new System.Drawing.Size(63, 13);
+            seriesDateLabel.TabIndex = 6;
+            seriesDateLabel.Text = "Series &date:";
+            // 
+            // seriesDateHintTextBox
+            // 
+            this.seriesDateHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "SeriesDate", true));
+            this.seriesDateHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.seriesDateHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.seriesDateHintTextBox.HintText = null;
+            this.seriesDateHintTextBox.LeaveOnEnter = true;
+            this.seriesDateHintTextBox.Location = new System.Drawing.Point(94, 81);
+            this.seriesDateHintTextBox.Name = "seriesDateHintTextBox";
+            this.seriesDateHintTextBox.PopupEnabled = true;
+            this.seriesDateHintTextBox.ResetTextOnEscape = true;
+            this.seriesDateHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.seriesDateHintTextBox.TabIndex = 7;
+            // 
+            // G6_1_LocalCaseFilesSourceView
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(stateCountryLabel);
+            this.Controls.Add(this.stateCountryHintTextBox);
+            this.Controls.Add(countyLabel);
+            this.Controls.Add(this.countyHintTextBox);
+            this.Controls.Add(recordSeriesLabel);
+            this.Controls.Add(this.recordSeriesHintTextBox);
+            this.Controls.Add(seriesDateLabel);
+            this.Controls.Add(this.seriesDateHintTextBox);
+            this.LabelWidth = 94;
+            this.Name = "G6_1_LocalCaseFilesSourceView";
+            this.Size = new System.Drawing.Size(196, 103);
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.stateCountryHintTextBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.countyHintTextBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.recordSeriesHintTextBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.seriesDateHintTextBox)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,139 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace VELBELIO.Sources.Views.Templates
+{
+	[ToolboxItem(false)]
+	internal class G9_15_NARAMicrofilmPublicationsStyleCitationSourceView : SourceView
+	{
+		private IContainer components;
+
+		private VELBELIO.Shared.Controls.HintTextBox publicationTitleHintTextBox;
+
+		private VELBELIO.Shared.Controls.HintTextBox publicationNumberHintTextBox;
+
+		private VELBELIO.Shared.Controls.HintTextBox numberOfRollsHintTextBox;
+
+		private VELBELIO.Shared.Controls.HintTextBox yearHintTextBox;
+
+		public G9_15_NARAMicrofilmPublicationsStyleCitationSourceView()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Releases the hint boxes, which were created in components.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		/// <summary>
+		/// DataMember is set between BeginInit and EndInit, so the binding source resolves it at
+		/// EndInit. LabelWidth 109 equals the text boxes' X.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			components = new Container();
+			publicationTitleHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(components);
+			publicationNumberHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(components);
+			numberOfRollsHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(components);
+			yearHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(components);
+			Label publicationTitleLabel = new Label();
+			Label publicationNumberLabel = new Label();
+			Label numberOfRollsLabel = new Label();
+			Label yearLabel = new Label();
+			((ISupportInitialize)bindingSource).BeginInit();
+			((ISupportInitialize)sources).BeginInit();
+			SuspendLayout();
+			((BindingSource)bindingSource).DataMember = "G9_15_NARAMicrofilmPublicationsStyleCitationSource";
+			publicationTitleLabel.AutoSize = true;
+			publicationTitleLabel.Location = new Point(3, 6);
+			publicationTitleLabel.Name = "publicationTitleLabel";
+			publicationTitleLabel.Size = new Size(81, 13);
+			publicationTitleLabel.TabIndex = 0;
+			publicationTitleLabel.Text = "Publication &title:";
+			((Control)publicationTitleHintTextBox).DataBindings.Add(new Binding("Text", (object)bindingSource, "PublicationTitle", true));
+			((Control)publicationTitleHintTextBox).ForeColor = SystemColors.WindowText;
+			publicationTitleHintTextBox.HintColor = SystemColors.GrayText;
+			publicationTitleHintTextBox.HintText = null;
+			publicationTitleHintTextBox.LeaveOnEnter = true;
+			((Control)publicationTitleHintTextBox).Location = new Point(109, 3);
+			((Control)publicationTitleHintTextBox).Name = "publicationTitleHintTextBox";
+			publicationTitleHintTextBox.ResetTextOnEscape = true;
+			((Control)publicationTitleHintTextBox).Size = new Size(100, 20);
+			((Control)publicationTitleHintTextBox).TabIndex = 1;
+			publicationNumberLabel.AutoSize = true;
+			publicationNumberLabel.Location = new Point(3, 32);
+			publicationNumberLabel.Name = "publicationNumberLabel";
+			publicationNumberLabel.Size = new Size(100, 13);
+			publicationNumberLabel.TabIndex = 2;
+			publicationNumberLabel.Text = "&Publication number:";
+			((Control)publicationNumberHintTextBox).DataBindings.Add(new Binding("Text", (object)bindingSource, "PublicationNumber", true));
+			((Control)publicationNumberHintTextBox).ForeColor = SystemColors.WindowText;
+			publicationNumberHintTextBox.HintColor = SystemColors.GrayText;
+			publicationNumberHintTextBox.HintText = null;
+			publicationNumberHintTextBox.LeaveOnEnter = true;
+			((Control)publicationNumberHintTextBox).Location = new Point(109, 29);
+			((Control)publicationNumberHintTextBox).Name = "publicationNumberHintTextBox";
+			publicationNumberHintTextBox.ResetTextOnEscape = true;
+			((Control)publicationNumberHintTextBox).Size = new Size(100, 20);
+			((Control)publicationNumberHintTextBox).TabIndex = 3;
+			numberOfRollsLabel.AutoSize = true;
+			numberOfRollsLabel.Location = new Point(3, 58);
+			numberOfRollsLabel.Name = "numberOfRollsLabel";
+			numberOfRollsLabel.Size = new Size(80, 13);
+			numberOfRollsLabel.TabIndex = 4;
+			numberOfRollsLabel.Text = "Num&ber or rolls:";
+			((Control)numberOfRollsHintTextBox).DataBindings.Add(new Binding("Text", (object)bindingSource, "NumberOfRolls", true));
+			((Control)numberOfRollsHintTextBox).ForeColor = SystemColors.WindowText;
+			numberOfRollsHintTextBox.HintColor = SystemColors.GrayText;
+			numberOfRollsHintTextBox.HintText = null;
+			numberOfRollsHintTextBox.LeaveOnEnter = true;
+			((Control)numberOfRollsHintTextBox).Location = new Point(109, 55);
+			((Control)numberOfRollsHintTextBox).Name = "numberOfRollsHintTextBox";
+			numberOfRollsHintTextBox.ResetTextOnEscape = true;
+			((Control)numberOfRollsHintTextBox).Size = new Size(100, 20);
+			((Control)numberOfRollsHintTextBox).TabIndex = 5;
+			yearLabel.AutoSize = true;
+			yearLabel.Location = new Point(3, 84);
+			yearLabel.Name = "yearLabel";
+			yearLabel.Size = new Size(32, 13);
+			yearLabel.TabIndex = 6;
+			yearLabel.Text = "&Year:";
+			((Control)yearHintTextBox).DataBindings.Add(new Binding("Text", (object)bindingSource, "Year", true));
+			((Control)yearHintTextBox).ForeColor = SystemColors.WindowText;
+			yearHintTextBox.HintColor = SystemColors.GrayText;
+			yearHintTextBox.HintText = null;
+			yearHintTextBox.LeaveOnEnter = true;
+			((Control)yearHintTextBox).Location = new Point(109, 81);
+			((Control)yearHintTextBox).Name = "yearHintTextBox";
+			yearHintTextBox.ResetTextOnEscape = true;
+			((Control)yearHintTextBox).Size = new Size(100, 20);
+			((Control)yearHintTextBox).TabIndex = 7;
+			((ContainerControl)this).AutoScaleDimensions = new SizeF(6f, 13f);
+			((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
+			((Control)this).Controls.Add(publicationTitleLabel);
+			((Control)this).Controls.Add((Control)(object)publicationTitleHintTextBox);
+			((Control)this).Controls.Add(publicationNumberLabel);
+			((Control)this).Controls.Add((Control)(object)publicationNumberHintTextBox);
+			((Control)this).Controls.Add(numberOfRollsLabel);
+			((Control)this).Controls.Add((Control)(object)numberOfRollsHintTextBox);
+			((Control)this).Controls.Add(yearLabel);
+			((Control)this).Controls.Add((Control)(object)yearHintTextBox);
+			base.LabelWidth = 109;
+			((Control)this).Name = "G9_15_NARAMicrofilmPublicationsStyleCitationSourceView";
+			((Control)this).Size = new Size(214, 106);
+			((ISupportInitialize)bindingSource).EndInit();
+			((ISupportInitialize)sources).EndInit();
+			((Control)this).ResumeLayout(false);
+			((Control)this).PerformLayout();
+		}
+	}
+}

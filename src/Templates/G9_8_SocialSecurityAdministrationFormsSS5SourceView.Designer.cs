@@ -1,0 +1,82 @@
+using System.Windows.Forms;
+using VELBELIO.Shared.Controls;
+
+namespace VELBELIO.Sources.Views.Templates
+{
+    internal partial class G9_8_SocialSecurityAdministrationFormsSS5SourceView : SourceView
+    {
+        private System.ComponentModel.IContainer components;
+
+        private HintTextBox sSALocationHintTextBox;
+
+        public G9_8_SocialSecurityAdministrationFormsSS5SourceView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.sSALocationHintTextBox = new VELBELIO.Shared.Controls.HintTextBox(this.components);
+            System.Windows.Forms.Label sSALocationLabel = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sSALocationHintTextBox)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bindingSource
+            // 
+            this.bindingSource.DataMember = "G9_8_SocialSecurityAdministrationFormsSS5Source";
+            // 
+            // sSALocationLabel
+            // 
+            sSALocationLabel.AutoSize = true;
+            sSALocationLabel.Location = new System.Drawing.Point(3, 6);
+            sSALocationLabel.Name = "sSALocationLabel";
+            sSALocationLabel.Size = new System.Drawing.Size(71, 13);
+            sSALocationLabel.TabIndex = 0;
+            sSALocationLabel.Text = "SSA &location:";
+            // 
+            // sSALocationHintTextBox
+            // 
+            this.sSALocationHintTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource, "SSALocation", true));
+            this.sSALocationHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.sSALocationHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
+            this.sSALocationHintTextBox.HintText = null;
+            this.sSALocationHintTextBox.LeaveOnEnter = true;
+            this.sSALocationHintTextBox.Location = new System.Drawing.Point(80, 3);
+            this.sSALocationHintTextBox.Name = "sSALocationHintTextBox";
+            this.sSALocationHintTextBox.PopupEnabled = true;
+            this.sSALocationHintTextBox.ResetTextOnEscape = true;
+            this.sSALocationHintTextBox.Size = new System.Drawing.Size(100, 20);
+            this.sSALocationHintTextBox.TabIndex = 1;
+            // 
+            // G9_8_SocialSecurityAdministrationFormsSS5SourceView
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(sSALocationLabel);
+            this.Controls.Add(this.sSALocationHintTextBox);
+            this.LabelWidth = 80;
+            this.Name = "G9_8_SocialSecurityAdministrationFormsSS5SourceView";
+            this.Size = new System.Drawing.Size(182, 26);
+            ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sources)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sSALocationHintTextBox)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
