@@ -1,7 +1,6 @@
 using VELBELIO.Data.CommandDescription;
 using VELBELIO.Shared;
 using VELBELIO.Shared.Controls;
-using VELBELIO.Shared.Diagnostics;
 using VELBELIO.Sources.Properties;
 using VELBELIO.UI.Common;
 using Microsoft.Practices.CompositeUI.SmartParts;

@@ -2,7 +2,6 @@ using VELBELIO.Data.Commands;
 using VELBELIO.Data.Commands.CommandCreators;
 using VELBELIO.Data.Commands.Sources;
 using VELBELIO.Shared;
-using VELBELIO.Shared.Commands;
 using TaldaTor.Shared.Interfaces;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;

@@ -5,7 +5,6 @@ using VELBELIO.Data;
 using VELBELIO.Shared;
 using Microsoft.Practices.ObjectBuilder;
 using VELBELIO.Shared.Controls;
-using FA = VELBELIO.Shared.IconIndex;
 
 namespace VELBELIO.Sources.Views.Templates
 {

@@ -4,8 +4,6 @@ using Microsoft.Practices.CompositeUI;
 using ASTA = VELBELIO.Sources.Controllers.ApplicationStartTerminateAware;
 using ASTC = VELBELIO.Sources.Controllers.ApplicationStartTerminateController;
 using MC = VELBELIO.Sources.Controllers.MainController;
-using AMBC = VELBELIO.Shared.Locales.AppMessageBoxCaption;
-using AMBT = VELBELIO.Shared.Locales.AppMessageBoxText;
 using VELBELIO.Sources.Constants;
 using VELBELIO.Sources.Locales;
 using VELBELIO.Sources.Models;
