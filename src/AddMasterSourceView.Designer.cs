@@ -273,7 +273,7 @@ namespace VELBELIO.Sources.Views {
             this.templateLookupControl1.ErrorProvider = null;
             this.templateLookupControl1.Name = "templateLookupControl1";
             this.helpProvider.SetShowHelp(this.templateLookupControl1, ((bool)(resources.GetObject("templateLookupControl1.ShowHelp"))));
-            this.templateLookupControl1.Template = VELBELIO.Sources.SourceType.Undefined;
+            this.templateLookupControl1.Template = VELBELIO.Sources.SourceType.LegacySource;
             this.templateLookupControl1.TemplateChanged += new System.EventHandler<VELBELIO.Sources.Views.TemplateChangedEventArgs>(this.templateLookupControl1_TemplateChanged);
             // 
             // buttonUsage

@@ -202,7 +202,7 @@ namespace VELBELIO.Sources.Views
         private void UpdateTemplateNameLabel(SourceType sourceType, int labelWidth)
         {
             SourceTemplateSelectionDialog.MySourceTypeFormatter srcFormatter = new SourceTemplateSelectionDialog.MySourceTypeFormatter();
-            if (sourceType != SourceType.None)
+            if (sourceType != SourceType.LegacySource)
             {
                 labelNewTemplateTitle.Text = srcFormatter.Format("shortname", sourceType, srcFormatter);
             }

@@ -66,7 +66,7 @@ namespace VELBELIO.Sources.Views
 			this.textBoxTemplate.PopupWidth = 175;
 			this.textBoxTemplate.ResetTextOnEscape = true;
 			this.textBoxTemplate.SelectedItem = null;
-			this.textBoxTemplate.SelectedSourceType = VELBELIO.Sources.SourceType.ArtifactSource;
+			this.textBoxTemplate.SelectedSourceType = VELBELIO.Sources.SourceType.G1_1_ArtifactSource;
 			this.textBoxTemplate.VisibleItems = 18;
 			// 
 			// TemplateLookupControl

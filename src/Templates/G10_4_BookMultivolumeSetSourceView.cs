@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VELBELIO.Shared.Controls;
 using VELBELIO.Sources.Views;
-using Microsoft.Practices.CompositeUI.UIElements;
 
 namespace VELBELIO.Sources.Views.Templates
 {

@@ -1,4 +1,3 @@
-using VELBELIO.Managers;
 using VELBELIO.Shared.Controls;
 using System;
 using System.ComponentModel;

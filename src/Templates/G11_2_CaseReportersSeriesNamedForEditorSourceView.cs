@@ -1,7 +1,6 @@
 namespace VELBELIO.Sources.Views.Templates
 {
     using System.ComponentModel;
-    using VELBELIO.Data;
 
     [ToolboxItem(false)]
     internal partial class G11_2_CaseReportersSeriesNamedForEditorSourceView : SourceView

@@ -2,7 +2,6 @@ namespace VELBELIO.Sources.Views.Templates
 {
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
-    using VELBELIO.Data;
 
     [ToolboxItem(false)]
     internal partial class G11_3_CaseReportersStandardizedSeriesSourceView : SourceView

@@ -1,6 +1,6 @@
 namespace VELBELIO.Sources.Views.Templates {
 	[System.ComponentModel.ToolboxItem(false)]
-	internal class G11_7_StatutesFederalSourceView : VELBELIO.Sources.Views.Templates.SourceView {
+	internal class G11_7_StatutesFederalSourceView : VELBELIO.Sources.Views.SourceView {
 		private System.ComponentModel.IContainer components;
 		private VELBELIO.Shared.Controls.HintTextBox titleOfSeriesHintTextBox;
 		private VELBELIO.Shared.Controls.HintTextBox specificVolumeHintTextBox;

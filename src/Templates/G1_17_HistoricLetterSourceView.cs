@@ -1,11 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using VELBELIO.Data;
 using VELBELIO.Shared;
-using Microsoft.Practices.ObjectBuilder;
 using VELBELIO.Shared.Controls;
-using FA = VELBELIO.Shared.IconIndex;
 
 namespace VELBELIO.Sources.Views.Templates
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VELBELIO.Shared.Controls;
 using VELBELIO.Shared;
-using VELBELIO.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

@@ -3,11 +3,9 @@ namespace VELBELIO.Sources.Views.Templates
   using System.ComponentModel;
   using System.Drawing;
   using System.Windows.Forms;
-  using Microsoft.Practices.CompositeUI.WinForms;
 
   using VELBELIO.Shared;
   using VELBELIO.Shared.Controls;
-  using VELBELIO.Sources.Data;
 
   partial class G1_6_PersonalBibleSourceView
   {

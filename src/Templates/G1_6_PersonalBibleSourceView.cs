@@ -2,11 +2,9 @@ namespace VELBELIO.Sources.Views.Templates
 {
   using System.ComponentModel;
   using System.Windows.Forms;
-  using Microsoft.Practices.CompositeUI.WinForms;
 
   using VELBELIO.Shared;
   using VELBELIO.Shared.Controls;
-  using VELBELIO.Sources.Data;
 
   [ToolboxItem(false)]
   internal partial class G1_6_PersonalBibleSourceView : SourceView

@@ -1,4 +1,3 @@
-using VELBELIO.Sources.Controllers;
 
 namespace VELBELIO.Sources.Views.Templates
 {

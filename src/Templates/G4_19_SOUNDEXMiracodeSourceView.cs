@@ -1,14 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
-using ASTA = VELBELIO.Sources.Controllers.ApplicationStartTerminateAware;
-using ASTC = VELBELIO.Sources.Controllers.ApplicationStartTerminateController;
-using MC = VELBELIO.Sources.Controllers.MainController;
-using AMBC = VELBELIO.Shared.Locales.AppMessageBoxCaption;
-using AMBT = VELBELIO.Shared.Locales.AppMessageBoxText;
-using VELBELIO.Sources.Constants;
-using VELBELIO.Sources.Locales;
-using VELBELIO.Sources.Models;
 using VELBELIO.Sources.Views;
 using VELBELIO.Sources.Views.Templates;
 using VELBELIO.Shared.Controls;

@@ -1,4 +1,3 @@
-using VELBELIO.Data;
 using VELBELIO.Shared.Controls;
 
 namespace VELBELIO.Sources.Views.Templates

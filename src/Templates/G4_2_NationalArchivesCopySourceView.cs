@@ -1,4 +1,3 @@
-using VELBELIO.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

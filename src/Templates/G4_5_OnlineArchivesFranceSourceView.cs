@@ -5,7 +5,6 @@ namespace VELBELIO.Sources.Views.Templates
 	using System.Windows.Forms;
 
 	using Microsoft.Practices.CompositeUI;
-	using Microsoft.Practices.ObjectBuilder;
 
 	using VELBELIO.Shared.Controls;
 

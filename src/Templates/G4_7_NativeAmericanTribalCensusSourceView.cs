@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using VELBELIO.Data;
 using VELBELIO.Shared.Controls;
 using VELBELIO.Sources;
 

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using VELBELIO.Shared.Controls;
-using MyFamily.Shared.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

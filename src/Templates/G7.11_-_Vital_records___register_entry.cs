@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using VELBELIO.Shared.Controls;
-using VELBELIO.Data;
-using TaldaTor.Shared.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

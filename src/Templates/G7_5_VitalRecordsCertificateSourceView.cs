@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using VELBELIO.Shared.Controls;
-using TaldaTor.Shared.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

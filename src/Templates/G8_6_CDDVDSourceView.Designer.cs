@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using VELBELIO.Shared.Controls;
 using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.ObjectBuilder;
 using System.Windows.Forms;
 using VELBELIO.Sources.Views;
 

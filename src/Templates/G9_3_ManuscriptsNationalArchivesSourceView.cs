@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using VELBELIO.Data;
 using VELBELIO.Shared.Controls;
 
 namespace VELBELIO.Sources.Views.Templates {

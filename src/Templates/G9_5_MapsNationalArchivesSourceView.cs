@@ -1,4 +1,3 @@
-using VELBELIO.Sources.Entities;
 
 namespace VELBELIO.Sources.Views.Templates
 {
@@ -7,7 +6,6 @@ namespace VELBELIO.Sources.Views.Templates
     using System.Windows.Forms;
 
     using VELBELIO.Shared.Controls;
-    using VELBELIO.Shared.Controls.NamePicker;
 
 
     [ToolboxItem( false )]

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using VELBELIO.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

@@ -65,7 +65,7 @@ namespace VELBELIO.Sources
 
             // The view is created and initialised before this check, so Starter editions stop here
             // with a message for non-local templates and the dialog never opens.
-            if (RegistryManager.IsStarterEdition && template.Type != SourceType.Local)
+            if (RegistryManager.IsStarterEdition && template.Type != SourceType.LegacySource)
             {
                 MessageBox.Show(GlobalStrings.SourceTempleteEditingUnavailable, GlobalStrings.ProductName);
                 return;

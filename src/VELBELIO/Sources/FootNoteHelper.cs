@@ -19,9 +19,9 @@ namespace VELBELIO.Sources
                 // удаляем <i>, </i> и получаем позиции курсива,
                 var italicRanges = UpdateStringForViewAndReturnRanges(strbuilder, "<i>", "</i>");
                 //удаляем <u>, </u> и получаем позиции подчеркнутых мест,
-                var underlinedRanges = UpdateStringForViewAndReturnRanges(strbuilder, "<u>", "</u>");
+                var underlinedRanges = UpdateStringForViewAndReturnRanges(strbuilder, "<u>", "</u>", italicRanges);
                 //удаляем <b>, </b> и получаем позиции жирных мест
-                var boldRanges = UpdateStringForViewAndReturnRanges(strbuilder, "<b>", "</b>");
+                var boldRanges = UpdateStringForViewAndReturnRanges(strbuilder, "<b>", "</b>", italicRanges, underlinedRanges);
                 // The text must be set before styling, because Select works on the text the box
                 // already holds.
                 richTextBoxFootnote.Text = strbuilder.ToString();
@@ -52,9 +52,10 @@ namespace VELBELIO.Sources
         /// <summary>
         /// Removes each matched start/end tag pair and returns where the inner text starts and how
         /// long it is. For example, "a&lt;i&gt;bc&lt;/i&gt;" becomes "abc" with range (1, 2). A
-        /// start tag with no closing tag after it ends the scan and stays in the text.
+        /// start tag with no closing tag after it ends the scan and stays in the text. The ranges
+        /// found before, in earlier, are moved to match each removal.
         /// </summary>
-        private static System.Collections.Generic.List<CharacterRange> UpdateStringForViewAndReturnRanges(StringBuilder strBuilder, string startSymbol, string endSymbol)
+        private static System.Collections.Generic.List<CharacterRange> UpdateStringForViewAndReturnRanges(StringBuilder strBuilder, string startSymbol, string endSymbol, params System.Collections.Generic.List<CharacterRange>[] earlier)
         {
             var ranges = new System.Collections.Generic.List<CharacterRange>();
             if (strBuilder == null || strBuilder.Length == 0)
@@ -69,12 +70,34 @@ namespace VELBELIO.Sources
                 // The length excludes the start tag: 6 - (1 + 3) = 2 for the example above.
                 ranges.Add(new CharacterRange(index, indexEnd - (index + startSymbol.Length)));
                 strBuilder.Remove(index, startSymbol.Length); //remove '<i>'
+                Shift(earlier, index, startSymbol.Length);
                 // The end tag has moved left by the start tag's length once that tag is removed.
                 strBuilder.Remove(indexEnd - startSymbol.Length, endSymbol.Length); //remove '</i>'
-                index = strBuilder.IndexOf(startSymbol, indexEnd - startSymbol.Length - endSymbol.Length); //find next start
+                Shift(earlier, indexEnd - startSymbol.Length, endSymbol.Length);
+                index = strBuilder.IndexOf(startSymbol, indexEnd - startSymbol.Length); //find next start
             }
 
             return ranges;
+        }
+
+        /// <summary>
+        /// Moves the ranges for count characters removed at position: a range after them starts
+        /// earlier, a range around them gets shorter.
+        /// </summary>
+        private static void Shift(System.Collections.Generic.List<CharacterRange>[] rangeLists, int position, int count)
+        {
+            foreach (var ranges in rangeLists)
+            {
+                for (int i = 0; i < ranges.Count; i++)
+                {
+                    var range = ranges[i];
+                    if (range.First >= position)
+                        range.First -= count;
+                    else if (range.First + range.Length > position)
+                        range.Length -= count;
+                    ranges[i] = range;
+                }
+            }
         }
 
         /// <summary>

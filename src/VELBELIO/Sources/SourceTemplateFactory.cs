@@ -37,29 +37,29 @@ namespace VELBELIO.Sources
             // The first argument repeats the dictionary key, so a template's own type matches the
             // key it is stored under. Keep the two in step when adding or editing an entry.
             s_templates.Add(SourceType.G1_1_ArtifactSource, new SourceTemplate(SourceType.G1_1_ArtifactSource, typeof(G1_1_ArtifactSourceView), true));
-            s_templates.Add(SourceType.G1_2_DigitalArchiveWebSource, new SourceTemplate(SourceType.G1_2_DigitalArchiveWebSource, typeof(G1_2_DigitalArchiveSourceView), false));
+            s_templates.Add(SourceType.G1_2_DigitalArchiveSource, new SourceTemplate(SourceType.G1_2_DigitalArchiveSource, typeof(G1_2_DigitalArchiveSourceView), false));
             s_templates.Add(SourceType.G1_3_CollectionManuscriptRecordSource, new SourceTemplate(SourceType.G1_3_CollectionManuscriptRecordSource, typeof(G1_3_CollectionManuscriptRecordSourceView), true));
             s_templates.Add(SourceType.G1_4_DocumentManuscriptRecordSource, new SourceTemplate(SourceType.G1_4_DocumentManuscriptRecordSource, typeof(G1_4_DocumentManuscriptRecordSourceView), true));
             s_templates.Add(SourceType.G1_5_SeriesManuscriptRecordSource, new SourceTemplate(SourceType.G1_5_SeriesManuscriptRecordSource, typeof(G1_5_SeriesManuscriptRecordSourceView), true));
             s_templates.Add(SourceType.G1_6_PersonalBibleSource, new SourceTemplate(SourceType.G1_6_PersonalBibleSource, typeof(G1_6_PersonalBibleSourceView), true));
             s_templates.Add(SourceType.G1_7_PortraitSource, new SourceTemplate(SourceType.G1_7_PortraitSource, typeof(G1_7_PortraitSourceView), true));
-            s_templates.Add(SourceType.G1_8_ResearchReport, new SourceTemplate(SourceType.G1_8_ResearchReport, typeof(G1_8_ResearchReportSourceView), true));
+            s_templates.Add(SourceType.G1_8_ResearchReportSource, new SourceTemplate(SourceType.G1_8_ResearchReportSource, typeof(G1_8_ResearchReportSourceView), true));
             s_templates.Add(SourceType.G1_9_UnpublishedNarrativeSource, new SourceTemplate(SourceType.G1_9_UnpublishedNarrativeSource, typeof(G1_9_UnpublishedNarrativeSourceView), true));
             s_templates.Add(SourceType.G1_10_VerticalFileSource, new SourceTemplate(SourceType.G1_10_VerticalFileSource, typeof(G1_10_VerticalFileSourceView), true));
-            s_templates.Add(SourceType.G1_11_FHLGSUPreservationSource, new SourceTemplate(SourceType.G1_11_FHLGSUPreservationSource, typeof(G1_11_FHLGSUPreservationFilmSourceView), true));
-            s_templates.Add(SourceType.G1_12_InHouseSource, new SourceTemplate(SourceType.G1_12_InHouseSource, typeof(G1_12_InHouseFilmSourceView), true));
+            s_templates.Add(SourceType.G1_11_FHLGSUPreservationFilmSource, new SourceTemplate(SourceType.G1_11_FHLGSUPreservationFilmSource, typeof(G1_11_FHLGSUPreservationFilmSourceView), true));
+            s_templates.Add(SourceType.G1_12_InHouseFilmSource, new SourceTemplate(SourceType.G1_12_InHouseFilmSource, typeof(G1_12_InHouseFilmSourceView), true));
             s_templates.Add(SourceType.G1_13_ArtifactSource, new SourceTemplate(SourceType.G1_13_ArtifactSource, typeof(G1_13_ArtifactSourceView), false));
-            s_templates.Add(SourceType.G1_14_DiaryOrJournal, new SourceTemplate(SourceType.G1_14_DiaryOrJournal, typeof(G1_14_DiaryOrJournalSourceView), false));
-            s_templates.Add(SourceType.G1_15_FamilyBibleRecord , new SourceTemplate(SourceType.G1_15_FamilyBibleRecord , typeof(G1_15_FamilyBibleRecordSourceView), false));
-            s_templates.Add(SourceType.G1_16_FamilyChartOrGroupSheet, new SourceTemplate(SourceType.G1_16_FamilyChartOrGroupSheet, typeof(G1_16_FamilyChartOrGroupSheetSourceView), false));
-            s_templates.Add(SourceType.G1_17_HistoricLetter, new SourceTemplate(SourceType.G1_17_HistoricLetter, typeof(G1_17_HistoricLetterSourceView), false)); 
-            s_templates.Add(SourceType.G1_18_InterviewTapeTranscript, new SourceTemplate(SourceType.G1_18_InterviewTapeTranscript, typeof(G1_18_InterviewTapeTranscriptSourceView), false)); 
-            s_templates.Add(SourceType.G1_19_LegalDocumentUnrecordedFamilyCopy , new SourceTemplate(SourceType.G1_19_LegalDocumentUnrecordedFamilyCopy, typeof(G1_19_LegalDocumentUnrecordedFamilyCopySourceView), false));
-            s_templates.Add(SourceType.G1_20_PersonalCorrespondence, new SourceTemplate(SourceType.G1_20_PersonalCorrespondence, typeof(G1_20_PersonalCorrespondenceSourceView), false));
-            s_templates.Add(SourceType.G1_21_PersonalEmail, new SourceTemplate(SourceType.G1_21_PersonalEmail, typeof(G1_21_PersonalEmailSourceView), false));
-            s_templates.Add(SourceType.G1_22_ResearchReport, new SourceTemplate(SourceType.G1_22_ResearchReport, typeof(G1_22_ResearchReportSourceView), false));
-            s_templates.Add(SourceType.G1_23_TraditionRecorded, new SourceTemplate(SourceType.G1_23_TraditionRecorded, typeof(G1_23_TraditionRecordedSourceView), false));
-            s_templates.Add(SourceType.G1_24_FirsthandKnowledge, new SourceTemplate(SourceType.G1_24_FirsthandKnowledge, typeof(G1_24_FirsthandKnowledgeSourceView), false));
+            s_templates.Add(SourceType.G1_14_DiaryOrJournalSource, new SourceTemplate(SourceType.G1_14_DiaryOrJournalSource, typeof(G1_14_DiaryOrJournalSourceView), false));
+            s_templates.Add(SourceType.G1_15_FamilyBibleRecordSource , new SourceTemplate(SourceType.G1_15_FamilyBibleRecordSource , typeof(G1_15_FamilyBibleRecordSourceView), false));
+            s_templates.Add(SourceType.G1_16_FamilyChartOrGroupSheetSource, new SourceTemplate(SourceType.G1_16_FamilyChartOrGroupSheetSource, typeof(G1_16_FamilyChartOrGroupSheetSourceView), false));
+            s_templates.Add(SourceType.G1_17_HistoricLetterSource, new SourceTemplate(SourceType.G1_17_HistoricLetterSource, typeof(G1_17_HistoricLetterSourceView), false)); 
+            s_templates.Add(SourceType.G1_18_InterviewTapeTranscriptSource, new SourceTemplate(SourceType.G1_18_InterviewTapeTranscriptSource, typeof(G1_18_InterviewTapeTranscriptSourceView), false)); 
+            s_templates.Add(SourceType.G1_19_LegalDocumentUnrecordedFamilyCopySource , new SourceTemplate(SourceType.G1_19_LegalDocumentUnrecordedFamilyCopySource, typeof(G1_19_LegalDocumentUnrecordedFamilyCopySourceView), false));
+            s_templates.Add(SourceType.G1_20_PersonalCorrespondenceSource, new SourceTemplate(SourceType.G1_20_PersonalCorrespondenceSource, typeof(G1_20_PersonalCorrespondenceSourceView), false));
+            s_templates.Add(SourceType.G1_21_PersonalEmailSource, new SourceTemplate(SourceType.G1_21_PersonalEmailSource, typeof(G1_21_PersonalEmailSourceView), false));
+            s_templates.Add(SourceType.G1_22_ResearchReportSource, new SourceTemplate(SourceType.G1_22_ResearchReportSource, typeof(G1_22_ResearchReportSourceView), false));
+            s_templates.Add(SourceType.G1_23_TraditionRecordedSource, new SourceTemplate(SourceType.G1_23_TraditionRecordedSource, typeof(G1_23_TraditionRecordedSourceView), false));
+            s_templates.Add(SourceType.G1_24_FirsthandKnowledgeSource, new SourceTemplate(SourceType.G1_24_FirsthandKnowledgeSource, typeof(G1_24_FirsthandKnowledgeSourceView), false));
 
             s_templates.Add(SourceType.G2_1_BoundVolumeSource, new SourceTemplate(SourceType.G2_1_BoundVolumeSource, typeof(G2_1_BoundVolumeSourceView), true));
             s_templates.Add(SourceType.G2_2_DocumentLooseRecordSource, new SourceTemplate(SourceType.G2_2_DocumentLooseRecordSource, typeof(G2_2_DocumentLooseRecordSourceView), true));
@@ -96,8 +96,8 @@ namespace VELBELIO.Sources
             s_templates.Add(SourceType.G4_4_1_OnlineComercialSiteUSSource, new SourceTemplate(SourceType.G4_4_1_OnlineComercialSiteUSSource, typeof(G4_4_1_OnlineComercialSiteUSSourceView), false));
             s_templates.Add(SourceType.G4_5_OnlineArchivesFranceSource, new SourceTemplate(SourceType.G4_5_OnlineArchivesFranceSource, typeof(G4_5_OnlineArchivesFranceSourceView), false));
             s_templates.Add(SourceType.G4_6_OnlineArchivesUKWalesSource, new SourceTemplate(SourceType.G4_6_OnlineArchivesUKWalesSource, typeof(G4_6_OnlineArchivesUKWalesSourceView), false));
-            s_templates.Add(SourceType.G4_6_1_OnlineComercialSiteGenericUSSource, new SourceTemplate(SourceType.G4_6_1_OnlineComercialSiteGenericUSSource, typeof(G4_6_1_OnlineCommercialSiteGenericSourceView), false));
-            s_templates.Add(SourceType.G4_6_2_OnlineComercialSiteGenericUKWalesSource, new SourceTemplate(SourceType.G4_6_2_OnlineComercialSiteGenericUKWalesSource, typeof(G4_6_2_OnlineCommercialSiteGenericSourceView), false));
+            s_templates.Add(SourceType.G4_6_1_OnlineCommercialSiteGenericSource, new SourceTemplate(SourceType.G4_6_1_OnlineCommercialSiteGenericSource, typeof(G4_6_1_OnlineCommercialSiteGenericSourceView), false));
+            s_templates.Add(SourceType.G4_6_2_OnlineCommercialSiteGenericSource, new SourceTemplate(SourceType.G4_6_2_OnlineCommercialSiteGenericSource, typeof(G4_6_2_OnlineCommercialSiteGenericSourceView), false));
             s_templates.Add(SourceType.G4_7_NativeAmericanTribalCensusSource, new SourceTemplate(SourceType.G4_7_NativeAmericanTribalCensusSource, typeof(G4_7_NativeAmericanTribalCensusSourceView), false));
             s_templates.Add(SourceType.G4_8_NonpopulationSchedulesNARAFilmSource, new SourceTemplate(SourceType.G4_8_NonpopulationSchedulesNARAFilmSource, typeof(G4_8_NonpopulationSchedulesNARAFilmSourceView), false));
             s_templates.Add(SourceType.G4_9_NonpopulationSchedulesFHLGSUFilmSource, new SourceTemplate(SourceType.G4_9_NonpopulationSchedulesFHLGSUFilmSource, typeof(G4_9_NonpopulationSchedulesFHLGSUFilmSourceView), true));

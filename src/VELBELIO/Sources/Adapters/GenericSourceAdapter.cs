@@ -56,7 +56,7 @@ namespace VELBELIO.Sources.Adapters
             {
                 // The single non-nullable template column holds the title, not template data.
                 if (src.Table.Columns[i].AllowDBNull)
-                    rg[j] = src[i];
+                    rg[j] = src[i] as string;
                 else
                     dest.Title = (string)src[i];
                 ++i;

@@ -124,12 +124,11 @@ namespace VELBELIO.Sources.Adapters
     }
 
     /// <summary>
-    /// Reads ID from a row in the Deleted state, which the typed accessor may reject because
-    /// deleted rows keep only original values.
+    /// Reads ID from the original version, the only one a row in the Deleted state keeps.
     /// </summary>
     private void DeleteRepository(Sources.RepositoryRow row)
     {
-      IRepository r = _data.Repositories.Get((RepositoryID)row.ID);
+      IRepository r = _data.Repositories.Get((RepositoryID)(int)row["ID", System.Data.DataRowVersion.Original]);
 
       _data.Repositories.Delete(r);
 

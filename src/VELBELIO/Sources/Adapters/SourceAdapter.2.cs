@@ -159,7 +159,7 @@ namespace VELBELIO.Sources.Adapters
 
     protected void DeleteSource(TRow row)
     {
-      IMasterSource src  = _data.MasterSources.Get((SourceID)(int)row["ID"]);
+      IMasterSource src  = _data.MasterSources.Get((SourceID)(int)row["ID", DataRowVersion.Original]);
       // Delete returns a data snapshot, which is what listeners receive because the live source is
       // gone.
       MasterSourceData data = _data.MasterSources.Delete(src);
