@@ -12,7 +12,7 @@ namespace VELBELIO.Shared.Controls
     /// </summary>
     public class HintTextBox : TextBox, ISupportInitialize
     {
-        private readonly ToolTip _popup = new ToolTip();
+        private ToolTip _popup;
         private string _hintText;
         private Color _hintColor = SystemColors.GrayText;
         private bool _hintShown;
@@ -115,13 +115,13 @@ namespace VELBELIO.Shared.Controls
             UpdateHint(true);
             _textOnEnter = base.Text;
             if (PopupEnabled && !string.IsNullOrEmpty(_hintText))
-                _popup.Show(_hintText, this, 0, Height);
+                (_popup ?? (_popup = new ToolTip())).Show(_hintText, this, 0, Height);
             base.OnGotFocus(e);
         }
 
         protected override void OnLostFocus(EventArgs e)
         {
-            _popup.Hide(this);
+            _popup?.Hide(this);
             base.OnLostFocus(e);
             UpdateHint(false);
         }
@@ -157,7 +157,7 @@ namespace VELBELIO.Shared.Controls
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                _popup.Dispose();
+                _popup?.Dispose();
             base.Dispose(disposing);
         }
     }
