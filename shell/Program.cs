@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.WinForms;
+using Microsoft.Practices.SmartClient.Library;
 
 namespace Shell
 {
@@ -11,9 +13,23 @@ namespace Shell
         public static void Main(string[] args)
         {
             Application.EnableVisualStyles();
-            var root = new WorkItem();
-            using (var form = new Form { Text = "Sources" })
+            using (MainForm form = CreateShell())
+            {
                 Application.Run(form);
+            }
+        }
+
+        /// <summary>
+        /// Builds the shell without running the message loop: the root work item with the
+        /// activation service and the "ModalWindows" workspace, and the main window over it.
+        /// </summary>
+        public static MainForm CreateShell()
+        {
+            var root = new WorkItem();
+            var form = new MainForm(root);
+            root.Services.Add<IWorkItemActivationService>(new WorkItemActivationService(root));
+            root.Workspaces.Add(new WindowWorkspace(form), "ModalWindows");
+            return form;
         }
     }
 }

@@ -1,0 +1,99 @@
+using System;
+using System.Drawing;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.SmartParts;
+using Microsoft.Practices.CompositeUI.WinForms;
+using Microsoft.Practices.SmartClient.Library.Workspaces;
+using Xunit;
+
+namespace Sources.Tests.CompositeUI
+{
+    public class WindowWorkspaceTests
+    {
+        public class Dialog : UserControl, ISmartPartInfoProvider
+        {
+            public readonly Button Ok = new Button { DialogResult = DialogResult.OK };
+
+            public Dialog()
+            {
+                Controls.Add(Ok);
+            }
+
+            public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+            {
+                var info = new WindowSmartPartInfo { Modal = true, Title = "Pick", MaximizeBox = false, Width = 420, Height = 300 };
+                info.Keys["AcceptButton"] = Ok;
+                info.Keys["FormBorderStyle"] = FormBorderStyle.Sizable;
+                info.Keys["FormStartPosition"] = FormStartPosition.CenterParent;
+                info.Keys["ShowInTaskBar"] = false;
+                info.Keys["MinimumSize"] = new Size(400, 280);
+                return info;
+            }
+        }
+
+        [Fact]
+        public void ModalPartBlocksAndLeavesItsDialogResultOnTheParentForm()
+        {
+            OnUiThread(() =>
+            {
+                var root = new WorkItem();
+                root.Workspaces.Add(new WindowWorkspace(null), "ModalWindows");
+                var dialog = root.Items.AddNew<Dialog>();
+                bool answered = false;
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (sender, e) =>
+                {
+                    var open = dialog.Parent as Form;
+                    if (open != null && open.Visible)
+                    {
+                        timer.Stop();
+                        answered = true;
+                        dialog.Ok.PerformClick();
+                    }
+                };
+                timer.Start();
+
+                root.Workspaces["ModalWindows"].Show(dialog);
+
+                var form = (Form)dialog.Parent;
+                Assert.True(answered);
+                Assert.False(form.Visible);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("Pick", form.Text);
+                Assert.False(form.MaximizeBox);
+                Assert.False(form.ShowInTaskbar);
+                Assert.Same(dialog.Ok, form.AcceptButton);
+                Assert.Equal(new Size(420, 300), form.Size);
+
+                root.Terminate();
+                Assert.True(form.IsDisposed);
+            });
+        }
+
+        private static void OnUiThread(Action action)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromSeconds(30)), "the modal window was not answered");
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+    }
+}
