@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Microsoft.Practices.CompositeUI.WinForms;
 
 namespace Microsoft.Practices.CompositeUI.Collections
@@ -77,6 +78,8 @@ namespace Microsoft.Practices.CompositeUI.Collections
     /// </summary>
     public class ManagedObjectCollection
     {
+        private static readonly ConditionalWeakTable<object, WorkItem> s_workItems = new ConditionalWeakTable<object, WorkItem>();
+
         private readonly WorkItem _owner;
         private readonly List<Entry> _entries = new List<Entry>();
 
@@ -116,6 +119,13 @@ namespace Microsoft.Practices.CompositeUI.Collections
             }
         }
 
+        /// <summary>The work item the object is an item of, or null.</summary>
+        internal static WorkItem WorkItemOf(object item)
+        {
+            WorkItem workItem;
+            return s_workItems.TryGetValue(item, out workItem) ? workItem : null;
+        }
+
         internal void TearDownAll()
         {
             for (int i = _entries.Count - 1; i >= 0; i--)
@@ -139,6 +149,8 @@ namespace Microsoft.Practices.CompositeUI.Collections
         {
             var entry = new Entry { Item = item, Created = created };
             _entries.Add(entry);
+            s_workItems.Remove(item);
+            s_workItems.Add(item, _owner);
             entry.Undo = Builder.BuildUp(item, _owner, Guid.NewGuid().ToString());
         }
 
@@ -150,6 +162,7 @@ namespace Microsoft.Practices.CompositeUI.Collections
 
             public void TearDown()
             {
+                s_workItems.Remove(Item);
                 if (Undo != null)
                 {
                     for (int i = Undo.Count - 1; i >= 0; i--)

@@ -82,8 +82,9 @@ namespace Microsoft.Practices.SmartClient.Library
     }
 
     /// <summary>
-    /// Keeps the active work item: the root until another is activated (WorkItem.Activate), and
-    /// the root again when the active one terminates.
+    /// Keeps the active work item: the root until another is activated (WorkItem.Activate, or a
+    /// window workspace showing one of its parts), and the root again when the active one
+    /// terminates.
     /// </summary>
     public class WorkItemActivationService : IWorkItemActivationService
     {

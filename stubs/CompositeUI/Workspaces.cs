@@ -6,7 +6,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Microsoft.Practices.CompositeUI.Collections;
 using Microsoft.Practices.CompositeUI.SmartParts;
+using Microsoft.Practices.SmartClient.Library;
 using Microsoft.Practices.SmartClient.Library.Workspaces;
 
 namespace Microsoft.Practices.CompositeUI.SmartParts
@@ -71,7 +73,8 @@ namespace Microsoft.Practices.CompositeUI.WinForms
     /// Shows each part in a Form of its own, set from the part's WindowSmartPartInfo. A modal
     /// part blocks until its form closes; the form stays the part's Parent (callers read its
     /// DialogResult) until the part is disposed, which disposes the form too. A part shown
-    /// again reuses its form.
+    /// again reuses its form. Showing a part activates the work item it is an item of; when a
+    /// modal part closes, the work item active before it is activated again.
     /// </summary>
     public class WindowWorkspace
     {
@@ -99,9 +102,16 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             Form form = WindowOf(part);
             Apply(info, form);
             Form owner = _owner != null && _owner.Visible ? _owner : null;
+            WorkItem workItem = ManagedObjectCollection.WorkItemOf(part);
+            WorkItem previous = (workItem?.Services.Get<IWorkItemActivationService>() as WorkItemActivationService)?.ActiveWorkItem;
+            workItem?.Activate();
             if (info.Modal)
             {
                 form.ShowDialog(owner);
+                if (previous != null && previous.Status != WorkItemStatus.Terminated)
+                {
+                    previous.Activate();
+                }
             }
             else
             {

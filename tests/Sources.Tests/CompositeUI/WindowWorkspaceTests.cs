@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.WinForms;
+using Microsoft.Practices.SmartClient.Library;
 using Microsoft.Practices.SmartClient.Library.Workspaces;
 using Xunit;
 
@@ -40,8 +41,12 @@ namespace Sources.Tests.CompositeUI
             OnUiThread(() =>
             {
                 var root = new WorkItem();
+                var activation = new WorkItemActivationService(root);
+                root.Services.Add<IWorkItemActivationService>(activation);
                 root.Workspaces.Add(new WindowWorkspace(null), "ModalWindows");
-                var dialog = root.Items.AddNew<Dialog>();
+                WorkItem child = root.WorkItems.AddNew<WorkItem>();
+                var dialog = child.Items.AddNew<Dialog>();
+                WorkItem activeWhileShown = null;
                 bool answered = false;
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (sender, e) =>
@@ -51,6 +56,7 @@ namespace Sources.Tests.CompositeUI
                     {
                         timer.Stop();
                         answered = true;
+                        activeWhileShown = activation.ActiveWorkItem;
                         dialog.Ok.PerformClick();
                     }
                 };
@@ -60,6 +66,9 @@ namespace Sources.Tests.CompositeUI
 
                 var form = (Form)dialog.Parent;
                 Assert.True(answered);
+                Assert.Same(child, activeWhileShown);
+                Assert.Same(root, activation.ActiveWorkItem);
+                Assert.Equal(WorkItemStatus.Inactive, child.Status);
                 Assert.False(form.Visible);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("Pick", form.Text);
@@ -68,7 +77,7 @@ namespace Sources.Tests.CompositeUI
                 Assert.Same(dialog.Ok, form.AcceptButton);
                 Assert.Equal(new Size(420, 300), form.Size);
 
-                root.Terminate();
+                child.Terminate();
                 Assert.True(form.IsDisposed);
             });
         }
