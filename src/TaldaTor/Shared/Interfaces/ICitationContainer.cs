@@ -1,0 +1,7 @@
+namespace TaldaTor.Shared.Interfaces
+{
+    public interface ICitationContainer
+    {
+        ICitationList Citations { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TaldaTor.Shared.Interfaces
+{
+    /// <summary>A place; callers only carry it.</summary>
+    public interface IPlace
+    {
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using TaldaTor.Shared;
+using TaldaTor.Shared.Data;
+using TaldaTor.Shared.Interfaces;
+
+namespace VELBELIO.Data.CommandDescription
+{
+    /// <summary>
+    /// Gives the commands created without a title, until it is disposed, the title of the object
+    /// being made (for example the citation being added).
+    /// </summary>
+    public sealed class DefaultCommandOwnerTitleScope : IDisposable
+    {
+        private readonly string _previous;
+
+        private DefaultCommandOwnerTitleScope(string title)
+        {
+            _previous = Current;
+            Current = title;
+        }
+
+        /// <summary>The title of the innermost open scope, or null.</summary>
+        public static string Current { get; private set; }
+
+        /// <summary>
+        /// The title is the plain footnote of a citation with the data, cited in the master
+        /// source when includeMaster is true.
+        /// </summary>
+        public static DefaultCommandOwnerTitleScope OpenCitationScope(CitationData data, IMasterSource masterSource, bool includeMaster)
+        {
+            var citation = new SourceCitation();
+            citation.Assign(data, includeMaster ? masterSource : null);
+            var plain = (RtfFormatInfo)CitationFormatInfo.Default.Clone();
+            plain.Options &= ~RtfFormatInfo.FormatOptions.Rtf;
+            return new DefaultCommandOwnerTitleScope(citation.ToString(plain));
+        }
+
+        public void Dispose() => Current = _previous;
+    }
+}
