@@ -10,7 +10,6 @@ using VELBELIO.Data;
 using VELBELIO.Data.Commands;
 using VELBELIO.Data.Commands.CommandCreators;
 using VELBELIO.Data.Commands.Sources;
-using VELBELIO.Data.Notes;
 using VELBELIO.Data.Sort;
 using VELBELIO.Media;
 using VELBELIO.Media.Views;
@@ -26,11 +25,8 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.SmartClient.Library;
 using TaldaTor.Shared;
-using TaldaTor.Shared.Busy.Wait;
 using TaldaTor.Shared.Data;
 using TaldaTor.Shared.Interfaces;
-using TaldaTor.Shared.MultiTree;
-using TaldaTor.Shared.Tasks;
 
 namespace VELBELIO.Sources.Views {
 	public class AddEditSourcePresenter : Presenter<IAddEditSource> {

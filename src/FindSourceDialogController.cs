@@ -3,7 +3,7 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.Collections;
 using Microsoft.Practices.CompositeUI.Commands;
 using Microsoft.Practices.SmartClient.Library;
-using MyFamily.Shared.Interfaces;
+using TaldaTor.Shared.Interfaces;
 using System.Collections.Generic;
 
 namespace VELBELIO.Sources.Views

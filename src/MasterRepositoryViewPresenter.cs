@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using MyFamily.Shared.Interfaces;
-using MyFamily.Shared.Data;
+using TaldaTor.Shared.Interfaces;
+using TaldaTor.Shared.Data;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.SmartClient.Library;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using VELBELIO.Shared;
-using MyFamily.Shared.Interfaces;
+using TaldaTor.Shared.Interfaces;
 
 namespace VELBELIO.Sources.Views
 {

@@ -4,8 +4,8 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.SmartClient.Library;
 using VELBELIO.Shared;
-using MyFamily.Shared.Interfaces;
-using MyFamily.Shared.Data;
+using TaldaTor.Shared.Interfaces;
+using TaldaTor.Shared.Data;
 
 namespace VELBELIO.Sources.Views
 {

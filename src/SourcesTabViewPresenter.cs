@@ -11,9 +11,9 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using NameSpace.Desktop.Common.BorrowedCode;
 
 
-using MyFamily.Shared;
-using MyFamily.Shared.Data;
-using MyFamily.Shared.Interfaces;
+using TaldaTor.Shared;
+using TaldaTor.Shared.Data;
+using TaldaTor.Shared.Interfaces;
 
 using xt;
 

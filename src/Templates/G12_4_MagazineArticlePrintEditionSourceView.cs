@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using VELBELIO.Shared.Controls;
-using InLib.Diagnostics;
-using InLib.Reflection;
 
 namespace VELBELIO.Sources.Views.Templates
 {

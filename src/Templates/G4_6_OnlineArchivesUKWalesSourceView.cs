@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI.UIElements;
 using System.Drawing;
 using VELBELIO.Data;
-using InLib;
 using VELBELIO.Sources.Data;
 
 namespace VELBELIO.Sources.Views.Templates

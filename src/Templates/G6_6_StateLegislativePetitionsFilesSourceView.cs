@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using VELBELIO.Shared.Controls;
-using MyFamily.Shared.Data;
+using TaldaTor.Shared.Data;
 
 namespace VELBELIO.Sources.Views.Templates
 {

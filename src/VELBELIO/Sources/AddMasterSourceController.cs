@@ -6,7 +6,6 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.SmartClient.Library;
 using TaldaTor.Shared.Data;
 using TaldaTor.Shared.Interfaces;
-using VELBELIO.Data.Constrution;
 using VELBELIO.Shared;
 using VELBELIO.Sources.Views;
 using InstallerLib;

@@ -15,7 +15,6 @@ using VELBELIO.Data.Commands;
 using VELBELIO.Data.Commands.CommandCreators;
 using VELBELIO.Data.Commands.Repository;
 using VELBELIO.Data.Commands.Sources;
-using VELBELIO.Data.Tasks.SourceTasks;
 
 using EventArgs = System.EventArgs;
 using VELBELIO.Sources.Views;
@@ -27,7 +26,6 @@ using VELBELIO.Media.Views;
 using TaldaTor.Shared.Data;
 using VELBELIO.Shared.Excel;
 using System.Linq;
-using InLib;
 using VELBELIO.Media.Views.MediaFilter;
 
 namespace VELBELIO.Sources

@@ -3,10 +3,9 @@ using VELBELIO.Data.CommandDescription.FormatInfo;
 using VELBELIO.Shared.Controls;
 using VELBELIO.Sources.Adapters;
 using VELBELIO.Sources.Views.Templates;
-using InLib;
 using Microsoft.Practices.CompositeUI;
-using MyFamily.Shared;
-using MyFamily.Shared.Interfaces;
+using TaldaTor.Shared;
+using TaldaTor.Shared.Interfaces;
 
 namespace VELBELIO.Sources
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 
-using TaldaTor.Data;
 using TaldaTor.Shared.Interfaces;
 
 namespace VELBELIO.Sources.Adapters
