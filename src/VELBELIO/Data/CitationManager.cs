@@ -38,6 +38,6 @@ namespace VELBELIO.Data
 
         /// <summary>The citation once for every fact or person it is linked to.</summary>
         public IList<ICitation> GetReferences(ICitation citation) =>
-            _database.CitationContainers.Select(c => c.Citations.Get(citation.ID)).Where(c => c == citation).ToList();
+            _database.CitationContainers.Select(c => c.Citations.Get(citation.ID)).Where(c => c != null).ToList();
     }
 }

@@ -10,8 +10,7 @@ namespace VELBELIO.Data
 {
     /// <summary>
     /// The data service: the database held in memory and kept in one XML file (see DatabaseFile).
-    /// Its CommandManager records the changes made inside command scopes, and becomes
-    /// CommandManager.Current when the database is made.
+    /// Its CommandManager records the changes made inside command scopes.
     /// </summary>
     public class Database : IDataService
     {
@@ -27,7 +26,6 @@ namespace VELBELIO.Data
         public Database()
         {
             Commands = new CommandManager();
-            CommandManager.Current = Commands;
             SourceTable = new MasterSourceManager(this);
             CitationTable = new CitationManager(this);
             RepositoryTable = new RepositoryManager(this);

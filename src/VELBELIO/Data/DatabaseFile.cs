@@ -10,11 +10,12 @@ namespace VELBELIO.Data
     /// <summary>
     /// The database file: a Database element holding one element per Repository, Media, Source
     /// (master source), Citation, Person and Relationship, each with its number in an ID
-    /// attribute and its values in attributes named after its properties. References are numbers:
-    /// Source Repository="1", Citation Master="1", Relationship Partner1="1" Partner2="2", and the
-    /// child elements MediaRef, CitationRef and Child with an ID. A Source's template fields are
-    /// Field elements in column order; a Citation's notes are Note elements; a Person's and a
-    /// Relationship's facts are Fact elements (ID, Type, Date, Place, Description).
+    /// attribute and its values in attributes named after its properties (written in name
+    /// order). References are numbers: Source Repository="1", Citation Master="1", Relationship
+    /// Partner1="1" Partner2="2", and the child elements MediaRef, CitationRef and Child with an
+    /// ID. A Source's template fields are Field elements in column order; a Citation's notes are
+    /// Note elements; a Person's and a Relationship's facts are Fact elements (ID, Type, Date,
+    /// Place, Description).
     /// </summary>
     internal static class DatabaseFile
     {
@@ -132,7 +133,7 @@ namespace VELBELIO.Data
         private static XElement Element(string name, Record record, params object[] content)
         {
             var e = new XElement(name, new XAttribute("ID", record.Key));
-            foreach (KeyValuePair<string, object> value in record.Values)
+            foreach (KeyValuePair<string, object> value in record.Values.OrderBy(v => v.Key, StringComparer.Ordinal))
             {
                 if (value.Value is object[] fields)
                 {

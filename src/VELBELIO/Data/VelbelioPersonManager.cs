@@ -16,7 +16,7 @@ namespace VELBELIO.Data
         public IList<IPerson> GetLinkedPersons(ICitation citation) =>
             this.Where(p => p.Facts.GetAll()
                     .Concat(p.GetRelationships(false).SelectMany(r => r.Facts.GetAll()))
-                    .Any(f => f.Citations.Get(citation.ID) == citation))
+                    .Any(f => f.Citations.Get(citation.ID) != null))
                 .ToList<IPerson>();
     }
 }

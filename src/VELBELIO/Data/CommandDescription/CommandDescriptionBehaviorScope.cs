@@ -2,20 +2,25 @@ using System;
 
 namespace VELBELIO.Data.CommandDescription
 {
-    /// <summary>Sets the behaviour of the changes recorded until it is disposed.</summary>
+    /// <summary>Sets the behaviour of the changes recorded on this thread until it is disposed.</summary>
     public sealed class CommandDescriptionBehaviorScope : IDisposable
     {
-        private readonly CommandDescriptionBehavior _previous;
+        [ThreadStatic]
+        private static CommandDescriptionBehavior? t_current;
+
+        private readonly CommandDescriptionBehavior? _previous;
 
         public CommandDescriptionBehaviorScope(CommandDescriptionBehavior behavior)
         {
-            _previous = Current;
-            Current = behavior;
+            _previous = t_current;
+            t_current = behavior;
         }
 
-        /// <summary>The behaviour of the innermost open scope; Undoable when none is open.</summary>
-        public static CommandDescriptionBehavior Current { get; private set; } = CommandDescriptionBehavior.Undoable;
+        /// <summary>
+        /// The behaviour of the thread's innermost open scope; Undoable when none is open.
+        /// </summary>
+        public static CommandDescriptionBehavior Current => t_current ?? CommandDescriptionBehavior.Undoable;
 
-        public void Dispose() => Current = _previous;
+        public void Dispose() => t_current = _previous;
     }
 }

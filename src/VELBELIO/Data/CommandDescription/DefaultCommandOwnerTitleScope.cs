@@ -11,16 +11,19 @@ namespace VELBELIO.Data.CommandDescription
     /// </summary>
     public sealed class DefaultCommandOwnerTitleScope : IDisposable
     {
+        [ThreadStatic]
+        private static string t_current;
+
         private readonly string _previous;
 
         private DefaultCommandOwnerTitleScope(string title)
         {
-            _previous = Current;
-            Current = title;
+            _previous = t_current;
+            t_current = title;
         }
 
-        /// <summary>The title of the innermost open scope, or null.</summary>
-        public static string Current { get; private set; }
+        /// <summary>The title of the thread's innermost open scope, or null.</summary>
+        public static string Current => t_current;
 
         /// <summary>
         /// The title is the plain footnote of a citation with the data, cited in the master
@@ -35,6 +38,6 @@ namespace VELBELIO.Data.CommandDescription
             return new DefaultCommandOwnerTitleScope(citation.ToString(plain));
         }
 
-        public void Dispose() => Current = _previous;
+        public void Dispose() => t_current = _previous;
     }
 }

@@ -5,12 +5,12 @@ namespace VELBELIO.Data.Commands
 {
     /// <summary>
     /// One user action on the database, open from its creation until it is disposed: the
-    /// changes made meanwhile are recorded in the command manager. It names the object it acts
-    /// on by number and title.
+    /// changes made meanwhile on the same thread are recorded in their database's command
+    /// manager. It names the object it acts on by number and title.
     /// </summary>
     public abstract class Command : IDisposable
     {
-        private CommandManager _manager;
+        private bool _open;
 
         protected Command(string description)
         {
@@ -32,21 +32,24 @@ namespace VELBELIO.Data.Commands
 
         public void Dispose()
         {
-            _manager?.Close(this);
-            _manager = null;
+            if (_open)
+            {
+                _open = false;
+                CommandManager.Close();
+            }
         }
 
         public override string ToString() => string.IsNullOrEmpty(Title) ? Description : Description + ": " + Title;
 
         /// <summary>
-        /// Opens the command in the current manager. Without a title it takes the title of the
-        /// open DefaultCommandOwnerTitleScope.
+        /// Opens the command. Without a title it takes the title of the open
+        /// DefaultCommandOwnerTitleScope.
         /// </summary>
         protected static T Open<T>(T command, int? ownerId, string title) where T : Command
         {
             command.UpdateCommand(ownerId, title ?? DefaultCommandOwnerTitleScope.Current);
-            command._manager = CommandManager.Current;
-            command._manager?.Open(command);
+            command._open = true;
+            CommandManager.Open();
             return command;
         }
     }

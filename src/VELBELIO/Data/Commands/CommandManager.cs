@@ -5,17 +5,16 @@ using VELBELIO.Data.CommandDescription;
 namespace VELBELIO.Data.Commands
 {
     /// <summary>
-    /// Records every change made to the database while a command (a command creator's scope) is
-    /// open, and takes changes back to a bookmark.
+    /// Records every change made to its database while a command (a command creator's scope) is
+    /// open on the same thread, and takes changes back to a bookmark.
     /// </summary>
     public class CommandManager
     {
         private readonly List<Tuple<Action, CommandDescriptionBehavior>> _changes = new List<Tuple<Action, CommandDescriptionBehavior>>();
-        private readonly List<Command> _open = new List<Command>();
-        private bool _undoing;
+        [ThreadStatic]
+        private static int t_openCommands;
 
-        /// <summary>The manager of the database made last; commands created open in it.</summary>
-        public static CommandManager Current { get; internal set; }
+        private bool _undoing;
 
         /// <summary>A point in the recorded changes.</summary>
         public sealed class Bookmark
@@ -55,13 +54,13 @@ namespace VELBELIO.Data.Commands
             }
         }
 
-        internal void Open(Command command) => _open.Add(command);
+        internal static void Open() => t_openCommands++;
 
-        internal void Close(Command command) => _open.Remove(command);
+        internal static void Close() => t_openCommands--;
 
         internal void Record(Action undo)
         {
-            if (_open.Count > 0 && !_undoing)
+            if (t_openCommands > 0 && !_undoing)
             {
                 _changes.Add(Tuple.Create(undo, CommandDescriptionBehaviorScope.Current));
             }

@@ -37,7 +37,7 @@ namespace VELBELIO.Data.CommandDescription.FormatInfo
                 return Join(", ", fields.ToArray());
             }
             string publication = Join(", ", Join(": ", masterSource.PublisherLocation, masterSource.PublisherName), masterSource.PublishDate);
-            return Join(", ", masterSource.Author, title, string.IsNullOrEmpty(publication) ? null : "(" + publication + ")");
+            return Join(", ", masterSource.Author, Join(" ", title, string.IsNullOrEmpty(publication) ? null : "(" + publication + ")"));
         }
 
         internal static string Mark(string tag, string text) =>
