@@ -10,10 +10,10 @@ namespace VELBELIO.Data.Commands
     /// </summary>
     public class CommandManager
     {
-        private readonly List<Tuple<Action, CommandDescriptionBehavior>> _changes = new List<Tuple<Action, CommandDescriptionBehavior>>();
         [ThreadStatic]
         private static int t_openCommands;
 
+        private readonly List<Tuple<Action, CommandDescriptionBehavior>> _changes = new List<Tuple<Action, CommandDescriptionBehavior>>();
         private bool _undoing;
 
         /// <summary>A point in the recorded changes.</summary>
