@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using VELBELIO.Data;
 using VELBELIO.Shared;
-using Microsoft.Practices.ObjectBuilder;
 using VELBELIO.Shared.Controls;
 
 namespace VELBELIO.Sources.Views.Templates

@@ -1,4 +1,3 @@
-using VELBELIO.Sources.Entities;
 
 namespace VELBELIO.Sources.Views.Templates
 {

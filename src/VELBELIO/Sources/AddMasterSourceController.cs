@@ -6,7 +6,6 @@ using Microsoft.Practices.CompositeUI.EventBroker;
 using Microsoft.Practices.SmartClient.Library;
 using TaldaTor.Shared.Data;
 using TaldaTor.Shared.Interfaces;
-using VELBELIO.Data.Constrution;
 using VELBELIO.Shared;
 using VELBELIO.Sources.Views;
 using InstallerLib;
@@ -65,7 +64,7 @@ namespace VELBELIO.Sources
 
             // The view is created and initialised before this check, so Starter editions stop here
             // with a message for non-local templates and the dialog never opens.
-            if (RegistryManager.IsStarterEdition && template.Type != SourceType.Local)
+            if (RegistryManager.IsStarterEdition && template.Type != SourceType.LegacySource)
             {
                 MessageBox.Show(GlobalStrings.SourceTempleteEditingUnavailable, GlobalStrings.ProductName);
                 return;
