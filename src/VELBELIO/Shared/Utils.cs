@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using TaldaTor.Shared.Interfaces;
 
 namespace VELBELIO.Shared
 {
@@ -16,8 +19,8 @@ namespace VELBELIO.Shared
     }
 
     /// <summary>
-    /// Helpers the program's parts share: the help file, web addresses, usage tracing, RTF text
-    /// and tasks whose failure nobody waits for.
+    /// Helpers the program's parts share: the help file, web addresses, usage tracing, missing
+    /// citation images, RTF text and tasks whose failure nobody waits for.
     /// </summary>
     public static class Utils
     {
@@ -62,6 +65,20 @@ namespace VELBELIO.Shared
             {
                 Process.Start(uri.AbsoluteUri);
             }
+        }
+
+        /// <summary>
+        /// True when a citation of an online record (a valid PID) lacks its image: it has no media,
+        /// or a linked media file is missing from disk.
+        /// </summary>
+        public static bool IsMissingMedia(ICitation citation)
+        {
+            if (citation == null || !citation.PID.IsValid)
+            {
+                return false;
+            }
+            IList<IMedia> media = citation.Media.GetAll();
+            return media.Count == 0 || media.Any(m => m != null && !File.Exists(m.Filename));
         }
 
         /// <summary>
