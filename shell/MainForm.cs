@@ -1,6 +1,12 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.EventBroker;
+using TaldaTor.Shared.Interfaces;
+using VELBELIO.Data;
+using VELBELIO.Data.Commands;
+using VELBELIO.Shared;
 
 namespace Shell
 {
@@ -23,5 +29,35 @@ namespace Shell
         public WorkItem RootWorkItem { get; }
 
         public ToolStripStatusLabel StatusLabel { get; }
+
+        public Database Database { get; private set; }
+
+        [EventPublication(WellKnown.Events.VelbelioDatabaseOpened)]
+        public event EventHandler DatabaseOpened;
+
+        [EventPublication(WellKnown.Events.VelbelioDatabaseClosed)]
+        public event EventHandler DatabaseClosed;
+
+        /// <summary>Opens the database file (an empty database where it does not exist) as the data service.</summary>
+        public void OpenDatabase(string path)
+        {
+            Database = Database.Open(path);
+            RootWorkItem.Services.Add<IDataService>(Database);
+            RootWorkItem.Services.Add<CommandManager>(Database.Commands);
+            StatusLabel.Text = path;
+            DatabaseOpened?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Writes the database back to its file and closes it.</summary>
+        public void CloseDatabase()
+        {
+            if (Database == null)
+                return;
+            Database.Save();
+            DatabaseClosed?.Invoke(this, EventArgs.Empty);
+            RootWorkItem.Services.Remove<CommandManager>();
+            RootWorkItem.Services.Remove<IDataService>();
+            Database = null;
+        }
     }
 }

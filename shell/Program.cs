@@ -15,7 +15,10 @@ namespace Shell
             Application.EnableVisualStyles();
             using (MainForm form = CreateShell())
             {
+                if (args.Length > 0)
+                    form.OpenDatabase(args[0]);
                 Application.Run(form);
+                form.CloseDatabase();
             }
         }
 
@@ -29,6 +32,7 @@ namespace Shell
             var form = new MainForm(root);
             root.Services.Add<IWorkItemActivationService>(new WorkItemActivationService(root));
             root.Workspaces.Add(new WindowWorkspace(form), "ModalWindows");
+            root.Items.Add(form);
             return form;
         }
     }
