@@ -25,4 +25,10 @@ namespace VELBELIO.Data.Commands.Sources
     public class CommandCopyCitation : SourceCommandCreator { public CommandCopyCitation() : base("Paste citation") { } }
 
     public class CommandReplaceCitation : SourceCommandCreator { public CommandReplaceCitation() : base("Replace citation") { } }
+
+    public class CommandAttachMedia : SourceCommandCreator { public CommandAttachMedia() : base("Attach media") { } }
+
+    public class CommandLinkMedia : SourceCommandCreator { public CommandLinkMedia() : base("Link media") { } }
+
+    public class CommandUnlinkMedia : SourceCommandCreator { public CommandUnlinkMedia() : base("Unlink media") { } }
 }
