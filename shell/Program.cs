@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.WinForms;
 using Microsoft.Practices.SmartClient.Library;
+using VELBELIO.Connectivity;
+using VELBELIO.Services;
 
 namespace Shell
 {
@@ -24,7 +26,8 @@ namespace Shell
 
         /// <summary>
         /// Builds the shell without running the message loop: the root work item with the
-        /// activation service and the "ModalWindows" workspace, and the main window over it.
+        /// activation service, the "ModalWindows" workspace, the locator and connection
+        /// stand-ins and the media link handler, and the main window over it.
         /// </summary>
         public static MainForm CreateShell()
         {
@@ -33,6 +36,10 @@ namespace Shell
             root.Services.Add<IWorkItemActivationService>(new WorkItemActivationService(root));
             root.Workspaces.Add(new WindowWorkspace(form), "ModalWindows");
             root.Items.Add(form);
+            var locator = new LocatorService();
+            root.Services.Add<ILocatorService>(locator);
+            root.Services.Add<IConnectionManager>(new ConnectionManager(locator));
+            root.Items.AddNew<MediaLinker>();
             return form;
         }
     }

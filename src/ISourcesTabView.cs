@@ -1,7 +1,5 @@
 using TaldaTor.Shared.Interfaces;
 using VELBELIO.UI.Common;
-using Microsoft.Practices.CompositeUI.UIElements;
-using VELBELIO.UI.Common.EventArgs;
 
 namespace VELBELIO.Sources.Views
 {

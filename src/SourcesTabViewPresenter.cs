@@ -8,7 +8,6 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.Commands;
 using Microsoft.Practices.CompositeUI.EventBroker;
 
-using NameSpace.Desktop.Common.BorrowedCode;
 
 
 using TaldaTor.Shared;

@@ -59,5 +59,17 @@ namespace VELBELIO.Media
         {
             return Task.Run(() => new MediaCollection(associatedOnly ? media.GetAssociatedMedia() : media.GetAll(), ascending), token);
         }
+
+        /// <summary>
+        /// Links the file to the container as media of the database: the database's record of the
+        /// file, or a new one that joins the database.
+        /// </summary>
+        public static IMedia AttachFile(this IDataService data, IMediaContainer container, string file)
+        {
+            IMedia media = data.Media.GetAll().FirstOrDefault(m => m.Filename == file) ?? new VELBELIO.Data.Media(file);
+            data.Media.Link(media);
+            container.Media.Link(media);
+            return media;
+        }
     }
 }

@@ -12,7 +12,6 @@ using TaldaTor.Shared.Interfaces;
 using VELBELIO.Data.Commands.CommandCreators;
 using VELBELIO.Data.Commands.Sources;
 using VELBELIO.Shared;
-using MediaRecord = VELBELIO.Data.Media;
 
 namespace VELBELIO.Media.Views
 {
@@ -157,13 +156,7 @@ namespace VELBELIO.Media.Views
                 using (SourceCommandCreator.Create<CommandAttachMedia>())
                 {
                     foreach (string file in dialog.FileNames)
-                    {
-                        // A file the database already has keeps its one media record.
-                        IMedia media = _dataService.Media.GetAll().FirstOrDefault(m => m.Filename == file) ?? new MediaRecord(file);
-                        _dataService.Media.Link(media);
-                        MediaContainer.Media.Link(media);
-                        added.Add(media);
-                    }
+                        added.Add(_dataService.AttachFile(MediaContainer, file));
                 }
                 Reload(added);
             }
