@@ -1,9 +1,19 @@
 // Stand-in for the application block's controllers, presenters and work item activation
 // (Microsoft.Practices.SmartClient.Library: WorkItemController, ControlledWorkItem<TController>,
-// Presenter<TView>, WorkItemActivationService, IWorkItemActivationService). Written from the
-// module's callers.
+// Presenter<TView>, WorkItemActivationService; Microsoft.Practices.CompositeUI:
+// IWorkItemActivationService, which SourcesTabViewPresenter names with only that namespace in
+// scope). Written from the module's callers.
 using System;
 using Microsoft.Practices.CompositeUI;
+
+namespace Microsoft.Practices.CompositeUI
+{
+    public interface IWorkItemActivationService
+    {
+        /// <summary>Makes the work item the active one.</summary>
+        void ChangeStatus(WorkItem workItem);
+    }
+}
 
 namespace Microsoft.Practices.SmartClient.Library
 {
@@ -73,12 +83,6 @@ namespace Microsoft.Practices.SmartClient.Library
         protected virtual void Dispose(bool disposing)
         {
         }
-    }
-
-    public interface IWorkItemActivationService
-    {
-        /// <summary>Makes the work item the active one.</summary>
-        void ChangeStatus(WorkItem workItem);
     }
 
     /// <summary>
