@@ -7,10 +7,14 @@ using TaldaTor.Shared.Interfaces;
 using VELBELIO.Data;
 using VELBELIO.Data.Commands;
 using VELBELIO.Shared;
+using VELBELIO.Sources.Views;
 
 namespace Shell
 {
-    /// <summary>The main window: a menu (the module's commands go here) and a status line.</summary>
+    /// <summary>
+    /// The main window: a menu (the module's commands go here), the database's facts with the
+    /// Sources tab of the chosen one beside them, and a status line.
+    /// </summary>
     public class MainForm : Form
     {
         public MainForm(WorkItem rootWorkItem)
@@ -22,6 +26,14 @@ namespace Shell
             StatusLabel = new ToolStripStatusLabel("Ready");
             var statusStrip = new StatusStrip();
             statusStrip.Items.Add(StatusLabel);
+            FactList = new ListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false };
+            FactList.Columns.Add("Person", 160);
+            FactList.Columns.Add("Fact", 200);
+            FactList.SelectedIndexChanged += (sender, e) => ShowSources();
+            _split = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = FixedPanel.Panel1 };
+            _split.Panel1.Controls.Add(FactList);
+            Controls.Add(_split);
+            _split.SplitterDistance = 300;
             Controls.Add(statusStrip);
             Controls.Add(MainMenuStrip);
         }
@@ -29,6 +41,14 @@ namespace Shell
         public WorkItem RootWorkItem { get; }
 
         public ToolStripStatusLabel StatusLabel { get; }
+
+        private readonly SplitContainer _split;
+
+        /// <summary>The database's facts, each with the person (or couple) it belongs to.</summary>
+        public ListView FactList { get; }
+
+        /// <summary>The Sources tab of the fact chosen in FactList; built once a database is open.</summary>
+        public SourcesTabView SourcesTab { get; private set; }
 
         public Database Database { get; private set; }
 
@@ -46,6 +66,19 @@ namespace Shell
             RootWorkItem.Services.Add<CommandManager>(Database.Commands);
             StatusLabel.Text = path;
             DatabaseOpened?.Invoke(this, EventArgs.Empty);
+            SourcesTab = RootWorkItem.Items.AddNew<SourcesTabView>();
+            SourcesTab.Dock = DockStyle.Fill;
+            _split.Panel2.Controls.Add(SourcesTab);
+            foreach (IFact fact in Database.Facts.GetAll())
+                FactList.Items.Add(new ListViewItem(new[] { ((IOwned)fact).Owner.ToString(), fact.Type + " " + fact }) { Tag = fact });
+        }
+
+        /// <summary>The chosen fact's person becomes the "SelectedPerson"; its citations are shown.</summary>
+        private void ShowSources()
+        {
+            var fact = FactList.SelectedItems.Count == 0 ? null : (IFact)FactList.SelectedItems[0].Tag;
+            RootWorkItem.State["SelectedPerson"] = (fact as IOwned)?.Owner as IPerson;
+            SourcesTab.DisplaySources(fact, false);
         }
 
         /// <summary>Writes the database back to its file and closes it.</summary>

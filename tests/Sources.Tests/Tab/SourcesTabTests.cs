@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.SmartClient.Library;
+using Shell;
+using TaldaTor.Shared;
+using TaldaTor.Shared.Interfaces;
+using VELBELIO.Sources.Views;
+using Xunit;
+using static Sources.Tests.ModalDialogs;
+
+namespace Sources.Tests.Tab
+{
+    /// <summary>The Sources tab of a fact, run from the shell's fact list with the real views.</summary>
+    public class SourcesTabTests
+    {
+        // Fact 1 cites citation 1 (cited nowhere else) and citation 2 (also cited by fact 2);
+        // fact 3 cites nothing; citation 3 is cited by nothing.
+        private const string File1 = @"<Database>
+  <Source ID='1' Title='History of Boston' Author='Smith' />
+  <Source ID='2' Title='Parish Register' />
+  <Citation ID='1' Master='1' Location='p. 4' Score='1' />
+  <Citation ID='2' Master='2' Location='f. 9' />
+  <Citation ID='3' Master='2' Location='f. 12' />
+  <Person ID='1' Given='John' Surname='Smith'>
+    <Fact ID='1' Type='Birth' Date='1900'><CitationRef ID='1' /><CitationRef ID='2' /></Fact>
+    <Fact ID='3' Type='Death' Date='1970' />
+  </Person>
+  <Person ID='2' Given='Mary' Surname='Jones' />
+  <Relationship ID='1' Partner1='1' Partner2='2'>
+    <Fact ID='2' Type='Marriage' Date='1920'><CitationRef ID='2' /></Fact>
+  </Relationship>
+</Database>";
+
+        private static MainForm OpenShell()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, File1);
+            MainForm form = Program.CreateShell();
+            form.OpenDatabase(path);
+            // Shown, as in the program: the lists raise their selection events once they have handles.
+            form.Show();
+            return form;
+        }
+
+        private static IFact Choose(MainForm form, int factId)
+        {
+            ListViewItem item = form.FactList.Items.Cast<ListViewItem>().First(i => (int)((IFact)i.Tag).ID == factId);
+            item.Selected = true;
+            return (IFact)item.Tag;
+        }
+
+        private static ICitation Citation(MainForm form, int id) => form.Database.Citations.Get((SourceID)id);
+
+        private static int[] Shown(SourcesTabView tab) =>
+            Find<ListView>(tab).Items.Cast<ListViewItem>().Select(i => (int)((ICitation)i.Tag).ID).ToArray();
+
+        private static int[] Selected(SourcesTabView tab) =>
+            Find<ListView>(tab).SelectedItems.Cast<ListViewItem>().Select(i => (int)((ICitation)i.Tag).ID).ToArray();
+
+        private static int[] Cited(IFact fact) => fact.Citations.GetAll().Select(c => (int)c.ID).ToArray();
+
+        /// <summary>Presses the tab's tool strip button, which must be enabled.</summary>
+        private static void Act(MainForm form, string action)
+        {
+            ToolStripItem button = Find<ToolStrip>(form.SourcesTab).Items.Cast<ToolStripItem>().First(i => i.Text == action);
+            Assert.True(button.Enabled, action + " is disabled");
+            button.PerformClick();
+        }
+
+        private static Action<Form> Answer(string button) => window => Press(window, button);
+
+        [Fact]
+        public void ChoosingAFactShowsItsCitationsAndSelectingOneMakesItTheSelectedCitation()
+        {
+            Run(() =>
+            {
+                using MainForm form = OpenShell();
+                Choose(form, 1);
+                Assert.Equal(new[] { 1, 2 }, Shown(form.SourcesTab));
+                Assert.Equal("John Smith", form.RootWorkItem.State["SelectedPerson"].ToString());
+
+                form.SourcesTab.SelectSource(Citation(form, 2));
+                Assert.Equal(new[] { 2 }, Selected(form.SourcesTab));
+                Assert.Same(Citation(form, 2), form.RootWorkItem.State["SelectedCitation"]);
+
+                Choose(form, 3);
+                Assert.Empty(Shown(form.SourcesTab));
+                Assert.False(Find<ToolStrip>(form.SourcesTab).Items.Cast<ToolStripItem>().First(i => i.Text == "Edit").Enabled);
+            });
+        }
+
+        [Fact]
+        public void UnlinkAsksFirstAndOffersToDeleteACitationNothingElseCites()
+        {
+            Run(() =>
+            {
+                using MainForm form = OpenShell();
+                IFact birth = Choose(form, 1);
+                form.SourcesTab.SelectSource(Citation(form, 1));
+                Act(form, "Unlink");
+                Assert.Equal(new[] { 1, 2 }, Cited(birth));
+
+                Act(form, "Unlink");
+                Assert.Equal(new[] { 2 }, Cited(birth));
+                Assert.Null(Citation(form, 1));
+                Assert.Equal(new[] { 2 }, Shown(form.SourcesTab));
+
+                // Citation 2 is still cited by the marriage: it is unlinked without the offer.
+                form.SourcesTab.SelectSource(Citation(form, 2));
+                Act(form, "Unlink");
+                Assert.Empty(Cited(birth));
+                Assert.NotNull(Citation(form, 2));
+            }, Answer("No"), Answer("Yes"), Answer("Yes"), Answer("Yes"));
+        }
+
+        [Fact]
+        public void PasteMakesACopyAndPasteLinkLinksTheCopiedCitationOnce()
+        {
+            string refused = null;
+            Run(() =>
+            {
+                using MainForm form = OpenShell();
+                Choose(form, 1);
+                form.SourcesTab.SelectSource(Citation(form, 1));
+                Act(form, "Copy");
+                IFact death = Choose(form, 3);
+
+                Act(form, "Paste");
+                ICitation copy = death.Citations.GetAll().Single();
+                Assert.NotEqual(1, (int)copy.ID);
+                Assert.Equal("p. 4", copy.Location);
+                Assert.Equal(new[] { (int)copy.ID }, Selected(form.SourcesTab));
+
+                Act(form, "Paste Link");
+                Assert.Equal(new[] { (int)copy.ID, 1 }, Cited(death));
+                Act(form, "Paste Link");
+                Assert.Equal(new[] { (int)copy.ID, 1 }, Shown(form.SourcesTab));
+            }, window =>
+            {
+                refused = window.Text;
+                Press(window, "OK");
+            });
+            Assert.Equal("Link to Source Exists", refused);
+        }
+
+        [Fact]
+        public void RatingKeepsTheAnswersOnOkAndNothingOnCancel()
+        {
+            Run(() =>
+            {
+                using MainForm form = OpenShell();
+                Choose(form, 1);
+                form.SourcesTab.SelectSource(Citation(form, 1));
+                Act(form, "Rate");
+                var evidence = (IEvidence)Citation(form, 1);
+                Assert.True(evidence.Primary && evidence.Original && !evidence.Direct);
+                Assert.Equal(4, evidence.Score);
+                Assert.Equal("seen the register", evidence.Justification);
+                Assert.Equal("****", Find<ListView>(form.SourcesTab).Items[0].SubItems[1].Text);
+
+                Act(form, "Rate");
+                Assert.True(evidence.Primary);
+                Assert.Equal(4, evidence.Score);
+            }, window =>
+            {
+                Find<CheckBox>(window, "Primary information").Checked = true;
+                Find<RadioButton>(window, "Original source").Checked = true;
+                Find<NumericUpDown>(window).Value = 4;
+                Find<TextBox>(window, "").Text = "seen the register";
+                Press(window, "OK");
+            }, window =>
+            {
+                Find<CheckBox>(window, "Primary information").Checked = false;
+                Find<NumericUpDown>(window).Value = 0;
+                Press(window, "Cancel");
+            });
+        }
+
+        /// <summary>
+        /// Add, link, edit, replace and usage execute root commands whose handlers (ModuleController's,
+        /// issue 9) are stood in for here by handlers that record the state they see and answer as
+        /// the real ones do: through the active work item's "SelectedCitation".
+        /// </summary>
+        [Fact]
+        public void ActionsRunTheirRootCommandsWithTheStateTheirHandlersRead()
+        {
+            Run(() =>
+            {
+                using MainForm form = OpenShell();
+                WorkItem root = form.RootWorkItem;
+                var seen = new List<string>();
+                ICitation answer = null;
+                foreach (string command in new[] { "AddSourceCitation", "LinkSourceCitation", "EditSourceCitation", "ReplaceCitation", "ViewCitationUsage" })
+                {
+                    root.Commands[command].ExecuteAction += (sender, e) =>
+                    {
+                        State state = ((WorkItemActivationService)root.Services.Get<IWorkItemActivationService>()).ActiveWorkItem.State;
+                        seen.Add(command + " " + state["addEditSourceObjectName"] + "/" + state["addEditSourceFactName"] + " "
+                                 + (state["SelectedCitation"] as ICitation)?.Location);
+                        if (answer != null)
+                        {
+                            state["SelectedCitation"] = answer;
+                        }
+                    };
+                }
+                IFact birth = Choose(form, 1);
+                answer = form.Database.Citations.Create(new CitationData { MasterSourceID = (SourceID)1, Location = "p. 7" });
+                Act(form, "Add");
+                answer = Citation(form, 3);
+                Act(form, "Link");
+                answer = null;
+                Act(form, "Edit");
+                Act(form, "Replace");
+                Act(form, "Usage");
+
+                Assert.Equal(new[] { 1, 2, 4, 3 }, Cited(birth));
+                Assert.Equal(new[] { 3 }, Selected(form.SourcesTab));
+                Assert.Null(root.State["addEditSourceObjectName"]);
+                Assert.Equal(new[]
+                {
+                    "AddSourceCitation John Smith/Birth ",
+                    "LinkSourceCitation / ",
+                    "EditSourceCitation John Smith/Birth f. 12",
+                    "ReplaceCitation / f. 12",
+                    "ViewCitationUsage / f. 12",
+                }, seen);
+            });
+        }
+    }
+}
