@@ -77,11 +77,12 @@ namespace VELBELIO.Sources.Adapters
         case System.Data.DataRowState.Deleted: DeleteRepository(row); break;
         case System.Data.DataRowState.Modified: UpdateRepository(row); break;
       }
+      if (row.RowState != System.Data.DataRowState.Detached) row.AcceptChanges();
     }
 
     public void Update(Sources.RepositoryDataTable table)
     {
-      foreach (Sources.RepositoryRow row in table.Rows)
+      foreach (Sources.RepositoryRow row in new System.Collections.ArrayList(table.Rows))
         Update(row);
     }
 
@@ -119,6 +120,7 @@ namespace VELBELIO.Sources.Adapters
       d.Phone = row.Phone;
 
       IRepository r = _data.Repositories.Create(d);
+      row["ID"] = (int)r.ID;
 
       OnRepositoryAdded(r);
     }
@@ -138,8 +140,9 @@ namespace VELBELIO.Sources.Adapters
     private void UpdateRepository(Sources.RepositoryRow row)
     {
       // The "none" row with ID 0 is added by Fill and never appears in the store, so edits to it
-      // must not reach here.
+      // stop here.
       IRepository r = _data.Repositories.Get((RepositoryID)row.ID);
+      if (r == null) return;
 
       r.Address = row.Address;
       r.Email = row.Email;
