@@ -176,7 +176,7 @@ namespace VELBELIO.Sources.Views
                     // The create command is opened before the repository is created and is updated
                     // afterwards with the new ID and text, so the undo record refers to the stored
                     // record.
-                    using (var command = CommandCreators.RepositoryCommandCreator.Create<CommandCreateRepository>())
+                    using (var command = RepositoryCommandCreator.Create<CommandCreateRepository>())
                     {
                         _repository = _presenter.CreateRepository(_data);
                         command.UpdateCommand((int?)_repository?.ID, _repository?.ToString());
@@ -192,7 +192,7 @@ namespace VELBELIO.Sources.Views
                     var newName = textBoxInstitutionName.Text.Trim();
                     // The edit command is created from the ID and new name before Update runs, and
                     // stays open around the update and the change notification.
-                    using (CommandCreators.RepositoryCommandCreator.Create<CommandEditRepository>((int?)_repository?.ID, newName))
+                    using (RepositoryCommandCreator.Create<CommandEditRepository>((int?)_repository?.ID, newName))
                     {
                         // Starts from a copy of the current record's data so any field this form
                         // does not show keeps its value.
@@ -210,6 +210,7 @@ namespace VELBELIO.Sources.Views
             else
             {
                 MessageBox.Show(GlobalStrings.ANameIsRequiredForTheCreationOfAMasterRepository);
+                (this.Parent as Form).DialogResult = DialogResult.None;
             }
         }
 
@@ -222,8 +223,7 @@ namespace VELBELIO.Sources.Views
             }
             else
             {
-                // _data is readonly and set at construction, so this test never fails.
-                if (_data != null)
+                if (_repository != null)
                 {
                     InitializeControlsForEditing();
                 }

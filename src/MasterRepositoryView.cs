@@ -314,10 +314,9 @@ namespace VELBELIO.Sources.Views
                     if (0 < count)
                     {
                         // Clamps the old selection index into the shrunken list. With 5 items left
-                        // and old index 5 (the last of 6, now deleted), 5 >= 5 picks 4. With index
-                        // 2 it stays 2. An index of -1 passes the first test unchanged and would
-                        // fail the lookup below.
-                        selectionIndex = (selectionIndex <= count - 1) ? selectionIndex : ((selectionIndex >= count) ? selectionIndex - 1 : 0);
+                        // and old index 5 (the last of 6, now deleted), it picks 4. With index
+                        // 2 it stays 2; no old selection (-1) picks 0.
+                        selectionIndex = Math.Max(0, Math.Min(selectionIndex, count - 1));
                         _selectedRepository = _repositoryList[selectionIndex];
                         listBoxMasterRepositories.SelectedIndex = selectionIndex;
                         listBoxMasterRepositories.TopIndex = topIndex;

@@ -5,6 +5,7 @@
 // registers as "ModalWindows"). Written from the module's callers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI.Collections;
 using Microsoft.Practices.CompositeUI.SmartParts;
@@ -107,7 +108,14 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             workItem?.Activate();
             if (info.Modal)
             {
+                // Mono leaves the other windows disabled when a modal form is hidden rather than
+                // closed (as the repository picker's OK does): they are enabled again here.
+                Form[] enabled = Application.OpenForms.Cast<Form>().Where(f => f != form && f.Enabled).ToArray();
                 form.ShowDialog(owner);
+                foreach (Form other in enabled.Where(f => !f.IsDisposed))
+                {
+                    other.Enabled = true;
+                }
                 if (previous != null && previous.Status != WorkItemStatus.Terminated)
                 {
                     previous.Activate();

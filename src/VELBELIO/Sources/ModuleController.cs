@@ -291,7 +291,7 @@ namespace VELBELIO.Sources
 
                 // Selects the repository just created. This runs after Run returns, while the
                 // child controller can still be read.
-                wi.State[WellKnown.Sources.State.SelectedRepository] = ID.Get<RepositoryID>(rwi.Controller.RepositoryID);
+                WorkItem.RootWorkItem.State[WellKnown.Sources.State.SelectedRepository] = ID.Get<RepositoryID>(rwi.Controller.RepositoryID);
 
                 rwi.Terminate();
             }
