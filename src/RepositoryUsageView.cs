@@ -8,8 +8,8 @@ using TaldaTor.Shared.Interfaces;
 namespace VELBELIO.Sources.Views
 {
     /// <summary>
-    /// Lists the master sources kept in a repository, each as a group holding its citations'
-    /// details. It is enabled only once it has a repository to show.
+    /// Lists the master sources kept in a repository, a row for each of their citations (its
+    /// detail). It is enabled only once it has a repository to show.
     /// </summary>
     public class RepositoryUsageView : Form
     {
@@ -28,7 +28,6 @@ namespace VELBELIO.Sources.Views
             {
                 Enabled = value != null;
                 labelRepositoryName.Text = value != null ? value.Name : string.Empty;
-                listViewUsage.Groups.Clear();
                 listViewUsage.Items.Clear();
                 if (value != null)
                 {
@@ -42,16 +41,14 @@ namespace VELBELIO.Sources.Views
             var items = new List<ListViewItem>();
             foreach (IMasterSource masterSource in _dbManager.MasterSources.FindAll(_dbManager.FilterMasterSource_ByRepository(repository.ID)))
             {
-                var group = new ListViewGroup(masterSource.ToString());
-                listViewUsage.Groups.Add(group);
                 IList<ICitation> citations = _dbManager.Citations.FindAll(_dbManager.FilterCitation_ByMasterSource(masterSource.ID));
                 foreach (ICitation citation in citations)
                 {
-                    items.Add(new ListViewItem(string.IsNullOrEmpty(citation.Location) ? "(no detail)" : citation.Location, group) { Tag = citation });
+                    items.Add(new ListViewItem(new[] { masterSource.ToString(), string.IsNullOrEmpty(citation.Location) ? "(no detail)" : citation.Location }) { Tag = citation });
                 }
                 if (citations.Count == 0)
                 {
-                    items.Add(new ListViewItem("(no citations)", group));
+                    items.Add(new ListViewItem(new[] { masterSource.ToString(), "(no citations)" }));
                 }
             }
             listViewUsage.Items.AddRange(items.ToArray());
@@ -65,6 +62,7 @@ namespace VELBELIO.Sources.Views
         private Label labelRepository;
         private Label labelRepositoryName;
         private ListView listViewUsage;
+        private ColumnHeader columnMasterSource;
         private ColumnHeader columnCitation;
         private Button buttonClose;
 
@@ -73,6 +71,7 @@ namespace VELBELIO.Sources.Views
             labelRepository = new Label();
             labelRepositoryName = new Label();
             listViewUsage = new ListView();
+            columnMasterSource = new ColumnHeader();
             columnCitation = new ColumnHeader();
             buttonClose = new Button();
             SuspendLayout();
@@ -88,12 +87,12 @@ namespace VELBELIO.Sources.Views
             labelRepositoryName.AutoEllipsis = true;
             labelRepositoryName.Location = new Point(90, 12);
             labelRepositoryName.Name = "labelRepositoryName";
-            labelRepositoryName.Size = new Size(518, 13);
+            labelRepositoryName.Size = new Size(518, 17);
             labelRepositoryName.UseMnemonic = false;
 
             // listViewUsage
             listViewUsage.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            listViewUsage.Columns.Add(columnCitation);
+            listViewUsage.Columns.AddRange(new[] { columnMasterSource, columnCitation });
             listViewUsage.FullRowSelect = true;
             listViewUsage.HeaderStyle = ColumnHeaderStyle.Nonclickable;
             listViewUsage.Location = new Point(12, 34);
@@ -103,9 +102,13 @@ namespace VELBELIO.Sources.Views
             listViewUsage.TabIndex = 0;
             listViewUsage.View = View.Details;
 
+            // columnMasterSource
+            columnMasterSource.Text = "Master source";
+            columnMasterSource.Width = 300;
+
             // columnCitation
             columnCitation.Text = "Citation detail";
-            columnCitation.Width = 570;
+            columnCitation.Width = 270;
 
             // buttonClose
             buttonClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;

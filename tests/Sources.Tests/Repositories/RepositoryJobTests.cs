@@ -223,7 +223,7 @@ namespace Sources.Tests.Repositories
                 .Answer<RepositoryUsageView>(form =>
                 {
                     var list = form.Controls.OfType<ListView>().Single();
-                    usage = list.Items.Cast<ListViewItem>().Select(i => i.Group.Header + ": " + i.Text).ToArray();
+                    usage = list.Items.Cast<ListViewItem>().Select(i => i.Text + ": " + i.SubItems[1].Text).ToArray();
                     form.Close();
                 })
                 .AnswerMessage(DialogResult.No, messages.Add)
