@@ -102,7 +102,11 @@ namespace VELBELIO.Sources.Views
             // relation name lists only the child rows of the parent's current row. This assumes
             // table 0 is the group table and that its first child relation leads to the class
             // table.
-            classSource = new BindingSource(groupSource, ds.Tables[0].ChildRelations[0].RelationName);
+            // DataMember is set before DataSource: Mono's BindingSource follows its parent's current
+            // row only when built that way, and it reads the category list's position before
+            // resetting it, so the position goes back to the placeholder first.
+            classSource = new BindingSource { DataMember = ds.Tables[0].ChildRelations[0].RelationName, DataSource = groupSource };
+            groupSource.CurrentChanged += delegate { classSource.Position = 0; };
 
             comboBoxCategory.DataSource = classSource;
             comboBoxCategory.DisplayMember = "name";
@@ -112,7 +116,7 @@ namespace VELBELIO.Sources.Views
             // Same chaining one level down, assuming table 1 is the class table and that its first
             // child relation leads to the template table. The three sources must stay chained in
             // this order for the cascading lists to follow each other.
-            templateSource = new BindingSource(classSource, ds.Tables[1].ChildRelations[0].RelationName);
+            templateSource = new BindingSource { DataMember = ds.Tables[1].ChildRelations[0].RelationName, DataSource = classSource };
 			templateSource.CurrentItemChanged += new EventHandler(templateSource_CurrentItemChanged);
 
             comboBoxTemplate.DataSource = templateSource;

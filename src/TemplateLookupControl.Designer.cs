@@ -31,7 +31,7 @@ namespace VELBELIO.Sources.Views
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TemplateLookupControl));
 			this.label1 = new System.Windows.Forms.Label();
 			this.buttonMore = new System.Windows.Forms.Button();
-			this.textBoxTemplate = new VELBELIO.Sources.Views.AutoCompleteSourceTemplateTextBox();
+			this.textBoxTemplate = new VELBELIO.Sources.AutoCompleteSourceTemplateTextBox();
 			((System.ComponentModel.ISupportInitialize)(this.textBoxTemplate)).BeginInit();
 			this.SuspendLayout();
 			// 

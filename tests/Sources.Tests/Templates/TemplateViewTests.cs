@@ -25,7 +25,8 @@ namespace Sources.Tests.Templates
         public void EveryTemplateViewBindsToItsTable()
         {
             var resources = new ResourceManager("VELBELIO.Sources.Properties.Resources", typeof(SourceView).Assembly);
-            var viewTypes = typeof(SourceView).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(SourceView))).ToList();
+            // TestControl is the designer's empty trial view, not a template.
+            var viewTypes = typeof(SourceView).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(SourceView)) && t != typeof(TestControl)).ToList();
             var members = new List<string>();
             using (var form = new Form())
             {

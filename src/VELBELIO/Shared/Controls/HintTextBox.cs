@@ -25,6 +25,10 @@ namespace VELBELIO.Shared.Controls
             container.Add(this);
         }
 
+        protected HintTextBox()
+        {
+        }
+
         public string HintText
         {
             get { return _hintText; }
@@ -114,16 +118,32 @@ namespace VELBELIO.Shared.Controls
         {
             UpdateHint(true);
             _textOnEnter = base.Text;
-            if (PopupEnabled && !string.IsNullOrEmpty(_hintText))
-                (_popup ?? (_popup = new ToolTip())).Show(_hintText, this, 0, Height);
+            ShowPopupHint();
             base.OnGotFocus(e);
         }
 
         protected override void OnLostFocus(EventArgs e)
         {
-            _popup?.Hide(this);
+            HidePopupHint();
             base.OnLostFocus(e);
             UpdateHint(false);
+        }
+
+        protected void ShowPopupHint()
+        {
+            if (PopupEnabled && !string.IsNullOrEmpty(_hintText))
+                (_popup ?? (_popup = new ToolTip())).Show(_hintText, this, 0, Height);
+        }
+
+        protected void HidePopupHint()
+        {
+            _popup?.Hide(this);
+        }
+
+        /// <summary>Shows the hint in the box if it is empty and does not have the focus.</summary>
+        protected void DisplayHint()
+        {
+            UpdateHint(Focused);
         }
 
         /// <summary>
