@@ -324,14 +324,14 @@ namespace VELBELIO.Sources.Views
 
     public struct pfae
     {
-        public MyFamily.Shared.Interfaces.ICitation source;
-        public MyFamily.Shared.Interfaces.IPerson person;
-        public MyFamily.Shared.Interfaces.IPlace place;
-        public MyFamily.Shared.Interfaces.IFact fact;
+        public TaldaTor.Shared.Interfaces.ICitation source;
+        public TaldaTor.Shared.Interfaces.IPerson person;
+        public TaldaTor.Shared.Interfaces.IPlace place;
+        public TaldaTor.Shared.Interfaces.IFact fact;
         public ListViewGroup lvg;
 
-        public pfae(MyFamily.Shared.Interfaces.ICitation s, MyFamily.Shared.Interfaces.IPerson per,
-            MyFamily.Shared.Interfaces.IPlace pl, MyFamily.Shared.Interfaces.IFact f, ListViewGroup g)
+        public pfae(TaldaTor.Shared.Interfaces.ICitation s, TaldaTor.Shared.Interfaces.IPerson per,
+            TaldaTor.Shared.Interfaces.IPlace pl, TaldaTor.Shared.Interfaces.IFact f, ListViewGroup g)
         { source = s; person = per; place = pl; fact = f; lvg = g; }
     }
 }
