@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Text;
-using VELBELIO.UI.Common;
+using VELBELIO.Shared.Controls;
 
 namespace VELBELIO.Sources
 {
