@@ -82,7 +82,7 @@ namespace VELBELIO.Sources
 
         /// <summary>
         /// Moves the ranges for count characters removed at position: a range after them starts
-        /// earlier, a range around them gets shorter.
+        /// earlier, a range around them (or starting with them, as in "&lt;i&gt;&lt;b&gt;x") gets shorter.
         /// </summary>
         private static void Shift(System.Collections.Generic.List<CharacterRange>[] rangeLists, int position, int count)
         {
@@ -91,7 +91,7 @@ namespace VELBELIO.Sources
                 for (int i = 0; i < ranges.Count; i++)
                 {
                     var range = ranges[i];
-                    if (range.First >= position)
+                    if (range.First > position)
                         range.First -= count;
                     else if (range.First + range.Length > position)
                         range.Length -= count;
