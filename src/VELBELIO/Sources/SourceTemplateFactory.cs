@@ -295,6 +295,6 @@ namespace VELBELIO.Sources
         /// Only the DataService setter assigns this field. It is null until the Composite UI
         /// container injects the service, and only the instance CreateTemplate overload reads it.
         /// </summary>
-        private MyFamily.Shared.Interfaces.IDataService _data;
+        private TaldaTor.Shared.Interfaces.IDataService _data;
     }
 }

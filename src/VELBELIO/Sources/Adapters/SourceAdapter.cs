@@ -94,6 +94,8 @@ namespace VELBELIO.Sources.Adapters
       srcTable.ColumnChanging -= new DataColumnChangeEventHandler(ColumnChanging);
 
       DataRowView outRow  = (DataRowView)dest.Current;
+      // In an edit the required columns may be emptied until EndEdit.
+      outRow.BeginEdit();
 
       // Required text columns are emptied first, so mapped values replace the blanks rather than
       // being appended to them.
@@ -124,6 +126,10 @@ namespace VELBELIO.Sources.Adapters
           }
         }
       }
+
+      // A source not stored yet (ID 0) stays a new row, so Update creates it.
+      if (0.Equals(outRow["ID"]))
+        outRow.Row.SetAdded();
 
       destTable.ColumnChanging += new DataColumnChangeEventHandler(ColumnChanging);
     }
