@@ -17,9 +17,11 @@ namespace Sources.Tests.Templates
     public class TemplateViewTests
     {
         /// <summary>
-        /// Every template view is built and shown: its binding member is a SourceType and a table
-        /// with one title column, each bound box has a hint, its label is the column's caption and
-        /// it shows the column's value. The templates are classified once and named apart.
+        /// Every factory template's view is built and shown: its binding member is the template's
+        /// SourceType and a table with one title column, each bound box has a hint, its label is
+        /// the column's caption and it shows the column's value; the free-form template alone has
+        /// its own adapter. Every view is some template's. The templates are classified once and
+        /// named apart.
         /// </summary>
         [Fact]
         public void EveryTemplateViewBindsToItsTable()
@@ -28,16 +30,21 @@ namespace Sources.Tests.Templates
             // TestControl is the designer's empty trial view, not a template.
             var viewTypes = typeof(SourceView).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(SourceView)) && t != typeof(TestControl)).ToList();
             var members = new List<string>();
+            var names = Enum.GetNames(typeof(SourceType)).Where(n => n != "QUOTE").ToList();
             using (var form = new Form())
             {
                 form.Show();
-                foreach (Type type in viewTypes)
+                foreach (string name in names)
                 {
-                    var view = (SourceView)Activator.CreateInstance(type, true);
+                    SourceTemplate template = SourceAdapterTests.Template((SourceType)Enum.Parse(typeof(SourceType), name));
+                    Assert.Equal(name, template.Type.ToString());
+                    Assert.Equal(name == "LegacySource" ? "LegacySourceAdapter" : "GenericSourceAdapter", template.AdapterType.Name);
+                    viewTypes.Remove(template.EditViewType);
+                    var view = (SourceView)Activator.CreateInstance(template.EditViewType, true);
                     string member = view.DataSource.DataMember;
                     members.Add(member);
                     DataTable table = ((VELBELIO.Sources.Sources)view.DataSource.DataSource).Tables[member];
-                    Assert.True(table != null, type.Name + ": " + member);
+                    Assert.True(table != null, name + ": " + member);
                     Assert.Equal(table.Columns.Count > 4 ? 1 : 0, table.Columns.Cast<DataColumn>().Count(c => !c.AllowDBNull));
 
                     form.Controls.Add(view);
@@ -64,8 +71,8 @@ namespace Sources.Tests.Templates
                 }
             }
 
-            var names = Enum.GetNames(typeof(SourceType)).Where(n => n != "QUOTE").ToList();
-            Assert.Equal(names.OrderBy(n => n), members.Where(m => m != "Source").OrderBy(m => m));
+            Assert.Equal(names, members);
+            Assert.Empty(viewTypes);
             var templates = names.Where(n => n != "LegacySource").OrderBy(n => n).ToList();
             var ids = Regex.Matches(resources.GetString("templateClassification"), "id=\"(\\w+)\"").Cast<Match>().Select(m => m.Groups[1].Value);
             Assert.Equal(templates, ids.OrderBy(n => n));
