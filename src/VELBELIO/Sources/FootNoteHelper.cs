@@ -82,7 +82,8 @@ namespace VELBELIO.Sources
 
         /// <summary>
         /// Moves the ranges for count characters removed at position: a range after them starts
-        /// earlier, a range around them (or starting with them, as in "&lt;i&gt;&lt;b&gt;x") gets shorter.
+        /// earlier, a range around them (or starting with them, as in "&lt;i&gt;&lt;b&gt;x") gets
+        /// shorter.
         /// </summary>
         private static void Shift(System.Collections.Generic.List<CharacterRange>[] rangeLists, int position, int count)
         {
