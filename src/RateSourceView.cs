@@ -76,22 +76,22 @@ namespace VELBELIO.Sources.Views
         {
             // The size comes first: the anchored controls keep their distances to these edges.
             Size = new Size(420, 384);
-            labelFact = new Label { AutoSize = true, Location = new Point(12, 12) };
-            textFootnote = new TextBox { Multiline = true, ReadOnly = true, Location = new Point(12, 34), Size = new Size(396, 60), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+            labelFact = new Label { Name = "labelFact", AutoSize = true, Location = new Point(12, 12) };
+            textFootnote = new TextBox { Name = "textFootnote", Multiline = true, ReadOnly = true, Location = new Point(12, 34), Size = new Size(396, 60), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
             var sourcePanel = new FlowLayoutPanel { Location = new Point(12, 100), Size = new Size(396, 28) };
-            radioOriginal = new RadioButton { Text = "Original source", AutoSize = true };
-            radioDerivative = new RadioButton { Text = "Derivative source", AutoSize = true };
+            radioOriginal = new RadioButton { Name = "radioOriginal", Text = "Original source", AutoSize = true };
+            radioDerivative = new RadioButton { Name = "radioDerivative", Text = "Derivative source", AutoSize = true };
             sourcePanel.Controls.AddRange(new Control[] { radioOriginal, radioDerivative });
-            checkPrimary = new CheckBox { Text = "Primary information", AutoSize = true, Location = new Point(15, 132) };
-            checkDirect = new CheckBox { Text = "Direct evidence", AutoSize = true, Location = new Point(15, 158) };
-            checkClear = new CheckBox { Text = "Clear, not in conflict with other evidence", AutoSize = true, Location = new Point(15, 184) };
+            checkPrimary = new CheckBox { Name = "checkPrimary", Text = "Primary information", AutoSize = true, Location = new Point(15, 132) };
+            checkDirect = new CheckBox { Name = "checkDirect", Text = "Direct evidence", AutoSize = true, Location = new Point(15, 158) };
+            checkClear = new CheckBox { Name = "checkClear", Text = "Clear, not in conflict with other evidence", AutoSize = true, Location = new Point(15, 184) };
             var labelScore = new Label { Text = "Score (stars):", AutoSize = true, Location = new Point(12, 216) };
-            numericScore = new NumericUpDown { Minimum = 0, Maximum = 4, Location = new Point(120, 212), Width = 50 };
+            numericScore = new NumericUpDown { Name = "numericScore", Minimum = 0, Maximum = 4, Location = new Point(120, 212), Width = 50 };
             var labelJustification = new Label { Text = "Justification:", AutoSize = true, Location = new Point(12, 246) };
-            textJustification = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Location = new Point(12, 266), Size = new Size(396, 70), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
-            buttonOK = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(252, 348), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+            textJustification = new TextBox { Name = "textJustification", Multiline = true, ScrollBars = ScrollBars.Vertical, Location = new Point(12, 266), Size = new Size(396, 70), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+            buttonOK = new Button { Name = "buttonOK", Text = "OK", DialogResult = DialogResult.OK, Location = new Point(252, 348), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             buttonOK.Click += buttonOK_Click;
-            buttonCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(333, 348), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
+            buttonCancel = new Button { Name = "buttonCancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(333, 348), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
             Controls.AddRange(new Control[] { labelFact, textFootnote, sourcePanel, checkPrimary, checkDirect, checkClear,
                 labelScore, numericScore, labelJustification, textJustification, buttonOK, buttonCancel });
         }

@@ -18,9 +18,9 @@ namespace VELBELIO.Sources.Views
     {
         private readonly ListView listSources = new ListView
         {
-            Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false,
+            Name = "listSources", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false,
         };
-        private readonly ToolStrip toolStrip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+        private readonly ToolStrip toolStrip = new ToolStrip { Name = "toolStrip", GripStyle = ToolStripGripStyle.Hidden };
         private readonly ContextMenuStrip contextMenu = new ContextMenuStrip();
         private SourcesTabViewPresenter _presenter;
         private IFact _fact;

@@ -10,7 +10,6 @@ using TaldaTor.Shared;
 using TaldaTor.Shared.Interfaces;
 using VELBELIO.Sources.Views;
 using Xunit;
-using static Sources.Tests.ModalDialogs;
 
 namespace Sources.Tests.Tab
 {
@@ -55,28 +54,31 @@ namespace Sources.Tests.Tab
 
         private static ICitation Citation(MainForm form, int id) => form.Database.Citations.Get((SourceID)id);
 
+        private static ListView List(SourcesTabView tab) => Dialogs.Find<ListView>(tab, "listSources");
+
+        private static ToolStripItem Action(MainForm form, string text) =>
+            Dialogs.Find<ToolStrip>(form.SourcesTab, "toolStrip").Items.Cast<ToolStripItem>().First(i => i.Text == text);
+
         private static int[] Shown(SourcesTabView tab) =>
-            Find<ListView>(tab).Items.Cast<ListViewItem>().Select(i => (int)((ICitation)i.Tag).ID).ToArray();
+            List(tab).Items.Cast<ListViewItem>().Select(i => (int)((ICitation)i.Tag).ID).ToArray();
 
         private static int[] Selected(SourcesTabView tab) =>
-            Find<ListView>(tab).SelectedItems.Cast<ListViewItem>().Select(i => (int)((ICitation)i.Tag).ID).ToArray();
+            List(tab).SelectedItems.Cast<ListViewItem>().Select(i => (int)((ICitation)i.Tag).ID).ToArray();
 
         private static int[] Cited(IFact fact) => fact.Citations.GetAll().Select(c => (int)c.ID).ToArray();
 
         /// <summary>Presses the tab's tool strip button, which must be enabled.</summary>
         private static void Act(MainForm form, string action)
         {
-            ToolStripItem button = Find<ToolStrip>(form.SourcesTab).Items.Cast<ToolStripItem>().First(i => i.Text == action);
+            ToolStripItem button = Action(form, action);
             Assert.True(button.Enabled, action + " is disabled");
             button.PerformClick();
         }
 
-        private static Action<Form> Answer(string button) => window => Press(window, button);
-
         [Fact]
         public void ChoosingAFactShowsItsCitationsAndSelectingOneMakesItTheSelectedCitation()
         {
-            Run(() =>
+            Dialogs.Run(dialogs =>
             {
                 using MainForm form = OpenShell();
                 Choose(form, 1);
@@ -89,15 +91,17 @@ namespace Sources.Tests.Tab
 
                 Choose(form, 3);
                 Assert.Empty(Shown(form.SourcesTab));
-                Assert.False(Find<ToolStrip>(form.SourcesTab).Items.Cast<ToolStripItem>().First(i => i.Text == "Edit").Enabled);
+                Assert.False(Action(form, "Edit").Enabled);
             });
         }
 
         [Fact]
         public void UnlinkAsksFirstAndOffersToDeleteACitationNothingElseCites()
         {
-            Run(() =>
+            Dialogs.Run(dialogs =>
             {
+                dialogs.AnswerMessage(DialogResult.No).AnswerMessage(DialogResult.Yes)
+                    .AnswerMessage(DialogResult.Yes).AnswerMessage(DialogResult.Yes);
                 using MainForm form = OpenShell();
                 IFact birth = Choose(form, 1);
                 form.SourcesTab.SelectSource(Citation(form, 1));
@@ -114,15 +118,17 @@ namespace Sources.Tests.Tab
                 Act(form, "Unlink");
                 Assert.Empty(Cited(birth));
                 Assert.NotNull(Citation(form, 2));
-            }, Answer("No"), Answer("Yes"), Answer("Yes"), Answer("Yes"));
+                Assert.Equal(new[] { "Unlink Source Citation", "Unlink Source Citation", "Remove Unlinked Citation", "Unlink Source Citation" },
+                    dialogs.Seen);
+            });
         }
 
         [Fact]
         public void PasteMakesACopyAndPasteLinkLinksTheCopiedCitationOnce()
         {
-            string refused = null;
-            Run(() =>
+            Dialogs.Run(dialogs =>
             {
+                dialogs.AnswerMessage(DialogResult.OK);
                 using MainForm form = OpenShell();
                 Choose(form, 1);
                 form.SourcesTab.SelectSource(Citation(form, 1));
@@ -139,20 +145,31 @@ namespace Sources.Tests.Tab
                 Assert.Equal(new[] { (int)copy.ID, 1 }, Cited(death));
                 Act(form, "Paste Link");
                 Assert.Equal(new[] { (int)copy.ID, 1 }, Shown(form.SourcesTab));
-            }, window =>
-            {
-                refused = window.Text;
-                Press(window, "OK");
+                Assert.Equal(new[] { "Link to Source Exists" }, dialogs.Seen);
             });
-            Assert.Equal("Link to Source Exists", refused);
         }
 
         [Fact]
         public void RatingKeepsTheAnswersOnOkAndNothingOnCancel()
         {
-            Run(() =>
+            Dialogs.Run(dialogs =>
             {
                 using MainForm form = OpenShell();
+                dialogs.AnswerPart<RateSourceView>(view =>
+                {
+                    // The tab's work item is inactive while the dialog's is active.
+                    Assert.False(form.SourcesTab.Enabled);
+                    Dialogs.Find<CheckBox>(view, "checkPrimary").Checked = true;
+                    Dialogs.Find<RadioButton>(view, "radioOriginal").Checked = true;
+                    Dialogs.Find<NumericUpDown>(view, "numericScore").Value = 4;
+                    Dialogs.Find<TextBox>(view, "textJustification").Text = "seen the register";
+                    Dialogs.Press(view, "buttonOK");
+                }).AnswerPart<RateSourceView>(view =>
+                {
+                    Dialogs.Find<CheckBox>(view, "checkPrimary").Checked = false;
+                    Dialogs.Find<NumericUpDown>(view, "numericScore").Value = 0;
+                    Dialogs.Press(view, "buttonCancel");
+                });
                 Choose(form, 1);
                 form.SourcesTab.SelectSource(Citation(form, 1));
                 Act(form, "Rate");
@@ -160,23 +177,12 @@ namespace Sources.Tests.Tab
                 Assert.True(evidence.Primary && evidence.Original && !evidence.Direct);
                 Assert.Equal(4, evidence.Score);
                 Assert.Equal("seen the register", evidence.Justification);
-                Assert.Equal("****", Find<ListView>(form.SourcesTab).Items[0].SubItems[1].Text);
+                Assert.Equal("****", List(form.SourcesTab).Items[0].SubItems[1].Text);
 
                 Act(form, "Rate");
                 Assert.True(evidence.Primary);
                 Assert.Equal(4, evidence.Score);
-            }, window =>
-            {
-                Find<CheckBox>(window, "Primary information").Checked = true;
-                Find<RadioButton>(window, "Original source").Checked = true;
-                Find<NumericUpDown>(window).Value = 4;
-                Find<TextBox>(window, "").Text = "seen the register";
-                Press(window, "OK");
-            }, window =>
-            {
-                Find<CheckBox>(window, "Primary information").Checked = false;
-                Find<NumericUpDown>(window).Value = 0;
-                Press(window, "Cancel");
+                Assert.True(form.SourcesTab.Enabled);
             });
         }
 
@@ -188,7 +194,7 @@ namespace Sources.Tests.Tab
         [Fact]
         public void ActionsRunTheirRootCommandsWithTheStateTheirHandlersRead()
         {
-            Run(() =>
+            Dialogs.Run(dialogs =>
             {
                 using MainForm form = OpenShell();
                 WorkItem root = form.RootWorkItem;
