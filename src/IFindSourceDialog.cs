@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using TaldaTor.Shared.Interfaces;
-using Microsoft.Practices.CompositeUI.UIElements;
 using Microsoft.Practices.CompositeUI;
 
 namespace VELBELIO.Sources.Views

@@ -1,5 +1,3 @@
-using VELBELIO.Sources.Filter;
-
 namespace VELBELIO.Sources.Views
 {
   /// <summary>
