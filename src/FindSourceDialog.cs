@@ -745,9 +745,9 @@ namespace VELBELIO.Sources.Views
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // The result is read before the asynchronous link, because the continuation decides
-            // the outcome later.
-            var result = this.btnOK.DialogResult;
+            // The continuation decides the outcome once the asynchronous link is done; the button
+            // has no DialogResult of its own, so the form stays open until then.
+            var result = DialogResult.OK;
             if (this.lstSource.SelectedIndices.Count == 0 || !this.btnOK.Enabled)
             {
                 return;
@@ -827,7 +827,7 @@ namespace VELBELIO.Sources.Views
             // Media now holds the merged list for the caller to attach to the copied citation.
             this.Media = existingMedia;
 
-            (this.Parent as Form).DialogResult = this.btnOK.DialogResult;
+            (this.Parent as Form).DialogResult = this.btnCopy.DialogResult;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -1129,7 +1129,6 @@ namespace VELBELIO.Sources.Views
 
             // btnOK
             resources.ApplyResources(this.btnOK, "btnOK");
-            this.btnOK.DialogResult = DialogResult.OK;
             this.btnOK.Name = "btnOK";
             this.helpProvider.SetShowHelp(this.btnOK, (bool)resources.GetObject("btnOK.ShowHelp"));
             this.btnOK.UseVisualStyleBackColor = true;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using TaldaTor.Shared;
+using TaldaTor.Shared.Data;
 using TaldaTor.Shared.Interfaces;
 
 namespace VELBELIO.Data.Sort
@@ -10,14 +11,32 @@ namespace VELBELIO.Data.Sort
     {
         private List<KeyValuePair<string, ICitation>> _items;
 
-        public VelbelioCitationTextSortedList(IEnumerable<ICitation> citations)
+        private static readonly RtfFormatInfo s_plain = Plain();
+
+        /// <param name="includeSourceTitle">False sorts by the notes without their master source's part.</param>
+        public VelbelioCitationTextSortedList(IEnumerable<ICitation> citations, bool includeSourceTitle = true)
+        {
+            _items = citations
+                .Select(c => new KeyValuePair<string, ICitation>(PlainText(c, includeSourceTitle), c))
+                .OrderBy(p => p.Key, StringComparer.CurrentCultureIgnoreCase)
+                .ToList();
+        }
+
+        /// <summary>The citation's reference note in plain text, with or without its master source's part.</summary>
+        public static string PlainText(ICitation citation, bool includeSourceTitle)
+        {
+            if (!includeSourceTitle && citation.Master != null)
+            {
+                citation = new SourceCitation(citation) { Master = null };
+            }
+            return citation.ToString(s_plain);
+        }
+
+        private static RtfFormatInfo Plain()
         {
             var plain = (RtfFormatInfo)CitationFormatInfo.Default.Clone();
             plain.Options &= ~RtfFormatInfo.FormatOptions.Rtf;
-            _items = citations
-                .Select(c => new KeyValuePair<string, ICitation>(c.ToString(plain), c))
-                .OrderBy(p => p.Key, StringComparer.CurrentCultureIgnoreCase)
-                .ToList();
+            return plain;
         }
 
         public int Count => _items.Count;
