@@ -29,6 +29,7 @@ namespace Shell
             var form = new MainForm(root);
             root.Services.Add<IWorkItemActivationService>(new WorkItemActivationService(root));
             root.Workspaces.Add(new WindowWorkspace(form), "ModalWindows");
+            root.Items.AddNew<UsageReportPrinter>();
             return form;
         }
     }
