@@ -52,7 +52,7 @@ namespace VELBELIO.Sources.Views
         {
             InitializeComponent();
 
-            mediaListView.ContextMenu = contextMenu;
+            mediaListView.ContextMenuStrip = contextMenu;
 
             helpProvider.HelpNamespace = Shared.Utils.GetHelpFilePath();
 
@@ -126,7 +126,9 @@ namespace VELBELIO.Sources.Views
         {
             _currentSourceType = sourceType;
             templateLookupControl1.Adding = _adding;
+            _doEvent = false;
             templateLookupControl1.Template = sourceType;
+            _doEvent = true;
             _presenter.InitializeTemplate(sourceType);
         }
 
@@ -403,6 +405,7 @@ namespace VELBELIO.Sources.Views
         {
             if (_doEvent)
                 _presenter.ChangeTemplate(e.SourceType);
+            _currentSourceType = templateLookupControl1.Template;
         }
 
         /// <summary>

@@ -276,6 +276,7 @@ namespace VELBELIO.Sources.Views {
             this.listView.UseCompatibleStateImageBehavior = false;
             this.listView.View = System.Windows.Forms.View.Details;
             this.listView.SelectedIndexChanged += new System.EventHandler(this.listView_SelectedIndexChanged);
+            this.listView.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.listView_MouseDoubleClick);
             this.listView.SizeChanged += new System.EventHandler(this.listView_SizeChanged);
             // 
             // colSource

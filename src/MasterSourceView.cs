@@ -13,7 +13,7 @@ using VELBELIO.Shared;
 using VELBELIO.Shared.Controls;
 using TaldaTor.Shared.Data;
 using TaldaTor.Shared.Interfaces;
-using SourceTemplateSelectionDialog;
+using MySourceTypeFormatter = VELBELIO.Sources.Views.SourceTemplateSelectionDialog.MySourceTypeFormatter;
 
 namespace VELBELIO.Sources.Views {
     using Shared = VELBELIO.Shared;
@@ -320,7 +320,7 @@ namespace VELBELIO.Sources.Views {
                         _selectedMasterSource = ms[index];
                         listView.Items[index].Selected = true;
                         listView.EnsureVisible(index);
-                        listView.TopItem = listView.Items[topIndex];
+                        listView.TopItem = listView.Items[Math.Min(Math.Max(topIndex, 0), size - 1)];
                     }
                 }
                 UpdateSelectedSourceInfo(_selectedMasterSource);

@@ -122,7 +122,7 @@ namespace VELBELIO.Sources.Views
 
             using (new VolatileState(wi.State))
             {
-                wi.State["SelectedMasterSource"] = MyFamily.Shared.Data.ID.Get<SourceID>(masterSource);
+                wi.State["SelectedMasterSource"] = TaldaTor.Shared.Data.ID.Get<SourceID>(masterSource);
 
                 wi.Commands["EditMasterSource"].Execute();
 
@@ -130,12 +130,12 @@ namespace VELBELIO.Sources.Views
                 // active work item after the command, because the command may change it.
                 RepositoryID? repID = (RepositoryID?)WorkItem.RootWorkItem.State["SelectedRepository"];
 
-                _selectedRepository = dbManager.Repositories.Get(MyFamily.Shared.Data.ID.Get<RepositoryID>(repID));
+                _selectedRepository = dbManager.Repositories.Get(TaldaTor.Shared.Data.ID.Get<RepositoryID>(repID));
 
                 ID = (SourceID?)wi.State["SelectedMasterSource"];
             }
 
-            return dbManager.MasterSources.Get(MyFamily.Shared.Data.ID.Get<SourceID>(ID));
+            return dbManager.MasterSources.Get(TaldaTor.Shared.Data.ID.Get<SourceID>(ID));
         }
 
         internal IMasterSource PerformAddMasterSource()
@@ -150,12 +150,12 @@ namespace VELBELIO.Sources.Views
 
                 RepositoryID? repID = (RepositoryID?)WorkItem.RootWorkItem.State["SelectedRepository"];
 
-                _selectedRepository = dbManager.Repositories.Get(MyFamily.Shared.Data.ID.Get<RepositoryID>(repID));
+                _selectedRepository = dbManager.Repositories.Get(TaldaTor.Shared.Data.ID.Get<RepositoryID>(repID));
 
                 ID = (SourceID?)wi.State["SelectedMasterSource"];
             }
             
-            return dbManager.MasterSources.Get(MyFamily.Shared.Data.ID.Get<SourceID>(ID));
+            return dbManager.MasterSources.Get(TaldaTor.Shared.Data.ID.Get<SourceID>(ID));
 
         }
 

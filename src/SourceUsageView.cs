@@ -68,7 +68,7 @@ namespace VELBELIO.Sources.Views
         {
             set
             {
-                _sourceList = value as List<ICitation>;
+                _sourceList = new List<ICitation>(value);
                 _sourceList.Sort((x, y) => x.ToString().CompareTo(y.ToString()));
             }
         }
@@ -103,7 +103,7 @@ namespace VELBELIO.Sources.Views
                     // below.
                     personList = DeDuplicateList(personList);
 
-                    personList.ToList().Sort(new PersonNameComparer("R", false));
+                    personList = personList.OrderBy(p => p, new PersonNameComparer("R", false)).ToList();
                     var factIds = new List<FactID>();
                     var factList = new List<IFact>();
                     if (personList != null && personList.Count > 0)

@@ -53,6 +53,8 @@ namespace VELBELIO.Sources
         public override void Run()
         {
             SourceTemplateFactory factory = WorkItem.Services.Get<SourceTemplateFactory>(true);
+            // The template's adapter reads the source to load from this work item's state.
+            WorkItem.State["SelectedMasterSource"] = _id;
             AddMasterSourceView _AddSource;
             _AddSource = WorkItem.Items.AddNew<AddMasterSourceView>();
             _AddSource.CurrentWorkItem = WorkItem;
