@@ -40,6 +40,7 @@ namespace Shell
             root.Services.Add<ILocatorService>(locator);
             root.Services.Add<IConnectionManager>(new ConnectionManager(locator));
             root.Items.AddNew<MediaLinker>();
+            root.Items.AddNew<UsageReportPrinter>();
             return form;
         }
     }
