@@ -120,7 +120,7 @@ namespace VELBELIO.Sources.Views
                 Visible = false
             };
             helpProvider.HelpNamespace = Utils.GetHelpFilePath();
-            mediaListView.ContextMenu = contextMenu;
+            mediaListView.ContextMenuStrip = contextMenu;
             _hiddenMenu = new HiddenMenuManager(this);
 
             _initializingControl = false;
@@ -1245,7 +1245,7 @@ namespace VELBELIO.Sources.Views
             }
             else
             {
-                // Every member flag except MasterId is always marked as changed. HasSourceChanges
+                // Every member flag except Master is always marked as changed. HasSourceChanges
                 // then decides whether anything really differs. Note changes alone are also enough
                 // to save.
                 CitationData changes = new CitationData(_source);
@@ -1254,7 +1254,7 @@ namespace VELBELIO.Sources.Views
                 // selected master counts as changed even when it is the same record.
                 if (_source.Master != _selectedMasterSource)
                 {
-                    flags |= CitationMember.MasterId;
+                    flags |= CitationMember.Master;
                     if (_selectedMasterSource != null)
                     {
                         changes.MasterSourceID = _selectedMasterSource.ID;
@@ -1264,7 +1264,7 @@ namespace VELBELIO.Sources.Views
                         changes.MasterSourceID = null;
                     }
                 }
-                flags |= CitationMember.CitationText;
+                flags |= CitationMember.Info;
                 if (this.buttonResetFootnote.Enabled)
                 {
                     changes.Footnote = this.richTextBoxFootnote.Text.Trim().Equals(string.Empty) ? null : this.richTextBoxFootnote.Rtf;
@@ -1302,6 +1302,9 @@ namespace VELBELIO.Sources.Views
                     });
                 }
             }
+            // The button has no DialogResult: the dialog closes as OK only here, so the early
+            // returns above leave it open.
+            ParentForm.DialogResult = DialogResult.OK;
         }
 
         private void buttonCancel_Click(object sender, EventArgs e)
@@ -1905,6 +1908,7 @@ namespace VELBELIO.Sources.Views
             this.richTextBoxFootnote.TextChanged += new EventHandler(this.richTextBoxFootnote_TextChanged);
             this.richTextBoxFootnote.KeyPress += new KeyPressEventHandler(this.richTextBoxFootnote_KeyPress);
             this.richTextBoxFootnote.PreviewKeyDown += new PreviewKeyDownEventHandler(this.richTextBoxFootnote_PreviewKeyDown);
+            this.richTextBoxFootnote.Leave += new EventHandler(this.richTextBoxFootnote_Leave);
             // 
             // buttonResetFootnote
             // 
@@ -2090,7 +2094,6 @@ namespace VELBELIO.Sources.Views
             // buttonOK
             // 
             resources.ApplyResources(this.buttonOK, "buttonOK");
-            this.buttonOK.DialogResult = DialogResult.OK;
             this.buttonOK.Name = "buttonOK";
             this.helpProvider.SetShowHelp(this.buttonOK, ((bool)(resources.GetObject("buttonOK.ShowHelp"))));
             this.buttonOK.UseVisualStyleBackColor = true;

@@ -122,7 +122,7 @@ namespace VELBELIO.Sources.Views
             IList<IMedia> media = View.Media;
             if (media != null && media.Count > 0)
             {
-                using (SourceCommandCreator.Create<CommandEditCitation>((int)citation.ID, citation.ToString()))
+                using (SourceCommandCreator.Create<CommandLinkMedia>((int)citation.ID, citation.ToString()))
                 {
                     foreach (IMedia m in media)
                     {
