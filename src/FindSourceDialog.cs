@@ -420,7 +420,6 @@ namespace VELBELIO.Sources.Views
 
             // Size and selection are reset before loading, so the virtual list never asks for rows
             // from the old filter's data.
-            this.lstLists.Items.Clear();
             this.lstLists.VirtualListSize = 0;
             this.lstLists.SelectedIndices.Clear();
 

@@ -18,8 +18,8 @@ namespace VELBELIO.Sources.Views
 
         public NewSourceQuestionDialog()
         {
-            var buttonOK = new Button { Text = "OK", DialogResult = DialogResult.OK };
-            var buttonCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+            var buttonOK = new Button { Name = "buttonOK", Text = "OK", DialogResult = DialogResult.OK };
+            var buttonCancel = new Button { Name = "buttonCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
             buttonOK.Click += (sender, e) => Properties.Settings.Default.NewMasterSourceEditNow = _checkBoxEditNow.Checked;
             _checkBoxEditNow.Checked = Properties.Settings.Default.NewMasterSourceEditNow;
 

@@ -126,6 +126,22 @@ namespace Sources.Tests
             Assert.True(_answers.Count == 0, _answers.Count + " window(s) never opened");
         }
 
+        /// <summary>
+        /// Mono's WindowsFormsSynchronizationContext posts through one static control, made on the
+        /// first thread that used it: continuations on the UI context of a later test's thread would
+        /// never run. The running thread takes the control over (the field is Mono's alone).
+        /// </summary>
+        private static void TakeOverMonoSynchronizationContext()
+        {
+            FieldInfo field = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
+            if (field != null)
+            {
+                var control = new Control();
+                control.CreateControl();
+                field.SetValue(null, control);
+            }
+        }
+
         /// <summary>Runs the body on an STA thread of its own and rethrows what it threw.</summary>
         public static void Run(Action<Dialogs> body)
         {
@@ -134,6 +150,7 @@ namespace Sources.Tests
             {
                 try
                 {
+                    TakeOverMonoSynchronizationContext();
                     using (var dialogs = new Dialogs())
                     {
                         body(dialogs);

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.SmartClient.Library;
@@ -29,7 +31,7 @@ namespace Sources.Tests.Citations
   <Source ID='3' Title='Family Bible' />
   <Citation ID='1' Master='1' Location='p. 4' CitationText='John born' Info='IncludeCitationText' />
   <Citation ID='2' Master='2' Location='f. 9' />
-  <Citation ID='3' Master='1' Location='p. 12' />
+  <Citation ID='3' Master='1' Location='p. 12'><MediaRef ID='1' /></Citation>
   <Citation ID='4' Location='loose page' />
   <Person ID='1' Given='John' Surname='Smith'>
     <Fact ID='1' Type='Birth' Date='1900'><CitationRef ID='1' /></Fact>
@@ -58,36 +60,38 @@ namespace Sources.Tests.Citations
         {
             ICitation cancelled = null, added = null;
             IDataService db = null;
-            new Dialogs()
-                .Then<AddEditSource>((form, view) =>
+            Dialogs.Run(d =>
+            {
+                d.AnswerPart<AddEditSource>(view =>
                 {
-                    Field<HintTextBox>(form, "textBoxCitationDetail").Text = "p. 1";
-                    Note(form).Text = "draft";
-                    Dialogs.Press(form, "buttonCancel");
-                })
-                .Then<AddEditSource>((form, view) =>
+                    Field<HintTextBox>(view, "textBoxCitationDetail").Text = "p. 1";
+                    Note(view).Text = "draft";
+                    Dialogs.Press(view, "buttonCancel");
+                });
+                d.AnswerPart<AddEditSource>(view =>
                 {
-                    Field<ComboBox>(form, "comboBoxMaster").SelectedIndex = 2;
-                    Field<HintTextBox>(form, "textBoxCitationDetail").Text = "p. 7";
-                    Field<HintTextBox>(form, "textBoxCitationText").Text = "Mary baptised";
-                    Field<HintTextBox>(form, "textBoxWebAddress").Text = "http://example.org/p7";
-                    Field<RichTextBox>(form, "richTextBoxFootnote").Text = "My own footnote";
-                    Note(form).Text = "seen in the vestry";
-                    Field<TabControl>(form, "tabWorkspaceAddEditSource").SelectedIndex = 2;
-                    Dialogs.Press(form, "buttonLinkToExistingMedia");
-                    Ok(form);
-                })
-                .Then(f => f.Text == "Link to Existing Media", f =>
+                    Field<ComboBox>(view, "comboBoxMaster").SelectedIndex = 2;
+                    Field<HintTextBox>(view, "textBoxCitationDetail").Text = "p. 7";
+                    Field<HintTextBox>(view, "textBoxCitationText").Text = "Mary baptised";
+                    Field<HintTextBox>(view, "textBoxWebAddress").Text = "http://example.org/p7";
+                    Field<RichTextBox>(view, "richTextBoxFootnote").Text = "My own footnote";
+                    Note(view).Text = "seen in the vestry";
+                    Field<TabControl>(view, "tabWorkspaceAddEditSource").SelectedIndex = 2;
+                    Dialogs.Press(view, "buttonLinkToExistingMedia");
+                    Ok(view);
+                });
+                d.Answer(f => f.Text == "Link to Existing Media", f =>
                 {
-                    Dialogs.Part<ListBox>(f).SelectedIndex = 0;
-                    Dialogs.Press(f, "OK");
-                })
-                .Run(() => Job(root =>
+                    f.Controls.OfType<ListBox>().Single().SelectedIndex = 0;
+                    f.AcceptButton.PerformClick();
+                });
+                Job(root =>
                 {
                     db = root.Services.Get<IDataService>();
                     cancelled = AddOrEdit(root, true);
                     added = AddOrEdit(root, true);
-                }));
+                });
+            });
 
             Assert.Null(cancelled);
             Assert.Equal(5, db.Citations.Count);
@@ -101,16 +105,186 @@ namespace Sources.Tests.Citations
             Assert.Equal("/nowhere/photo.png", added.Media.GetAll().Single().Filename);
         }
 
-        private static T Field<T>(Control form, string name) where T : Control => Dialogs.Find<T>(form, name);
+        [Fact]
+        public void AddWithANewlyTypedMasterSourceCreatesItAndOkWaitsForTheTypedTitle()
+        {
+            ICitation added = null;
+            Dialogs.Run(d =>
+            {
+                d.AnswerPart<AddEditSource>(view =>
+                {
+                    var combo = Field<ComboBox>(view, "comboBoxMaster");
+                    combo.Focus();
+                    combo.Text = "Church Book";
+                    typeof(ComboBox).GetMethod("OnTextUpdate", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+                    Dialogs.Press(view, "buttonOK");
+                    Assert.Equal(DialogResult.None, view.ParentForm.DialogResult);
+                    Field<HintTextBox>(view, "textBoxCitationDetail").Focus();
+                    Ok(view);
+                });
+                d.Answer<NewSourceQuestionDialog>(f => Dialogs.Press(f, "buttonOK"));
+                Job(root => added = AddOrEdit(root, true));
+            });
 
-        private static TextBox Note(Control form) => Dialogs.Find<TextBox>(Dialogs.Part<NotesEditor>(form), "textBoxNote");
+            Assert.Equal("Church Book", added.Master.Title);
+            Assert.Equal(4, (int)added.Master.ID);
+        }
+
+        [Fact]
+        public void EditSavesAChangedMasterSourceAndTheIncludeBoxes()
+        {
+            ICitation edited = null;
+            Dialogs.Run(d =>
+            {
+                d.AnswerPart<AddEditSource>(view =>
+                {
+                    Field<ComboBox>(view, "comboBoxMaster").SelectedIndex = 2;
+                    Field<CheckBox>(view, "checkBoxIncludeInFootnote").Checked = false;
+                    Field<CheckBox>(view, "checkBoxIncludeInFootnote2").Checked = true;
+                    Ok(view);
+                });
+                Job(root =>
+                {
+                    root.State["SelectedCitation"] = root.Services.Get<IDataService>().Citations.Get((SourceID)1);
+                    edited = AddOrEdit(root, false);
+                });
+            });
+
+            Assert.Equal("Parish Register", edited.Master.Title);
+            Assert.Equal(CitationInfo.IncludeWebLink, edited.Info);
+        }
+
+        [Fact]
+        public void LinkFindsByEachViewAndCopyMakesADuplicateWithTheMedia()
+        {
+            Tuple<ICitation, IList<IMedia>> copied = null, linked = null;
+            IDataService db = null;
+            Dialogs.Run(d =>
+            {
+                d.AnswerPart<FindSourceDialog>(dialog =>
+                {
+                    Show(dialog, 0, 0, 4);
+                    Field<TextBox>(dialog, "txtFind").Text = "p. ";
+                    Assert.Equal("p. 12", Chosen(dialog).Location);
+                    Dialogs.Press(dialog, "btnFindNext");
+                    Assert.Equal("p. 4", Chosen(dialog).Location);
+                    Dialogs.Press(dialog, "btnFindNext");
+                    Assert.Equal("p. 4", Chosen(dialog).Location);
+                    Dialogs.Press(dialog, "btnFindPrev");
+                    Assert.Equal("p. 12", Chosen(dialog).Location);
+                    Show(dialog, 1, 1, 2);
+                    Show(dialog, 1, 3, 1);
+                    Assert.Equal("loose page", Chosen(dialog).Location);
+                    Show(dialog, 2, 0, 1);
+                    Assert.Equal("f. 9", Chosen(dialog).Location);
+                    Show(dialog, 2, 1, 2);
+                    Show(dialog, 3, 0, 1);
+                    Assert.Equal("f. 9", Chosen(dialog).Location);
+                    Show(dialog, 3, 3, 2);
+                    Select(dialog, "lstSource", 1);
+                    Assert.Equal("loose page", Chosen(dialog).Location);
+                    Dialogs.Press(dialog, "btnCopy");
+                });
+                d.AnswerPart<FindSourceDialog>(dialog =>
+                {
+                    Show(dialog, 0, 0, 5);
+                    Field<TextBox>(dialog, "txtFind").Text = "f. 9";
+                    Dialogs.Press(dialog, "btnOK");
+                });
+                Job(root =>
+                {
+                    db = root.Services.Get<IDataService>();
+                    root.State["SelectedMedia"] = new List<IMedia> { db.Media.GetAll()[0] };
+                    copied = Link(root);
+                    linked = Link(root);
+                });
+            });
+
+            Assert.Equal(5, (int)copied.Item1.ID);
+            Assert.Equal("loose page", copied.Item1.Location);
+            Assert.Same(copied.Item2.Single(), copied.Item1.Media.GetAll().Single());
+            Assert.Equal(2, (int)linked.Item1.ID);
+            Assert.Same(copied.Item2[0], linked.Item1.Media.GetAll().Single());
+            Assert.Equal(5, db.Citations.Count);
+        }
+
+        [Fact]
+        public void ReplaceOffersEveryCitationButTheOldOneAndGivesTheNewOneItsMedia()
+        {
+            ICitation chosen = null;
+            Dialogs.Run(d =>
+            {
+                d.AnswerPart<FindSourceDialog>(dialog =>
+                {
+                    Assert.False(Field<Button>(dialog, "btnCopy").Visible);
+                    Assert.Equal("OK", Field<Button>(dialog, "btnOK").Text);
+                    Show(dialog, 1, 1, 2);
+                    Select(dialog, "lstSource", 0);
+                    Assert.Equal("p. 12", Chosen(dialog).Location);
+                    Assert.False(Field<Button>(dialog, "btnOK").Enabled);
+                    Select(dialog, "lstSource", 1);
+                    Dialogs.Press(dialog, "btnOK");
+                });
+                Job(root =>
+                {
+                    var ciw = root.WorkItems.AddNew<ControlledWorkItem<FindSourceDialogController>>();
+                    ciw.Controller.Source = root.Services.Get<IDataService>().Citations.Get((SourceID)3);
+                    ciw.Controller.Replacing = true;
+                    ciw.Run();
+                    chosen = ciw.Controller.Source;
+                    ciw.Terminate();
+                });
+            });
+
+            Assert.Equal(1, (int)chosen.ID);
+            Assert.Equal("/nowhere/photo.png", chosen.Media.GetAll().Single().Filename);
+        }
+
+        private static T Field<T>(Control view, string name) where T : Control => Dialogs.Find<T>(view, name);
+
+        private static TextBox Note(Control view) => Dialogs.Find<TextBox>(view, "textBoxNote");
 
         /// <summary>Presses OK as a user does, the focus moving to it first.</summary>
-        private static void Ok(Form form)
+        private static void Ok(Control view)
         {
-            Button ok = Field<Button>(form, "buttonOK");
+            Button ok = Field<Button>(view, "buttonOK");
             ok.Focus();
             ok.PerformClick();
+        }
+
+        /// <summary>Shows the find dialog's view and its group at the row, and waits for that many citations.</summary>
+        private static void Show(Control dialog, int view, int row, int count)
+        {
+            Field<ComboBox>(dialog, "cbxViewBy").SelectedIndex = view;
+            var groups = Field<ListView>(dialog, "lstLists");
+            WaitUntil(() => groups.SelectedIndices.Count == 1 && !Field<PictureBox>(dialog, "pictLoading").Visible);
+            Select(dialog, "lstLists", row);
+            WaitUntil(() => !Field<PictureBox>(dialog, "pictLoading").Visible);
+            Assert.Equal(count + " citations", Field<Label>(dialog, "lblSourceCount").Text);
+        }
+
+        private static void WaitUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "the find dialog did not load");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        private static void Select(Control dialog, string list, int index)
+        {
+            ListView view = Field<ListView>(dialog, list);
+            view.SelectedIndices.Clear();
+            view.SelectedIndices.Add(index);
+        }
+
+        private static ICitation Chosen(Control dialog)
+        {
+            var list = Field<SourceListView>(dialog, "lstSource");
+            return list.GetCitationBySortedIndex(list.SelectedIndices[0]);
         }
 
         /// <summary>Opens the shell on the test's database and runs the job in its root work item.</summary>
@@ -124,14 +298,32 @@ namespace Sources.Tests.Citations
         }
 
         /// <summary>As ModuleController.ShowSourceCitationDialog: the citation added or edited, or null.</summary>
-        private static ICitation AddOrEdit(WorkItem active, bool adding, IMasterSource masterSource = null)
+        private static ICitation AddOrEdit(WorkItem active, bool adding)
         {
             var aiw = active.WorkItems.AddNew<ControlledWorkItem<AddEditSourceController>>();
-            aiw.Controller.InitAddSourceView(adding, masterSource);
+            aiw.Controller.InitAddSourceView(adding, null);
             aiw.Run();
             ICitation citation = aiw.Controller.Source;
             aiw.Terminate();
             return citation;
+        }
+
+        /// <summary>As ModuleController.CommandLinkSourceCitation: the chosen citation and its media, linked to it.</summary>
+        private static Tuple<ICitation, IList<IMedia>> Link(WorkItem wi)
+        {
+            var ciw = wi.WorkItems.AddNew<ControlledWorkItem<FindSourceDialogController>>();
+            ciw.State["SelectedCitation"] = wi.State["SelectedCitation"];
+            ciw.Run();
+            ICitation c = ciw.Controller.Source;
+            IList<IMedia> media = ciw.Controller.Media;
+            ciw.Terminate();
+            if (c != null && media != null && media.Count > 0)
+            {
+                wi.State["SelectedMedia"] = media;
+                wi.State["SelectedMediaContainer"] = c;
+                wi.Commands["MediaLinkMedia"].Execute();
+            }
+            return Tuple.Create(c, media);
         }
     }
 }
