@@ -10,7 +10,6 @@ using VELBELIO.Data.Commands.Sources;
 using VELBELIO.Media.Views;
 using VELBELIO.Shared;
 using VELBELIO.Shared.Controls;
-using VELBELIO.Sources.Events;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.WinForms;

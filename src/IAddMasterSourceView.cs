@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Microsoft.Practices.CompositeUI.UIElements;
 
 namespace VELBELIO.Sources.Views
 {
