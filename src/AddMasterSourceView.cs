@@ -10,7 +10,6 @@ using VELBELIO.Data.Commands.Sources;
 using VELBELIO.Media.Views;
 using VELBELIO.Shared;
 using VELBELIO.Shared.Controls;
-using VELBELIO.Sources.Events;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.CompositeUI.WinForms;
@@ -52,7 +51,7 @@ namespace VELBELIO.Sources.Views
         {
             InitializeComponent();
 
-            mediaListView.ContextMenu = contextMenu;
+            mediaListView.ContextMenuStrip = contextMenu;
 
             helpProvider.HelpNamespace = Shared.Utils.GetHelpFilePath();
 
@@ -126,7 +125,9 @@ namespace VELBELIO.Sources.Views
         {
             _currentSourceType = sourceType;
             templateLookupControl1.Adding = _adding;
+            _doEvent = false;
             templateLookupControl1.Template = sourceType;
+            _doEvent = true;
             _presenter.InitializeTemplate(sourceType);
         }
 
@@ -403,6 +404,7 @@ namespace VELBELIO.Sources.Views
         {
             if (_doEvent)
                 _presenter.ChangeTemplate(e.SourceType);
+            _currentSourceType = templateLookupControl1.Template;
         }
 
         /// <summary>
