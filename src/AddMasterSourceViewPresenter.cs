@@ -181,7 +181,8 @@ namespace VELBELIO.Sources.Views
         {
             _repositoryAdapter.Fill(source.DataSource);
             ((DataRowView)source.Current)["RepositoryID"] = (int)id;
-            source.ResetCurrentItem();
+            // Every bound box reads the row again, so the repository box shows the new list's entry.
+            source.ResetBindings(false);
         }
 
         private WorkItem ActiveWorkItem

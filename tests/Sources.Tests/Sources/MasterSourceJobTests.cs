@@ -176,8 +176,9 @@ namespace Sources.Tests.Sources
 
         /// <summary>
         /// Full edition: a source added from a template (its title carried over from the free-form
-        /// view by the mapping), a templated source loaded into its template view, and its
-        /// template changed with fields carried over.
+        /// view by the mapping) with a repository typed new and added without a window, a
+        /// templated source loaded into its template view, and its template changed with fields
+        /// carried over.
         /// </summary>
         [Fact]
         public void FullEditionAddsEditsAndChangesTemplates()
@@ -185,15 +186,20 @@ namespace Sources.Tests.Sources
             Dialogs.Run(dialogs =>
             {
                 Open(false);
+                _root.Items.AddNew<Repositories.RepositoryJobTests.RepositoryCommands>();
                 dialogs.AnswerPart<AddMasterSourceView>(view =>
                 {
                     Type(view, "titleHintTextBox", "Annals");
                     Choose(view, SourceType.G10_1_BooksBasicFormatSource);
                     Assert.Equal("Annals", Text(view, "mainTitleHintTextBox"));
                     Type(view, "authorSurnameHintTextBox", "Gray");
+                    Type(view, "comboBoxSourceRepository", "County Archive");
+                    Type(view, "callNumberTextBox", "CA-1");
+                    Assert.Equal("County Archive", Text(view, "comboBoxSourceRepository"));
                     Dialogs.Press(view, "buttonOK");
                 })
                 .Answer<SourceTypeMappingDialog>(dialog => Map(dialog, "Main title", "Title"))
+                .Answer<NewRepositoryQuestionDialog>(dialog => Dialogs.Press(dialog, "buttonOK"))
                 .AnswerPart<AddMasterSourceView>(view =>
                 {
                     Assert.Equal("Lore", Text(view, "mainTitleHintTextBox"));
@@ -208,6 +214,7 @@ namespace Sources.Tests.Sources
                 IMasterSource added = Data.MasterSources.GetAll().Single(s => s.Title == "Annals");
                 Assert.Equal(Book, ((ITemplatized)added).TemplateId);
                 Assert.Equal("Gray", ((object[])((ITemplatized)added).Data)[0]);
+                Assert.Equal("County Archive", added.Repository.Name);
 
                 Execute(WellKnown.Sources.Command.EditMasterSource, (SourceID)3);
                 var edited = (ITemplatized)Data.MasterSources.Get((SourceID)3);
