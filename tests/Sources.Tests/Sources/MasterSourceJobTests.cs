@@ -26,6 +26,7 @@ namespace Sources.Tests.Sources
 
         private static readonly string File1 = @"<Database>
   <Repository ID='1' Name='Town Library' />
+  <Media ID='1' Filename='deed.png' />
   <Source ID='1' Title='History of Boston' Author='Smith' Repository='1' CallNumber='R-1' />
   <Source ID='2' Title='Parish Register' />
   <Source ID='3' Title='Lore' TemplateId='" + Book + @"'><Field>Brown</Field><Field>Ann</Field><Field /><Field /><Field /><Field>Tales</Field><Field>Press</Field><Field>York</Field><Field>1901</Field></Source>
@@ -125,8 +126,9 @@ namespace Sources.Tests.Sources
 
         /// <summary>
         /// Starter edition: no template picker; a free-form source is added with its repository,
-        /// call number and comments (published, refreshed, selected) and edited; a templated
-        /// source stops at the edition message.
+        /// call number, comments and media (the media tab saves it, OK does not add it again;
+        /// published, refreshed, selected) and edited; a templated source stops at the edition
+        /// message.
         /// </summary>
         [Fact]
         public void StarterEditionAddsAndEditsFreeFormSourcesOnly()
@@ -144,7 +146,14 @@ namespace Sources.Tests.Sources
                     Type(view, "comboBoxSourceRepository", "Town Library");
                     Type(view, "callNumberTextBox", "TR-7");
                     Type(view, "commentsTextBox", "Bound volume");
+                    Dialogs.Find<TabControl>(view, "tabWorkspace1").SelectedIndex = 1;
+                    Dialogs.Press(view, "buttonLinkToExistingMedia");
                     Dialogs.Press(view, "buttonOK");
+                })
+                .Answer(form => form.Text == "Link to Existing Media", picker =>
+                {
+                    picker.Controls.OfType<ListBox>().Single().SelectedIndex = 0;
+                    picker.DialogResult = DialogResult.OK;
                 })
                 .AnswerPart<AddMasterSourceView>(view =>
                 {
@@ -162,6 +171,7 @@ namespace Sources.Tests.Sources
                 Assert.Equal("TR-7", added.CallNumber);
                 Assert.Equal("Bound volume", added.Comments);
                 Assert.Equal(0, ((ITemplatized)added).TemplateId);
+                Assert.Equal("deed.png", added.Media.GetAll().Single().Filename);
                 Assert.Same(added, heard.Added);
                 Assert.Equal(1, heard.Refreshes);
                 Assert.Equal(added.ID, _root.State[WellKnown.Sources.State.SelectedMasterSource]);
@@ -226,8 +236,8 @@ namespace Sources.Tests.Sources
 
         /// <summary>
         /// The master source list shows every source with the selection's reference note and a
-        /// sample citation; Usage lists each citation with its linked people and facts, and Print
-        /// writes that list.
+        /// sample citation; Edit opens the selected source; Usage lists each citation with its
+        /// linked people and facts, and Print writes that list.
         /// </summary>
         [Fact]
         public void ManagingSourcesShowsTheListFootnoteAndUsageAndPrintsIt()
@@ -240,11 +250,18 @@ namespace Sources.Tests.Sources
                 {
                     Assert.Equal(new[] { "History of Boston", "Lore", "Parish Register" },
                         List(view).Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
+                    Select(view, "Parish Register");
+                    Dialogs.Press(view, "buttonEdit");
                     Select(view, "History of Boston");
                     Assert.Contains("History of Boston", Text(view, "richTextBoxSLE"));
                     Assert.Contains("a sample citation detail", Text(view, "richTextBoxFRN"));
                     Dialogs.Press(view, "buttonUsage");
                     Dialogs.Press(view, "buttonClose");
+                })
+                .AnswerPart<AddMasterSourceView>(edit =>
+                {
+                    Assert.Equal("Parish Register", Text(edit, "titleHintTextBox"));
+                    Dialogs.Press(edit, "buttonCancel");
                 })
                 .Answer<SourceUsageView>(usage =>
                 {
