@@ -27,7 +27,7 @@ namespace Shell
         /// <summary>
         /// Builds the shell without running the message loop: the root work item with the
         /// activation service, the "ModalWindows" workspace, the locator and connection
-        /// stand-ins and the media link handler, and the main window over it.
+        /// stand-ins, the media link handler and the usage report printer, and the main window over it.
         /// </summary>
         public static MainForm CreateShell()
         {
