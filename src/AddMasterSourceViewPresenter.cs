@@ -59,6 +59,9 @@ namespace VELBELIO.Sources.Views
             var top = (SourceView)WorkItem.Items.AddNew(template.EditViewType);
             _adapter = CreateAdapter(template);
             _adapter.Fill(top.DataSource);
+            // A new source starts with the name typed for it elsewhere (the citation dialog's).
+            if (MasterSource == null && WorkItem.State["MasterSourceName"] is string name)
+                ((DataRowView)top.DataSource.Current)["Title"] = name;
             View.Initialize(top, CreateLowerPart(template, top.DataSource));
         }
 

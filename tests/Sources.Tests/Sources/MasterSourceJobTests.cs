@@ -125,10 +125,10 @@ namespace Sources.Tests.Sources
         }
 
         /// <summary>
-        /// Starter edition: no template picker; a free-form source is added with its repository,
-        /// call number, comments and media (the media tab saves it, OK does not add it again;
-        /// published, refreshed, selected) and edited; a templated source stops at the edition
-        /// message.
+        /// Starter edition: no template picker; a free-form source is added (titled with the name
+        /// handed over) with its repository, call number, comments and media (the media tab saves
+        /// it, OK does not add it again; published, refreshed, selected) and edited; a templated
+        /// source stops at the edition message.
         /// </summary>
         [Fact]
         public void StarterEditionAddsAndEditsFreeFormSourcesOnly()
@@ -141,7 +141,7 @@ namespace Sources.Tests.Sources
                 dialogs.AnswerPart<AddMasterSourceView>(view =>
                 {
                     Assert.False(Dialogs.Find<TemplateLookupControl>(view, "templateLookupControl1").Visible);
-                    Type(view, "titleHintTextBox", "Town Records");
+                    Assert.Equal("Town Records", Text(view, "titleHintTextBox"));
                     Type(view, "authorHintTextBox", "Clerk");
                     Type(view, "comboBoxSourceRepository", "Town Library");
                     Type(view, "callNumberTextBox", "TR-7");
@@ -164,6 +164,8 @@ namespace Sources.Tests.Sources
                 })
                 .AnswerMessage(DialogResult.OK, text => message = text);
 
+                // The citation dialog hands a typed name this way.
+                _root.State["MasterSourceName"] = "Town Records";
                 Execute(WellKnown.Sources.Command.AddMasterSource);
                 IMasterSource added = Data.MasterSources.GetAll().Single(s => s.Title == "Town Records");
                 Assert.Equal("Clerk", added.Author);
@@ -186,7 +188,8 @@ namespace Sources.Tests.Sources
 
         /// <summary>
         /// Full edition: a source added from a template (its title carried over from the free-form
-        /// view by the mapping) with a repository typed new and added without a window, a
+        /// view by the mapping; a later change cancelled puts that template back) with a
+        /// repository typed new and added without a window, a
         /// templated source loaded into its template view, and its template changed with fields
         /// carried over.
         /// </summary>
@@ -203,12 +206,16 @@ namespace Sources.Tests.Sources
                     Choose(view, SourceType.G10_1_BooksBasicFormatSource);
                     Assert.Equal("Annals", Text(view, "mainTitleHintTextBox"));
                     Type(view, "authorSurnameHintTextBox", "Gray");
+                    Choose(view, SourceType.G10_2_BookChapterSource);
+                    Assert.Equal(SourceType.G10_1_BooksBasicFormatSource, Dialogs.Find<TemplateLookupControl>(view, "templateLookupControl1").Template);
+                    Assert.Equal("Annals", Text(view, "mainTitleHintTextBox"));
                     Type(view, "comboBoxSourceRepository", "County Archive");
                     Type(view, "callNumberTextBox", "CA-1");
                     Assert.Equal("County Archive", Text(view, "comboBoxSourceRepository"));
                     Dialogs.Press(view, "buttonOK");
                 })
                 .Answer<SourceTypeMappingDialog>(dialog => Map(dialog, "Main title", "Title"))
+                .Answer<SourceTypeMappingDialog>(dialog => Dialogs.Press(dialog, "buttonCancel"))
                 .Answer<NewRepositoryQuestionDialog>(dialog => Dialogs.Press(dialog, "buttonOK"))
                 .AnswerPart<AddMasterSourceView>(view =>
                 {
