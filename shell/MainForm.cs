@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.EventBroker;
@@ -12,17 +13,42 @@ using VELBELIO.Sources.Views;
 namespace Shell
 {
     /// <summary>
-    /// The main window: a menu (the module's commands go here), the database's facts with the
+    /// The main window: a menu with the module's commands, the database's facts with the
     /// Sources tab of the chosen one beside them, and a status line.
     /// </summary>
     public class MainForm : Form
     {
+        /// <summary>The commands the module handles, in the order of the Sources menu.</summary>
+        public static readonly string[] ModuleCommands =
+        {
+            WellKnown.Sources.Command.EditMasterRepositories,
+            WellKnown.Sources.Command.AddRepository,
+            WellKnown.Sources.Command.EditRepository,
+            WellKnown.Sources.Command.DeleteRepository,
+            WellKnown.Sources.Command.EditMasterSources,
+            WellKnown.Sources.Command.AddMasterSource,
+            WellKnown.Sources.Command.EditMasterSource,
+            WellKnown.Sources.Command.DeleteMasterSource,
+            WellKnown.Sources.Command.ViewSourceUsage,
+            WellKnown.Sources.Command.ViewCitationUsage,
+            WellKnown.Citations.Command.AddSourceCitation,
+            WellKnown.Citations.Command.LinkSourceCitation,
+            WellKnown.Citations.Command.EditSourceCitation,
+            WellKnown.Citations.Command.ReplaceCitation,
+            WellKnown.Media.Command.LaunchFixCitationImage,
+        };
+
         public MainForm(WorkItem rootWorkItem)
         {
             RootWorkItem = rootWorkItem;
             Text = "Sources";
             Size = new Size(800, 600);
             MainMenuStrip = new MenuStrip();
+            SourcesMenu = new ToolStripMenuItem("&Sources");
+            foreach (string command in ModuleCommands)
+                SourcesMenu.DropDownItems.Add(Regex.Replace(command, "(?<=[a-z])(?=[A-Z])", " "), null,
+                    (sender, e) => RootWorkItem.Commands[command].Execute());
+            MainMenuStrip.Items.Add(SourcesMenu);
             StatusLabel = new ToolStripStatusLabel("Ready");
             var statusStrip = new StatusStrip();
             statusStrip.Items.Add(StatusLabel);
@@ -41,6 +67,9 @@ namespace Shell
         public WorkItem RootWorkItem { get; }
 
         public ToolStripStatusLabel StatusLabel { get; }
+
+        /// <summary>An item per module command ("Edit Master Repositories" …), executing the root's command.</summary>
+        public ToolStripMenuItem SourcesMenu { get; }
 
         private readonly SplitContainer _split;
 

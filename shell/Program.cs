@@ -5,6 +5,7 @@ using Microsoft.Practices.CompositeUI.WinForms;
 using Microsoft.Practices.SmartClient.Library;
 using VELBELIO.Connectivity;
 using VELBELIO.Services;
+using VELBELIO.Sources;
 
 namespace Shell
 {
@@ -41,6 +42,7 @@ namespace Shell
             root.Services.Add<ILocatorService>(locator);
             root.Services.Add<IConnectionManager>(new ConnectionManager(locator));
             root.Items.AddNew<MediaLinker>();
+            root.Items.AddNew<Module>().Load();
             return form;
         }
     }

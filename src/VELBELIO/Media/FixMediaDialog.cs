@@ -13,7 +13,7 @@ using VELBELIO.Data.Commands.Sources;
 using VELBELIO.Services;
 using VELBELIO.Shared;
 
-namespace VELBELIO.Media
+namespace VELBELIO.Media.Views
 {
     /// <summary>
     /// Fetches the image of each citation of an online record (a valid PID): the locator service

@@ -18,13 +18,10 @@ using VELBELIO.Data.Commands.Sources;
 
 using EventArgs = System.EventArgs;
 using VELBELIO.Sources.Views;
-using VELBELIO.Sources.Services;
-using VELBELIO.Services.Interfaces;
 using TaldaTor.Shared.Interfaces;
 using VELBELIO.Media.Views;
 using TaldaTor.Shared.Data;
 using System.Linq;
-using VELBELIO.Media.Views.MediaFilter;
 
 namespace VELBELIO.Sources
 {
@@ -57,9 +54,12 @@ namespace VELBELIO.Sources
         [EventSubscription(WellKnown.Events.VelbelioDatabaseOpened)]
         public void HandleDatabaseOpened(object sender, EventArgs e)
         {
-            // The template factory lives only while a database is open. It is added on open and
-            // removed on close.
-            this.WorkItem.RootWorkItem.Services.AddNew<SourceTemplateFactory>();
+            // The template factory lives only while a database is open. It is added on open (once,
+            // however often a database is opened) and removed on close.
+            if (this.WorkItem.RootWorkItem.Services.Get<SourceTemplateFactory>() == null)
+            {
+                this.WorkItem.RootWorkItem.Services.AddNew<SourceTemplateFactory>();
+            }
         }
 
         [EventSubscription(WellKnown.Events.VelbelioDatabaseClosed)]

@@ -6,10 +6,10 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.SmartClient.Library;
-using TaldaTor.Shared;
+using Microsoft.Practices.CompositeUI.EventBroker;
 using TaldaTor.Shared.Data;
 using TaldaTor.Shared.Interfaces;
+using VELBELIO.Shared;
 using VELBELIO.Shared.Controls;
 using VELBELIO.Sources.Views;
 using Xunit;
@@ -17,8 +17,8 @@ using Xunit;
 namespace Sources.Tests.Citations
 {
     /// <summary>
-    /// The citation jobs, each run the way ModuleController's handler runs it: add and edit
-    /// (ShowSourceCitationDialog), link (CommandLinkSourceCitation), replace (CommandReplaceSource).
+    /// The citation jobs, each run from the shell's root command through ModuleController's
+    /// handler: add and edit, link, replace.
     /// </summary>
     public class CitationJobTests : IDisposable
     {
@@ -42,6 +42,15 @@ namespace Sources.Tests.Citations
     <Fact ID='2' Type='Marriage' Date='1920'><CitationRef ID='2' /></Fact>
   </Relationship>
 </Database>";
+
+        /// <summary>The edited citation the module tells of.</summary>
+        public class Heard
+        {
+            public ICitation Edited;
+
+            [EventSubscription("SourceCitationEdited")]
+            public void OnEdited(object sender, EventArgs<ICitation> e) => Edited = e.Data;
+        }
 
         private readonly string _path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
 
@@ -88,8 +97,8 @@ namespace Sources.Tests.Citations
                 Job(root =>
                 {
                     db = root.Services.Get<IDataService>();
-                    cancelled = AddOrEdit(root, true);
-                    added = AddOrEdit(root, true);
+                    cancelled = Run(root, WellKnown.Citations.Command.AddSourceCitation);
+                    added = Run(root, WellKnown.Citations.Command.AddSourceCitation);
                 });
             });
 
@@ -123,7 +132,7 @@ namespace Sources.Tests.Citations
                     Ok(view);
                 });
                 d.Answer<NewSourceQuestionDialog>(f => Dialogs.Press(f, "buttonOK"));
-                Job(root => added = AddOrEdit(root, true));
+                Job(root => added = Run(root, WellKnown.Citations.Command.AddSourceCitation));
             });
 
             Assert.Equal("Church Book", added.Master.Title);
@@ -131,9 +140,9 @@ namespace Sources.Tests.Citations
         }
 
         [Fact]
-        public void EditSavesAChangedMasterSourceAndTheIncludeBoxes()
+        public void EditSavesAChangedMasterSourceAndTheIncludeBoxesAndTellsOfTheChange()
         {
-            ICitation edited = null;
+            ICitation edited = null, heard = null;
             Dialogs.Run(d =>
             {
                 d.AnswerPart<AddEditSource>(view =>
@@ -146,18 +155,21 @@ namespace Sources.Tests.Citations
                 Job(root =>
                 {
                     root.State["SelectedCitation"] = root.Services.Get<IDataService>().Citations.Get((SourceID)1);
-                    edited = AddOrEdit(root, false);
+                    Heard listener = root.Items.AddNew<Heard>();
+                    edited = Run(root, WellKnown.Citations.Command.EditSourceCitation);
+                    heard = listener.Edited;
                 });
             });
 
             Assert.Equal("Parish Register", edited.Master.Title);
             Assert.Equal(CitationInfo.IncludeWebLink, edited.Info);
+            Assert.Same(edited, heard);
         }
 
         [Fact]
         public void LinkFindsByEachViewAndCopyMakesADuplicateWithTheMedia()
         {
-            Tuple<ICitation, IList<IMedia>> copied = null, linked = null;
+            ICitation copied = null, linked = null;
             IDataService db = null;
             Dialogs.Run(d =>
             {
@@ -195,23 +207,28 @@ namespace Sources.Tests.Citations
                 {
                     db = root.Services.Get<IDataService>();
                     root.State["SelectedMedia"] = new List<IMedia> { db.Media.GetAll()[0] };
-                    copied = Link(root);
-                    linked = Link(root);
+                    copied = Run(root, WellKnown.Citations.Command.LinkSourceCitation);
+                    linked = Run(root, WellKnown.Citations.Command.LinkSourceCitation);
                 });
             });
 
-            Assert.Equal(5, (int)copied.Item1.ID);
-            Assert.Equal("loose page", copied.Item1.Location);
-            Assert.Same(copied.Item2.Single(), copied.Item1.Media.GetAll().Single());
-            Assert.Equal(2, (int)linked.Item1.ID);
-            Assert.Same(copied.Item2[0], linked.Item1.Media.GetAll().Single());
+            Assert.Equal(5, (int)copied.ID);
+            Assert.Equal("loose page", copied.Location);
+            Assert.Same(db.Media.GetAll()[0], copied.Media.GetAll().Single());
+            Assert.Equal(2, (int)linked.ID);
+            Assert.Same(db.Media.GetAll()[0], linked.Media.GetAll().Single());
             Assert.Equal(5, db.Citations.Count);
         }
 
+        /// <summary>
+        /// Replace offers every citation but the old one; on Yes each fact citing the old one
+        /// cites the chosen one (once), which gets the old one's media, and the old one is deleted.
+        /// </summary>
         [Fact]
-        public void ReplaceOffersEveryCitationButTheOldOneAndGivesTheNewOneItsMedia()
+        public void ReplaceMovesTheFactsToTheChosenCitationAndDeletesTheOldOne()
         {
-            ICitation chosen = null;
+            IDataService db = null;
+            string question = null;
             Dialogs.Run(d =>
             {
                 d.AnswerPart<FindSourceDialog>(dialog =>
@@ -225,27 +242,31 @@ namespace Sources.Tests.Citations
                     Select(dialog, "lstSource", 1);
                     Dialogs.Press(dialog, "btnOK");
                 });
+                d.AnswerMessage(DialogResult.Yes, text => question = text);
                 Job(root =>
                 {
-                    var ciw = root.WorkItems.AddNew<ControlledWorkItem<FindSourceDialogController>>();
-                    ciw.Controller.Source = root.Services.Get<IDataService>().Citations.Get((SourceID)3);
-                    ciw.Controller.Replacing = true;
-                    ciw.Run();
-                    chosen = ciw.Controller.Source;
-                    ciw.Terminate();
+                    db = root.Services.Get<IDataService>();
+                    ICitation old = db.Citations.Get((SourceID)3);
+                    db.Facts.Get((FactID)1).Citations.Attach(old);
+                    db.Facts.Get((FactID)2).Citations.Attach(old);
+                    root.State["SelectedCitation"] = old;
+                    root.Commands[WellKnown.Citations.Command.ReplaceCitation].Execute();
                 });
             });
 
-            Assert.Equal(1, (int)chosen.ID);
-            Assert.Equal("/nowhere/photo.png", chosen.Media.GetAll().Single().Filename);
+            Assert.Contains("p. 12", question);
+            Assert.Null(db.Citations.Get((SourceID)3));
+            Assert.Equal(new[] { 1 }, db.Facts.Get((FactID)1).Citations.GetAll().Select(c => (int)c.ID));
+            Assert.Equal(new[] { 2, 1 }, db.Facts.Get((FactID)2).Citations.GetAll().Select(c => (int)c.ID));
+            Assert.Equal("/nowhere/photo.png", db.Citations.Get((SourceID)1).Media.GetAll().Single().Filename);
         }
 
-        private static T Field<T>(Control view, string name) where T : Control => Dialogs.Find<T>(view, name);
+        internal static T Field<T>(Control view, string name) where T : Control => Dialogs.Find<T>(view, name);
 
         private static TextBox Note(Control view) => Dialogs.Find<TextBox>(view, "textBoxNote");
 
         /// <summary>Presses OK as a user does, the focus moving to it first.</summary>
-        private static void Ok(Control view)
+        internal static void Ok(Control view)
         {
             Button ok = Field<Button>(view, "buttonOK");
             ok.Focus();
@@ -253,7 +274,7 @@ namespace Sources.Tests.Citations
         }
 
         /// <summary>Shows the find dialog's view and its group at the row, and waits for that many citations.</summary>
-        private static void Show(Control dialog, int view, int row, int count)
+        internal static void Show(Control dialog, int view, int row, int count)
         {
             Field<ComboBox>(dialog, "cbxViewBy").SelectedIndex = view;
             var groups = Field<ListView>(dialog, "lstLists");
@@ -263,7 +284,7 @@ namespace Sources.Tests.Citations
             Assert.Equal(count + " citations", Field<Label>(dialog, "lblSourceCount").Text);
         }
 
-        private static void WaitUntil(Func<bool> condition)
+        internal static void WaitUntil(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!condition())
@@ -274,17 +295,24 @@ namespace Sources.Tests.Citations
             }
         }
 
-        private static void Select(Control dialog, string list, int index)
+        internal static void Select(Control dialog, string list, int index)
         {
             ListView view = Field<ListView>(dialog, list);
             view.SelectedIndices.Clear();
             view.SelectedIndices.Add(index);
         }
 
-        private static ICitation Chosen(Control dialog)
+        internal static ICitation Chosen(Control dialog)
         {
             var list = Field<SourceListView>(dialog, "lstSource");
             return list.GetCitationBySortedIndex(list.SelectedIndices[0]);
+        }
+
+        /// <summary>Selects the shown citation of that location.</summary>
+        internal static void Pick(Control dialog, string location)
+        {
+            var list = Field<SourceListView>(dialog, "lstSource");
+            Select(dialog, "lstSource", Enumerable.Range(0, list.VirtualListSize).First(i => list.GetCitationBySortedIndex(i).Location == location));
         }
 
         /// <summary>Opens the shell on the test's database and runs the job in its root work item.</summary>
@@ -297,33 +325,11 @@ namespace Sources.Tests.Citations
             }
         }
 
-        /// <summary>As ModuleController.ShowSourceCitationDialog: the citation added or edited, or null.</summary>
-        private static ICitation AddOrEdit(WorkItem active, bool adding)
+        /// <summary>Runs the root command, as the shell's menu does; gives the citation it leaves selected.</summary>
+        private static ICitation Run(WorkItem root, string command)
         {
-            var aiw = active.WorkItems.AddNew<ControlledWorkItem<AddEditSourceController>>();
-            aiw.Controller.InitAddSourceView(adding, null);
-            aiw.Run();
-            ICitation citation = aiw.Controller.Source;
-            aiw.Terminate();
-            return citation;
-        }
-
-        /// <summary>As ModuleController.CommandLinkSourceCitation: the chosen citation and its media, linked to it.</summary>
-        private static Tuple<ICitation, IList<IMedia>> Link(WorkItem wi)
-        {
-            var ciw = wi.WorkItems.AddNew<ControlledWorkItem<FindSourceDialogController>>();
-            ciw.State["SelectedCitation"] = wi.State["SelectedCitation"];
-            ciw.Run();
-            ICitation c = ciw.Controller.Source;
-            IList<IMedia> media = ciw.Controller.Media;
-            ciw.Terminate();
-            if (c != null && media != null && media.Count > 0)
-            {
-                wi.State["SelectedMedia"] = media;
-                wi.State["SelectedMediaContainer"] = c;
-                wi.Commands["MediaLinkMedia"].Execute();
-            }
-            return Tuple.Create(c, media);
+            root.Commands[command].Execute();
+            return root.State[WellKnown.Sources.State.SelectedCitation] as ICitation;
         }
     }
 }

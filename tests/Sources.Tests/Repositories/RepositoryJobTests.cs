@@ -1,29 +1,20 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.Commands;
 using Microsoft.Practices.CompositeUI.EventBroker;
-using Microsoft.Practices.CompositeUI.WinForms;
 using Microsoft.Practices.SmartClient.Library;
-using TaldaTor.Shared.Data;
+using Shell;
 using TaldaTor.Shared.Interfaces;
 using VELBELIO.Data;
-using VELBELIO.Data.Commands.CommandCreators;
-using VELBELIO.Data.Commands.Repository;
 using VELBELIO.Shared;
-using VELBELIO.Sources;
 using VELBELIO.Sources.Views;
 using Xunit;
 
 namespace Sources.Tests.Repositories
 {
-    /// <summary>
-    /// The repository jobs, run the way ModuleController runs them: until ModuleController is in
-    /// the build, RepositoryCommands below holds the lines of its repository handlers.
-    /// </summary>
+    /// <summary>The repository jobs, run from the shell's root commands through ModuleController.</summary>
     public class RepositoryJobTests
     {
         private const string File1 = @"<Database>
@@ -38,19 +29,10 @@ namespace Sources.Tests.Repositories
   <Citation ID='3' Master='2' Location='f. 12' />
 </Database>";
 
-        /// <summary>ModuleController's repository handlers (its "Repository methods" region).</summary>
-        public class RepositoryCommands
+        /// <summary>What the jobs publish.</summary>
+        public class Heard
         {
-            [ServiceDependency]
-            public WorkItem WorkItem { get; set; }
-
             public List<string> Published { get; } = new List<string>();
-
-            [EventPublication("MasterRepositoryChanged", PublicationScope.Global)]
-            public event EventHandler<EventArgs<IRepository>> MasterRepositoryChanged;
-
-            [EventPublication("MasterRepositoryDeleted", PublicationScope.Global)]
-            public event EventHandler<EventArgs<IRepository>> MasterRepositoryDeleted;
 
             [EventSubscription("MasterRepositoryAdded")]
             public void HandleAdded(object sender, EventArgs<IRepository> e) => Published.Add("added " + e.Data.Name);
@@ -60,84 +42,27 @@ namespace Sources.Tests.Repositories
 
             [EventSubscription("MasterRepositoryDeleted")]
             public void HandleDeleted(object sender, EventArgs<IRepository> e) => Published.Add("deleted " + e.Data.Name);
-
-            private WorkItem Active => ((WorkItemActivationService)WorkItem.Services.Get<IWorkItemActivationService>(true)).ActiveWorkItem;
-
-            [CommandHandler(WellKnown.Sources.Command.EditMasterRepositories)]
-            public void ShowEditMasterRepositoriesDialog(object sender, EventArgs e)
-            {
-                var rwi = Active.WorkItems.AddNew<ControlledWorkItem<MasterRepositoryViewController>>();
-                rwi.Controller.ListOnly = false;
-                rwi.Run();
-                rwi.Terminate();
-            }
-
-            [CommandHandler(WellKnown.Sources.Command.AddRepository)]
-            public void AddRepository(object sender, EventArgs e)
-            {
-                var rwi = Active.WorkItems.AddNew<ControlledWorkItem<AddEditMasterRepositoryViewController>>();
-                rwi.Controller.Adding = true;
-                rwi.State[WellKnown.Sources.State.SelectedRepository] = null;
-                rwi.Run();
-                WorkItem.RootWorkItem.State[WellKnown.Sources.State.SelectedRepository] = ID.Get<RepositoryID>(rwi.Controller.RepositoryID);
-                rwi.Terminate();
-            }
-
-            [CommandHandler(WellKnown.Sources.Command.EditRepository)]
-            public void EditRepository(object sender, EventArgs e)
-            {
-                var rwi = Active.WorkItems.AddNew<ControlledWorkItem<AddEditMasterRepositoryViewController>>();
-                if (rwi.Controller.RepositoryID == null)
-                {
-                    rwi.Controller.RepositoryID = (RepositoryID?)WorkItem.RootWorkItem.State[WellKnown.Sources.State.SelectedRepository];
-                }
-                rwi.Controller.Adding = false;
-                rwi.Run();
-                if (rwi.Controller.RepositoryID != null)
-                {
-                    MasterRepositoryChanged?.Invoke(this, new EventArgs<IRepository>(WorkItem.Services.Get<IDataService>().Repositories.Get(rwi.Controller.RepositoryID.Value)));
-                }
-                rwi.Terminate();
-            }
-
-            [CommandHandler(WellKnown.Sources.Command.DeleteRepository)]
-            public void DeleteRepository(object sender, EventArgs e)
-            {
-                IDataService data = WorkItem.Services.Get<IDataService>(true);
-                IRepository repository = data.Repositories.Get(ID.Get<RepositoryID>(WorkItem.RootWorkItem.State[WellKnown.Sources.State.SelectedRepository]));
-                int cit = data.Citations.FindAll(data.FilterCitation_ByRepository(repository.ID)).Count;
-                string text = cit > 0
-                    ? string.Format(GlobalStrings.AreYouSureYouWantToDeleteTheRepositoryItIsCurrentlyLinkedToSourceTitles, repository.Name, cit)
-                    : string.Format(GlobalStrings.AreYouSureYouWantToDeleteTheRepository, repository.Name);
-                if (MessageBox.Show(text, GlobalStrings.DeleteRepository, MessageBoxButtons.YesNo) == DialogResult.Yes)
-                {
-                    using (RepositoryCommandCreator.Create<CommandDeleteRepository>(repository.ID, repository.ToString()))
-                    {
-                        data.Repositories.Delete(repository);
-                    }
-                    MasterRepositoryDeleted?.Invoke(this, new EventArgs<IRepository>(repository));
-                }
-            }
         }
 
-        private readonly Database _db;
-        private readonly WorkItem _root = new WorkItem();
-        private RepositoryCommands _commands;
+        private readonly string _path = Path.GetTempFileName();
+        private Database _db;
+        private WorkItem _root;
+        private Heard _heard;
 
         public RepositoryJobTests()
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, File1);
-            _db = Database.Open(path);
-            _root.Services.Add<IWorkItemActivationService>(new WorkItemActivationService(_root));
-            _root.Services.Add<IDataService>(_db);
-            _root.Workspaces.Add(new WindowWorkspace(null), "ModalWindows");
+            File.WriteAllText(_path, File1);
+            _db = Database.Open(_path);
         }
 
-        /// <summary>Builds the handlers (on the UI thread: the broker's UI subscriptions need one).</summary>
+        /// <summary>The shell over the file (on the UI thread: the broker's UI subscriptions need one).</summary>
         private void Start()
         {
-            _commands = _root.Items.AddNew<RepositoryCommands>();
+            MainForm shell = Program.CreateShell();
+            shell.OpenDatabase(_path);
+            _root = shell.RootWorkItem;
+            _db = shell.Database;
+            _heard = _root.Items.AddNew<Heard>();
         }
 
         private string[] Names() => _db.Repositories.GetAll().Select(r => r.Name).ToArray();
@@ -179,7 +104,7 @@ namespace Sources.Tests.Repositories
                 Assert.Equal("555 1234", added.Phone);
                 // The new id reaches the root's state, where the list's presenter reads it.
                 Assert.Equal(added.ID, Selected);
-                Assert.Equal(new[] { "added County Archive" }, _commands.Published);
+                Assert.Equal(new[] { "added County Archive" }, _heard.Published);
                 Assert.Equal(4, _db.Repositories.GetAll().Count);
             });
         }
@@ -240,7 +165,7 @@ namespace Sources.Tests.Repositories
                 }, messages);
                 Assert.Equal(new[] { "Town Hall Library", "State Archive" }, Names());
                 // The dialog's presenter and the EditRepository handler both tell of the change.
-                Assert.Equal(new[] { "changed Town Hall Library", "deleted Parish Office" }, _commands.Published.Distinct());
+                Assert.Equal(new[] { "changed Town Hall Library", "deleted Parish Office" }, _heard.Published.Distinct());
             });
         }
 

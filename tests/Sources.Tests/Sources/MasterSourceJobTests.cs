@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using InstallerLib;
 using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.CompositeUI.Collections;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using Shell;
 using TaldaTor.Shared.Interfaces;
@@ -16,9 +15,8 @@ using Xunit;
 namespace Sources.Tests.Sources
 {
     /// <summary>
-    /// The master source jobs, run from the shell's root commands through the handlers
-    /// ModuleController attaches (MasterSourceCommands until it is in the build), with the real
-    /// views; the tests answer the dialogs.
+    /// The master source jobs, run from the shell's root commands through ModuleController's
+    /// handlers, with the real views; the tests answer the dialogs.
     /// </summary>
     public class MasterSourceJobTests : IDisposable
     {
@@ -63,10 +61,7 @@ namespace Sources.Tests.Sources
             RegistryManager.IsStarterEdition = true;
         }
 
-        /// <summary>
-        /// The shell over the sample database, with what ModuleController adds: the template
-        /// factory on open, and its handlers.
-        /// </summary>
+        /// <summary>The shell over the sample database.</summary>
         private void Open(bool starter)
         {
             RegistryManager.IsStarterEdition = starter;
@@ -75,9 +70,6 @@ namespace Sources.Tests.Sources
             MainForm shell = Program.CreateShell();
             shell.OpenDatabase(path);
             _root = shell.RootWorkItem;
-            Type factory = typeof(SourceTemplate).Assembly.GetType("VELBELIO.Sources.SourceTemplateFactory");
-            typeof(ServiceCollection).GetMethod("AddNew").MakeGenericMethod(factory).Invoke(_root.Services, null);
-            _root.Items.AddNew<MasterSourceCommands>();
         }
 
         private void Execute(string command, object selected = null)
@@ -199,7 +191,6 @@ namespace Sources.Tests.Sources
             Dialogs.Run(dialogs =>
             {
                 Open(false);
-                _root.Items.AddNew<Repositories.RepositoryJobTests.RepositoryCommands>();
                 dialogs.AnswerPart<AddMasterSourceView>(view =>
                 {
                     Type(view, "titleHintTextBox", "Annals");

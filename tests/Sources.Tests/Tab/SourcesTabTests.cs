@@ -1,13 +1,11 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Practices.CompositeUI;
-using Microsoft.Practices.SmartClient.Library;
 using Shell;
-using TaldaTor.Shared;
 using TaldaTor.Shared.Interfaces;
+using Sources.Tests.Citations;
+using VELBELIO.Shared.Controls;
 using VELBELIO.Sources.Views;
 using Xunit;
 
@@ -187,53 +185,60 @@ namespace Sources.Tests.Tab
         }
 
         /// <summary>
-        /// Add, link, edit, replace and usage execute root commands whose handlers (ModuleController's,
-        /// issue 9) are stood in for here by handlers that record the state they see and answer as
-        /// the real ones do: through the active work item's "SelectedCitation".
+        /// Add, link, edit, replace and usage run ModuleController's handlers through the root
+        /// commands with what the tab hands over (the fact's names, the selected citation): the
+        /// fact's citations change and the usage is the selected citation's.
         /// </summary>
         [Fact]
-        public void ActionsRunTheirRootCommandsWithTheStateTheirHandlersRead()
+        public void ActionsRunTheModulesHandlersWithTheStateTheTabHandsOver()
         {
             Dialogs.Run(dialogs =>
             {
                 using MainForm form = OpenShell();
-                WorkItem root = form.RootWorkItem;
-                var seen = new List<string>();
-                ICitation answer = null;
-                foreach (string command in new[] { "AddSourceCitation", "LinkSourceCitation", "EditSourceCitation", "ReplaceCitation", "ViewCitationUsage" })
+                string[] usage = null;
+                dialogs.AnswerPart<AddEditSource>(view =>
                 {
-                    root.Commands[command].ExecuteAction += (sender, e) =>
-                    {
-                        State state = ((WorkItemActivationService)root.Services.Get<IWorkItemActivationService>()).ActiveWorkItem.State;
-                        seen.Add(command + " " + state["addEditSourceObjectName"] + "/" + state["addEditSourceFactName"] + " "
-                                 + (state["SelectedCitation"] as ICitation)?.Location);
-                        if (answer != null)
-                        {
-                            state["SelectedCitation"] = answer;
-                        }
-                    };
-                }
+                    Assert.Contains("Birth", view.ParentForm.Text);
+                    Assert.Contains("John Smith", view.ParentForm.Text);
+                    Dialogs.Find<ComboBox>(view, "comboBoxMaster").SelectedIndex = 0;
+                    Dialogs.Find<HintTextBox>(view, "textBoxCitationDetail").Text = "p. 7";
+                    CitationJobTests.Ok(view);
+                }).AnswerPart<FindSourceDialog>(dialog =>
+                {
+                    CitationJobTests.Show(dialog, 0, 0, 4);
+                    CitationJobTests.Pick(dialog, "f. 12");
+                    Dialogs.Press(dialog, "btnOK");
+                }).AnswerPart<AddEditSource>(view =>
+                {
+                    Assert.Equal("f. 12", Dialogs.Find<HintTextBox>(view, "textBoxCitationDetail").Text);
+                    Dialogs.Press(view, "buttonCancel");
+                }).AnswerPart<FindSourceDialog>(dialog =>
+                {
+                    CitationJobTests.Show(dialog, 0, 0, 4);
+                    CitationJobTests.Pick(dialog, "f. 9");
+                    Dialogs.Press(dialog, "btnOK");
+                }).AnswerMessage(DialogResult.Yes)
+                .Answer<SourceUsageView>(view =>
+                {
+                    usage = Dialogs.Find<ListView>(view, "lstLinks").Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray();
+                    Dialogs.Press(view, "btnClose");
+                });
                 IFact birth = Choose(form, 1);
-                answer = form.Database.Citations.Create(new CitationData { MasterSourceID = (SourceID)1, Location = "p. 7" });
                 Act(form, "Add");
-                answer = Citation(form, 3);
+                ICitation added = form.Database.Citations.GetAll().Last();
+                Assert.Equal("p. 7", added.Location);
                 Act(form, "Link");
-                answer = null;
+                Assert.Equal(new[] { 1, 2, (int)added.ID, 3 }, Cited(birth));
+                Assert.Equal(new[] { 3 }, Selected(form.SourcesTab));
                 Act(form, "Edit");
                 Act(form, "Replace");
+                Assert.Null(Citation(form, 3));
+                Assert.Equal(new[] { 1, 2, (int)added.ID }, Cited(birth));
+                form.SourcesTab.SelectSource(Citation(form, 2));
                 Act(form, "Usage");
 
-                Assert.Equal(new[] { 1, 2, 4, 3 }, Cited(birth));
-                Assert.Equal(new[] { 3 }, Selected(form.SourcesTab));
-                Assert.Null(root.State["addEditSourceObjectName"]);
-                Assert.Equal(new[]
-                {
-                    "AddSourceCitation John Smith/Birth ",
-                    "LinkSourceCitation / ",
-                    "EditSourceCitation John Smith/Birth f. 12",
-                    "ReplaceCitation / f. 12",
-                    "ViewCitationUsage / f. 12",
-                }, seen);
+                Assert.Equal(new[] { "Jones, Mary Marriage: 1920", "Smith, John Birth: 1900", "Smith, John Marriage: 1920" }, usage);
+                Assert.Null(form.RootWorkItem.State["addEditSourceObjectName"]);
             });
         }
     }
