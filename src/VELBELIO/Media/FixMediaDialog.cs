@@ -63,18 +63,28 @@ namespace VELBELIO.Media
 
         public IList<ICitation> Citations { get; set; }
 
-        protected override async void OnShown(EventArgs e)
+        /// <summary>
+        /// Asks the locator on a pool thread, one citation after the other, and attaches each image
+        /// found on the dialog's thread.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            foreach (ICitation citation in Citations.Where(c => c.PID.IsValid))
+            ICitation[] citations = Citations.Where(c => c.PID.IsValid).ToArray();
+            Task.Run(() =>
             {
-                var row = _results.Items.Add(citation.ToString().RtfToText(false));
-                byte[] hash = Encoding.UTF8.GetBytes(citation.PID.ToString());
-                Endpoint endpoint = await Task.Run(() => _locator.GetEndpoint(Services.Location.Image, hash));
-                row.SubItems.Add(endpoint == null ? "No image found" : Attach(citation, endpoint.Location));
-            }
-            _close.Enabled = true;
-            _close.Focus();
+                foreach (ICitation citation in citations)
+                {
+                    Endpoint endpoint = _locator.GetEndpoint(Services.Location.Image, Encoding.UTF8.GetBytes(citation.PID.ToString()));
+                    Invoke(new Action(() => _results.Items.Add(citation.ToString().RtfToText(false))
+                        .SubItems.Add(endpoint == null ? "No image found" : Attach(citation, endpoint.Location))));
+                }
+                BeginInvoke(new Action(() =>
+                {
+                    _close.Enabled = true;
+                    _close.Focus();
+                }));
+            });
         }
 
         /// <summary>Links the image to the citation, unlinking its media whose files are missing.</summary>

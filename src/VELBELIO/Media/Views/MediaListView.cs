@@ -130,13 +130,18 @@ namespace VELBELIO.Media.Views
         {
             var items = new MediaCollection(media ?? Enumerable.Empty<IMedia>());
             int load = ++_loads;
-            Dictionary<IMedia, Image> images = await Task.Run(() => LoadThumbnails(items));
-            if (load != _loads)
-                return;
+            // Back on this control's thread through Invoke: the continuation does not wait for
+            // a synchronization context (Mono's serves only the first thread that made a control).
+            Dictionary<IMedia, Image> images = await Task.Run(() => LoadThumbnails(items)).ConfigureAwait(false);
+            Action fill = () =>
+            {
+                if (load == _loads)
+                    Fill(items, images, selected);
+            };
             if (InvokeRequired)
-                Invoke(new Action(() => Fill(items, images, selected)));
+                Invoke(fill);
             else
-                Fill(items, images, selected);
+                fill();
         }
 
         /// <summary>Draws the items again (a file found missing shows grey), keeping the selection.</summary>
