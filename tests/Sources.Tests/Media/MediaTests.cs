@@ -89,6 +89,10 @@ namespace Sources.Tests.MediaFiles
 
             new Dialogs().Then(f => f.Text == "Attach New Media", f =>
                 {
+                    // Mono's file dialog deadlocks when Open is pressed while it still makes the
+                    // thumbnails of its folder's images: let it finish first.
+                    for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until; Thread.Sleep(10))
+                        Application.DoEvents();
                     var label = f.Controls.OfType<Label>().Single(l => l.Text == "File name:");
                     f.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = attached;
                     Dialogs.Press(f, "Open");

@@ -29,7 +29,6 @@ namespace VELBELIO.Media.Views
         private Dictionary<IMedia, Image> _images = new Dictionary<IMedia, Image>();
         private IDataService _dataService;
         private MediaSize _imageSize;
-        private bool _showContextMenu;
         private bool _filling;
         private int _loads;
 
@@ -68,6 +67,7 @@ namespace VELBELIO.Media.Views
         public bool IgnoreSavedMediaSize { get; set; }
         public bool IsCollectionView { get; set; }
         public bool PublishEvents { get; set; }
+        public bool ShowContextMenu { get; set; }
         public bool ShowDetailsView { get; set; }
         public bool ShowUsageInsteadOfUnlink { get; set; }
 
@@ -97,17 +97,6 @@ namespace VELBELIO.Media.Views
         {
             get { return _list.ShowItemToolTips; }
             set { _list.ShowItemToolTips = value; }
-        }
-
-        /// <summary>Whether a right click on the list shows the control's ContextMenuStrip.</summary>
-        public bool ShowContextMenu
-        {
-            get { return _showContextMenu; }
-            set
-            {
-                _showContextMenu = value;
-                OnContextMenuStripChanged(EventArgs.Empty);
-            }
         }
 
         /// <summary>Selects the first item when a new list is shown with nothing to select.</summary>
@@ -223,10 +212,11 @@ namespace VELBELIO.Media.Views
                 Process.Start(new ProcessStartInfo(media.Filename) { UseShellExecute = true });
         }
 
+        /// <summary>A right click on the list shows the control's ContextMenuStrip.</summary>
         protected override void OnContextMenuStripChanged(EventArgs e)
         {
             base.OnContextMenuStripChanged(e);
-            _list.ContextMenuStrip = _showContextMenu ? ContextMenuStrip : null;
+            _list.ContextMenuStrip = ContextMenuStrip;
         }
 
         protected virtual void OnSelectedItemsChanged()
