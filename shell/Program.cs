@@ -36,6 +36,7 @@ namespace Shell
             root.Services.Add<IWorkItemActivationService>(new WorkItemActivationService(root));
             root.Workspaces.Add(new WindowWorkspace(form), "ModalWindows");
             root.Items.Add(form);
+            root.Items.AddNew<UsageReportPrinter>();
             var locator = new LocatorService();
             root.Services.Add<ILocatorService>(locator);
             root.Services.Add<IConnectionManager>(new ConnectionManager(locator));

@@ -1,5 +1,5 @@
 using Xunit;
 
-// Mono's Windows Forms runs one user interface thread at a time reliably (its synchronization
-// context and modal loops serve one thread): test classes that show windows run one after another.
+// Windows Forms under Mono is not safe for windows on several threads at once (a modal window
+// disables the other threads' windows too), so the test classes run one after another.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

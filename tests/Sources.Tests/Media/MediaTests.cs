@@ -55,21 +55,22 @@ namespace Sources.Tests.MediaFiles
             workItem.Services.Add<ILocatorService>(new LocatorService { Folder = _folder });
             string[] results = null;
 
-            new Dialogs().Then(f => f is FixMediaDialog, f =>
+            Dialogs.Run(dialogs =>
+            {
+                dialogs.Answer(f => f is FixMediaDialog, f =>
                 {
                     var close = f.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<Button>().Single();
                     while (!close.Enabled)
                         Application.DoEvents();
                     results = f.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
                     close.PerformClick();
-                }).Run(() =>
-                {
-                    using (FixMediaDialog dialog = workItem.Items.AddNew<FixMediaDialog>())
-                    {
-                        dialog.Citations = new[] { found, notFound };
-                        dialog.ShowDialog();
-                    }
                 });
+                using (FixMediaDialog dialog = workItem.Items.AddNew<FixMediaDialog>())
+                {
+                    dialog.Citations = new[] { found, notFound };
+                    dialog.ShowDialog();
+                }
+            });
 
             Assert.Equal(new[] { "7.png", "No image found" }, results);
             Assert.Equal(image, found.Media.GetAll().Single().Filename);
@@ -87,7 +88,9 @@ namespace Sources.Tests.MediaFiles
             var workItem = new WorkItem();
             workItem.Services.Add<IDataService>(db);
 
-            new Dialogs().Then(f => f.Text == "Attach New Media", f =>
+            Dialogs.Run(dialogs =>
+            {
+                dialogs.Answer(f => f.Text == "Attach New Media", f =>
                 {
                     // Mono's file dialog deadlocks when Open is pressed while it still makes the
                     // thumbnails of its folder's images: let it finish first.
@@ -95,44 +98,43 @@ namespace Sources.Tests.MediaFiles
                         Application.DoEvents();
                     var label = f.Controls.OfType<Label>().Single(l => l.Text == "File name:");
                     f.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = attached;
-                    Dialogs.Press(f, "Open");
-                }).Then(f => f.Text == "Link to Existing Media", f =>
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                }).Answer(f => f.Text == "Link to Existing Media", f =>
                 {
                     var list = f.Controls.OfType<ListBox>().Single();
                     Assert.Equal(new[] { "c.jpg" }, list.Items.Cast<IMedia>().Select(m => Path.GetFileName(m.Filename)));
                     list.SelectedIndex = 0;
-                    Dialogs.Press(f, "OK");
-                }).Run(() =>
-                {
-                    using (var form = new Form())
-                    {
-                        var view = new MediaListView { Dock = DockStyle.Fill, ImageSize = MediaSize.Tiny };
-                        form.Controls.Add(view);
-                        form.Show();
-                        workItem.Items.Add(view);
-                        view.MediaContainer = citation;
-                        var shown = view.InitializeView(citation.Media.GetSortedAssociatedMedia(MediaFileFilter.All, true, true, CancellationToken.None).Result, null);
-                        while (!shown.IsCompleted)
-                            Application.DoEvents();
-                        Assert.Equal(new[] { existing }, view.MediaCollection.Select(m => m.Filename));
-                        var bookmark = db.Commands.GetBookmark();
-
-                        view.AddMedia();
-                        Assert.Equal(new[] { attached, existing }, view.MediaCollection.Select(m => m.Filename));
-                        Assert.Equal(attached, view.SelectedItems.Single().Filename);
-                        Assert.Contains(view.SelectedItems.Single(), db.Media.GetAll());
-                        view.LinkMedia();
-                        Assert.Equal(new[] { "a.png", "b.png", "c.jpg" }, citation.Media.GetAll().Select(m => Path.GetFileName(m.Filename)).OrderBy(n => n));
-                        Assert.Equal("c.jpg", Path.GetFileName(view.SelectedItems.Single().Filename));
-                        view.UnlinkMedia();
-                        Assert.Equal(new[] { "a.png", "b.png" }, view.MediaCollection.Select(m => Path.GetFileName(m.Filename)));
-                        Assert.Equal(3, db.Media.Count);
-
-                        db.Commands.Undo(bookmark, true);
-                        Assert.Equal(new[] { existing }, citation.Media.GetAll().Select(m => m.Filename));
-                        Assert.Equal(2, db.Media.Count);
-                    }
+                    f.AcceptButton.PerformClick();
                 });
+                using (var form = new Form())
+                {
+                    var view = new MediaListView { Dock = DockStyle.Fill, ImageSize = MediaSize.Tiny };
+                    form.Controls.Add(view);
+                    form.Show();
+                    workItem.Items.Add(view);
+                    view.MediaContainer = citation;
+                    var shown = view.InitializeView(citation.Media.GetSortedAssociatedMedia(MediaFileFilter.All, true, true, CancellationToken.None).Result, null);
+                    while (!shown.IsCompleted)
+                        Application.DoEvents();
+                    Assert.Equal(new[] { existing }, view.MediaCollection.Select(m => m.Filename));
+                    var bookmark = db.Commands.GetBookmark();
+
+                    view.AddMedia();
+                    Assert.Equal(new[] { attached, existing }, view.MediaCollection.Select(m => m.Filename));
+                    Assert.Equal(attached, view.SelectedItems.Single().Filename);
+                    Assert.Contains(view.SelectedItems.Single(), db.Media.GetAll());
+                    view.LinkMedia();
+                    Assert.Equal(new[] { "a.png", "b.png", "c.jpg" }, citation.Media.GetAll().Select(m => Path.GetFileName(m.Filename)).OrderBy(n => n));
+                    Assert.Equal("c.jpg", Path.GetFileName(view.SelectedItems.Single().Filename));
+                    view.UnlinkMedia();
+                    Assert.Equal(new[] { "a.png", "b.png" }, view.MediaCollection.Select(m => Path.GetFileName(m.Filename)));
+                    Assert.Equal(3, db.Media.Count);
+
+                    db.Commands.Undo(bookmark, true);
+                    Assert.Equal(new[] { existing }, citation.Media.GetAll().Select(m => m.Filename));
+                    Assert.Equal(2, db.Media.Count);
+                }
+            });
         }
 
         [Fact]
