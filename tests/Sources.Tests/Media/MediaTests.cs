@@ -92,13 +92,18 @@ namespace Sources.Tests.MediaFiles
             {
                 dialogs.Answer(f => f.Text == "Attach New Media", f =>
                 {
-                    // Mono's file dialog deadlocks when Open is pressed while it still makes the
-                    // thumbnails of its folder's images: let it finish first.
-                    for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until; Thread.Sleep(10))
-                        Application.DoEvents();
                     var label = f.Controls.OfType<Label>().Single(l => l.Text == "File name:");
-                    f.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First().Text = attached;
-                    f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                    var name = f.Controls.OfType<ComboBox>().OrderBy(c => Math.Abs(c.Top - label.Top)).First();
+                    // Mono's file dialog opens the typed folder first (a full path can fail under
+                    // MONO_IOMAP), and each Open waits until the dialog has made the thumbnails of
+                    // its folder's images: pressed earlier, it deadlocks.
+                    foreach (string text in new[] { _folder, Path.GetFileName(attached) })
+                    {
+                        for (var until = DateTime.Now.AddSeconds(0.5); DateTime.Now < until; Thread.Sleep(10))
+                            Application.DoEvents();
+                        name.Text = text;
+                        f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+                    }
                 }).Answer(f => f.Text == "Link to Existing Media", f =>
                 {
                     var list = f.Controls.OfType<ListBox>().Single();
