@@ -59,6 +59,9 @@ namespace VELBELIO.Sources.Views
             var top = (SourceView)WorkItem.Items.AddNew(template.EditViewType);
             _adapter = CreateAdapter(template);
             _adapter.Fill(top.DataSource);
+            // A new source starts with the name typed for it elsewhere (the citation dialog's).
+            if (MasterSource == null && WorkItem.State["MasterSourceName"] is string name)
+                ((DataRowView)top.DataSource.Current)["Title"] = name;
             View.Initialize(top, CreateLowerPart(template, top.DataSource));
         }
 
@@ -181,7 +184,8 @@ namespace VELBELIO.Sources.Views
         {
             _repositoryAdapter.Fill(source.DataSource);
             ((DataRowView)source.Current)["RepositoryID"] = (int)id;
-            source.ResetCurrentItem();
+            // Every bound box reads the row again, so the repository box shows the new list's entry.
+            source.ResetBindings(false);
         }
 
         private WorkItem ActiveWorkItem
