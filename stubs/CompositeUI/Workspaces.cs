@@ -6,6 +6,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Practices.CompositeUI.Collections;
 using Microsoft.Practices.CompositeUI.SmartParts;
@@ -86,6 +87,10 @@ namespace Microsoft.Practices.CompositeUI.WinForms
             { "ShowInTaskBar", "ShowInTaskbar" },
         };
 
+        /// <summary>Mono's list of the controls a form has left to validate (absent on .NET).</summary>
+        private static readonly FieldInfo s_pendingValidation =
+            typeof(ContainerControl).GetField("pending_validation_chain", BindingFlags.Instance | BindingFlags.NonPublic);
+
         private readonly Form _owner;
         private readonly Dictionary<Control, Form> _windows = new Dictionary<Control, Form>();
 
@@ -112,6 +117,10 @@ namespace Microsoft.Practices.CompositeUI.WinForms
                 // closed (as the repository picker's OK does): they are enabled again here.
                 Form[] enabled = Application.OpenForms.Cast<Form>().Where(f => f != form && f.Enabled).ToArray();
                 form.ShowDialog(owner);
+                // Mono keeps a control left without validation (Cancel does not validate) in the
+                // form's list, and then fails when a user control of the part removes that control
+                // as it is disposed: the list goes with the closed form.
+                s_pendingValidation?.SetValue(form, null);
                 foreach (Form other in enabled.Where(f => !f.IsDisposed))
                 {
                     other.Enabled = true;
@@ -139,7 +148,11 @@ namespace Microsoft.Practices.CompositeUI.WinForms
                 part.Disposed += (sender, e) =>
                 {
                     _windows.Remove(part);
-                    form.Dispose();
+                    // A form disposed first disposes the part, which then must not dispose it again.
+                    if (!form.Disposing && !form.IsDisposed)
+                    {
+                        form.Dispose();
+                    }
                 };
             }
             return form;

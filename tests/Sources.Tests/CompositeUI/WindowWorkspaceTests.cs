@@ -82,6 +82,37 @@ namespace Sources.Tests.CompositeUI
             });
         }
 
+        /// <summary>
+        /// A box left focused and not validated when Cancel (which does not validate) closes the
+        /// part is later removed from a user control of the part as it is disposed (a template
+        /// view's components do so), and that does not fail.
+        /// </summary>
+        [Fact]
+        public void ACancelledPartDisposesTheBoxItLeftUnvalidated()
+        {
+            Dialogs.Run(dialogs =>
+            {
+                var box = new TextBox();
+                var view = new UserControl();
+                view.Controls.Add(box);
+                var cancel = new Button { CausesValidation = false, DialogResult = DialogResult.Cancel };
+                var dialog = new Dialog();
+                dialog.Controls.Add(view);
+                dialog.Controls.Add(cancel);
+                dialogs.Answer(form => form.Controls.Contains(dialog), form =>
+                {
+                    box.Focus();
+                    cancel.Focus();
+                    cancel.PerformClick();
+                });
+
+                new WindowWorkspace(null).Show(dialog);
+                box.Dispose();
+
+                Assert.Empty(view.Controls);
+            });
+        }
+
         private static void OnUiThread(Action action)
         {
             Exception error = null;
