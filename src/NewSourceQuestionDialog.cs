@@ -4,24 +4,21 @@ using System.Windows.Forms;
 namespace VELBELIO.Sources.Views
 {
     /// <summary>
-    /// Asked when a master source title that no master source has is typed for a citation: OK
-    /// creates the master source. The check box, kept in the setting NewMasterSourceEditNow, opens
-    /// the new master source in its dialog; left clear, it is created from the title alone.
+    /// Asked when a name that no record has is typed: OK creates the record. The check box, kept
+    /// in a setting, opens the new record in its dialog; left clear, it is created from the name
+    /// alone. The master source and repository questions differ only in their texts and setting.
     /// </summary>
-    public class NewSourceQuestionDialog : Form
+    public abstract class NewRecordQuestionDialog : Form
     {
-        private readonly CheckBox _checkBoxEditNow = new CheckBox
-        {
-            AutoSize = true,
-            Text = "&Enter its author, publication and other details now"
-        };
+        private readonly CheckBox _checkBoxEditNow = new CheckBox { Name = "checkBoxEditNow", AutoSize = true };
 
-        public NewSourceQuestionDialog()
+        protected NewRecordQuestionDialog(string title, string question, string editNowText, bool editNow, Action<bool> saveEditNow)
         {
             var buttonOK = new Button { Name = "buttonOK", Text = "OK", DialogResult = DialogResult.OK };
             var buttonCancel = new Button { Name = "buttonCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
-            buttonOK.Click += (sender, e) => Properties.Settings.Default.NewMasterSourceEditNow = _checkBoxEditNow.Checked;
-            _checkBoxEditNow.Checked = Properties.Settings.Default.NewMasterSourceEditNow;
+            buttonOK.Click += (sender, e) => saveEditNow(_checkBoxEditNow.Checked);
+            _checkBoxEditNow.Text = editNowText;
+            _checkBoxEditNow.Checked = editNow;
 
             var buttons = new FlowLayoutPanel { AutoSize = true, Dock = DockStyle.Right, FlowDirection = FlowDirection.LeftToRight };
             buttons.Controls.AddRange(new Control[] { buttonOK, buttonCancel });
@@ -30,13 +27,13 @@ namespace VELBELIO.Sources.Views
             {
                 AutoSize = true,
                 MaximumSize = new System.Drawing.Size(340, 0),
-                Text = "No master source has this title. Do you want to add a new master source with it?"
+                Text = question
             });
             layout.Controls.Add(_checkBoxEditNow);
             layout.Controls.Add(buttons);
             Controls.Add(layout);
 
-            Text = "New Master Source";
+            Text = title;
             AcceptButton = buttonOK;
             CancelButton = buttonCancel;
             AutoSize = true;
@@ -47,6 +44,28 @@ namespace VELBELIO.Sources.Views
             ShowIcon = false;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
+        }
+
+        /// <summary>True when the new record is to be opened in its dialog.</summary>
+        protected bool EditNow
+        {
+            get { return _checkBoxEditNow.Checked; }
+        }
+    }
+
+    /// <summary>
+    /// Asked when a master source title that no master source has is typed for a citation; the
+    /// check box is kept in the setting NewMasterSourceEditNow.
+    /// </summary>
+    public class NewSourceQuestionDialog : NewRecordQuestionDialog
+    {
+        public NewSourceQuestionDialog()
+            : base("New Master Source",
+                "No master source has this title. Do you want to add a new master source with it?",
+                "&Enter its author, publication and other details now",
+                Properties.Settings.Default.NewMasterSourceEditNow,
+                editNow => Properties.Settings.Default.NewMasterSourceEditNow = editNow)
+        {
         }
     }
 }
