@@ -164,8 +164,7 @@ namespace VELBELIO.Sources.Views
         /// <summary>The citations of the person, of the person's facts and of the facts of the person's relationships.</summary>
         private static IEnumerable<ICitation> LinkedCitations(IPerson person)
         {
-            return person.Facts.GetAll()
-                .Concat(person.GetRelationships(false).SelectMany(r => r.Facts.GetAll()))
+            return VelbelioPersonManager.GetFacts(person)
                 .Cast<ICitationContainer>()
                 .Concat(new[] { (ICitationContainer)person })
                 .SelectMany(c => c.Citations.GetAll())

@@ -14,9 +14,10 @@ namespace VELBELIO.Data
         public IList<IPerson> GetAll() => Copy<IPerson>();
 
         public IList<IPerson> GetLinkedPersons(ICitation citation) =>
-            this.Where(p => p.Facts.GetAll()
-                    .Concat(p.GetRelationships(false).SelectMany(r => r.Facts.GetAll()))
-                    .Any(f => f.Citations.Get(citation.ID) != null))
-                .ToList<IPerson>();
+            this.Where(p => GetFacts(p).Any(f => f.Citations.Get(citation.ID) != null)).ToList<IPerson>();
+
+        /// <summary>The person's own facts and the facts of the person's relationships.</summary>
+        public static IEnumerable<IFact> GetFacts(IPerson person) =>
+            person.Facts.GetAll().Concat(person.GetRelationships(false).SelectMany(r => r.Facts.GetAll()));
     }
 }
