@@ -18,18 +18,16 @@ namespace Shell
     /// </summary>
     public class MainForm : Form
     {
-        /// <summary>The commands the module handles, in the order of the Sources menu.</summary>
+        /// <summary>
+        /// The commands the module handles, in the order of the Sources menu; those for the
+        /// repository or master source chosen in a list window are run by that window's buttons.
+        /// </summary>
         public static readonly string[] ModuleCommands =
         {
             WellKnown.Sources.Command.EditMasterRepositories,
             WellKnown.Sources.Command.AddRepository,
-            WellKnown.Sources.Command.EditRepository,
-            WellKnown.Sources.Command.DeleteRepository,
             WellKnown.Sources.Command.EditMasterSources,
             WellKnown.Sources.Command.AddMasterSource,
-            WellKnown.Sources.Command.EditMasterSource,
-            WellKnown.Sources.Command.DeleteMasterSource,
-            WellKnown.Sources.Command.ViewSourceUsage,
             WellKnown.Sources.Command.ViewCitationUsage,
             WellKnown.Citations.Command.AddSourceCitation,
             WellKnown.Citations.Command.LinkSourceCitation,
@@ -79,6 +77,9 @@ namespace Shell
         /// <summary>The Sources tab of the fact chosen in FactList; built once a database is open.</summary>
         public SourcesTabView SourcesTab { get; private set; }
 
+        /// <summary>The tab's own work item under the root, made the active one when a fact is chosen.</summary>
+        private WorkItem _sourcesTabWorkItem;
+
         public Database Database { get; private set; }
 
         [EventPublication(WellKnown.Events.VelbelioDatabaseOpened)]
@@ -95,17 +96,22 @@ namespace Shell
             RootWorkItem.Services.Add<CommandManager>(Database.Commands);
             StatusLabel.Text = path;
             DatabaseOpened?.Invoke(this, EventArgs.Empty);
-            SourcesTab = RootWorkItem.Items.AddNew<SourcesTabView>();
+            _sourcesTabWorkItem = RootWorkItem.WorkItems.AddNew<WorkItem>();
+            SourcesTab = _sourcesTabWorkItem.Items.AddNew<SourcesTabView>();
             SourcesTab.Dock = DockStyle.Fill;
             _split.Panel2.Controls.Add(SourcesTab);
             foreach (IFact fact in Database.Facts.GetAll())
                 FactList.Items.Add(new ListViewItem(new[] { ((IOwned)fact).Owner.ToString(), fact.Type + " " + fact }) { Tag = fact });
         }
 
-        /// <summary>The chosen fact's person becomes the "SelectedPerson"; its citations are shown.</summary>
+        /// <summary>
+        /// The tab's work item becomes the active one, the chosen fact's person the "SelectedPerson";
+        /// its citations are shown.
+        /// </summary>
         private void ShowSources()
         {
             var fact = FactList.SelectedItems.Count == 0 ? null : (IFact)FactList.SelectedItems[0].Tag;
+            _sourcesTabWorkItem.Activate();
             RootWorkItem.State["SelectedPerson"] = (fact as IOwned)?.Owner as IPerson;
             SourcesTab.DisplaySources(fact, false);
         }

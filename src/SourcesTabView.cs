@@ -100,7 +100,8 @@ namespace VELBELIO.Sources.Views
             {
                 return;
             }
-            ICitation selected = fact == _fact ? SelectedCitation : null;
+            bool another = fact != _fact;
+            ICitation selected = another ? null : SelectedCitation;
             _fact = fact;
             _presenter.CitationContainer = fact;
             listSources.BeginUpdate();
@@ -112,6 +113,11 @@ namespace VELBELIO.Sources.Views
             }
             listSources.EndUpdate();
             SelectSource(selected);
+            if (another)
+            {
+                // No citation of the fact shown before stays selected.
+                _presenter.SelectSource(null);
+            }
             UpdateActions();
         }
 

@@ -103,8 +103,8 @@ namespace Sources.Tests.Module
         }
 
         /// <summary>
-        /// With a repository, a master source and a citation selected, each item of the Sources
-        /// menu opens its command's one window (closed here at once): each handler ran once.
+        /// With a citation selected, each item of the Sources menu opens its command's one window
+        /// (closed here at once): each handler ran once.
         /// </summary>
         [Fact]
         public void EachMenuItemRunsItsCommandsHandlerOnce()
@@ -118,16 +118,13 @@ namespace Sources.Tests.Module
                         dialogs.Answer(form => true, Close);
                     foreach (ToolStripItem item in shell.SourcesMenu.DropDownItems)
                     {
-                        root.State[WellKnown.Sources.State.SelectedRepository] = (RepositoryID)1;
-                        root.State[WellKnown.Sources.State.SelectedMasterSource] = (SourceID)1;
                         root.State[WellKnown.Sources.State.SelectedCitation] = shell.Database.Citations.Get((SourceID)1);
                         item.PerformClick();
                     }
                     Assert.Equal(new[]
                     {
-                        "Master Repositories", "Add Repository", "Edit Repository", "Delete Repository",
-                        "Master Sources", "Add Master Source", "Edit Master Source", "Delete Master Source \"History of Boston\"",
-                        "Source Usage", "Source Usage", "Add Source Citation", "Find Source Citation", "Edit Source Citation",
+                        "Master Repositories", "Add Repository", "Master Sources", "Add Master Source",
+                        "Source Usage", "Add Source Citation", "Find Source Citation", "Edit Source Citation",
                         "Find Source Citation", "Download Citation Images",
                     }, dialogs.Seen);
                 }

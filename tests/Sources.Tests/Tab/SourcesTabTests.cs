@@ -14,12 +14,13 @@ namespace Sources.Tests.Tab
     /// <summary>The Sources tab of a fact, run from the shell's fact list with the real views.</summary>
     public class SourcesTabTests
     {
-        // Fact 1 cites citation 1 (cited nowhere else) and citation 2 (also cited by fact 2);
-        // fact 3 cites nothing; citation 3 is cited by nothing.
+        // Fact 1 cites citation 1 (cited nowhere else, with media) and citation 2 (also cited by
+        // fact 2); fact 3 cites nothing; citation 3 is cited by nothing.
         private const string File1 = @"<Database>
+  <Media ID='1' Filename='/nowhere/scan.png' />
   <Source ID='1' Title='History of Boston' Author='Smith' />
   <Source ID='2' Title='Parish Register' />
-  <Citation ID='1' Master='1' Location='p. 4' Score='1' />
+  <Citation ID='1' Master='1' Location='p. 4' Score='1'><MediaRef ID='1' /></Citation>
   <Citation ID='2' Master='2' Location='f. 9' />
   <Citation ID='3' Master='2' Location='f. 12' />
   <Person ID='1' Given='John' Surname='Smith'>
@@ -90,6 +91,7 @@ namespace Sources.Tests.Tab
                 Choose(form, 3);
                 Assert.Empty(Shown(form.SourcesTab));
                 Assert.False(Action(form, "Edit").Enabled);
+                Assert.Null(form.RootWorkItem.State["SelectedCitation"]);
             });
         }
 
@@ -137,6 +139,7 @@ namespace Sources.Tests.Tab
                 ICitation copy = death.Citations.GetAll().Single();
                 Assert.NotEqual(1, (int)copy.ID);
                 Assert.Equal("p. 4", copy.Location);
+                Assert.Same(Citation(form, 1).Media.GetAll().Single(), copy.Media.GetAll().Single());
                 Assert.Equal(new[] { (int)copy.ID }, Selected(form.SourcesTab));
 
                 Act(form, "Paste Link");
@@ -185,9 +188,10 @@ namespace Sources.Tests.Tab
         }
 
         /// <summary>
-        /// Add, link, edit, replace and usage run ModuleController's handlers through the root
-        /// commands with what the tab hands over (the fact's names, the selected citation): the
-        /// fact's citations change and the usage is the selected citation's.
+        /// Add, link (a copy), edit, replace and usage run ModuleController's handlers through the
+        /// root commands with what the tab hands over (the fact's names, the selected citation),
+        /// each while a row is selected: the fact's citations change and the usage is the selected
+        /// citation's.
         /// </summary>
         [Fact]
         public void ActionsRunTheModulesHandlersWithTheStateTheTabHandsOver()
@@ -206,15 +210,15 @@ namespace Sources.Tests.Tab
                 }).AnswerPart<FindSourceDialog>(dialog =>
                 {
                     CitationJobTests.Show(dialog, 0, 0, 4);
-                    CitationJobTests.Pick(dialog, "f. 12");
-                    Dialogs.Press(dialog, "btnOK");
+                    CitationJobTests.Pick(dialog, "p. 4");
+                    Dialogs.Press(dialog, "btnCopy");
                 }).AnswerPart<AddEditSource>(view =>
                 {
-                    Assert.Equal("f. 12", Dialogs.Find<HintTextBox>(view, "textBoxCitationDetail").Text);
+                    Assert.Equal("p. 4", Dialogs.Find<HintTextBox>(view, "textBoxCitationDetail").Text);
                     Dialogs.Press(view, "buttonCancel");
                 }).AnswerPart<FindSourceDialog>(dialog =>
                 {
-                    CitationJobTests.Show(dialog, 0, 0, 4);
+                    CitationJobTests.Show(dialog, 0, 0, 5);
                     CitationJobTests.Pick(dialog, "f. 9");
                     Dialogs.Press(dialog, "btnOK");
                 }).AnswerMessage(DialogResult.Yes)
@@ -224,15 +228,19 @@ namespace Sources.Tests.Tab
                     Dialogs.Press(view, "btnClose");
                 });
                 IFact birth = Choose(form, 1);
+                form.SourcesTab.SelectSource(Citation(form, 1));
                 Act(form, "Add");
                 ICitation added = form.Database.Citations.GetAll().Last();
                 Assert.Equal("p. 7", added.Location);
+                Assert.Equal(new[] { 1, 2, (int)added.ID }, Cited(birth));
                 Act(form, "Link");
-                Assert.Equal(new[] { 1, 2, (int)added.ID, 3 }, Cited(birth));
-                Assert.Equal(new[] { 3 }, Selected(form.SourcesTab));
+                ICitation copy = form.Database.Citations.GetAll().Last();
+                Assert.Equal(new[] { 1, 2, (int)added.ID, (int)copy.ID }, Cited(birth));
+                Assert.Equal(new[] { (int)copy.ID }, Selected(form.SourcesTab));
+                Assert.Same(Citation(form, 1).Media.GetAll().Single(), copy.Media.GetAll().Single());
                 Act(form, "Edit");
                 Act(form, "Replace");
-                Assert.Null(Citation(form, 3));
+                Assert.Null(Citation(form, (int)copy.ID));
                 Assert.Equal(new[] { 1, 2, (int)added.ID }, Cited(birth));
                 form.SourcesTab.SelectSource(Citation(form, 2));
                 Act(form, "Usage");
