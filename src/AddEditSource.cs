@@ -1269,6 +1269,10 @@ namespace VELBELIO.Sources.Views
                 {
                     changes.Footnote = this.richTextBoxFootnote.Text.Trim().Equals(string.Empty) ? null : this.richTextBoxFootnote.Rtf;
                 }
+                else
+                {
+                    changes.Footnote = null;
+                }
                 flags |= CitationMember.Footnote;
                 changes.CitationText = this.textBoxCitationText.Text;
                 flags |= CitationMember.Text;

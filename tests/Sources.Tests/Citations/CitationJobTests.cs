@@ -30,7 +30,7 @@ namespace Sources.Tests.Citations
   <Source ID='2' Title='Parish Register' Repository='2' />
   <Source ID='3' Title='Family Bible' />
   <Citation ID='1' Master='1' Location='p. 4' CitationText='John born' Info='IncludeCitationText' />
-  <Citation ID='2' Master='2' Location='f. 9' />
+  <Citation ID='2' Master='2' Location='f. 9' Footnote='Own words' />
   <Citation ID='3' Master='1' Location='p. 12'><MediaRef ID='1' /></Citation>
   <Citation ID='4' Location='loose page' />
   <Person ID='1' Given='John' Surname='Smith'>
@@ -164,6 +164,30 @@ namespace Sources.Tests.Citations
             Assert.Equal("Parish Register", edited.Master.Title);
             Assert.Equal(CitationInfo.IncludeWebLink, edited.Info);
             Assert.Same(edited, heard);
+        }
+
+        [Fact]
+        public void EditWithTheFootnoteResetKeepsNoOwnFootnote()
+        {
+            ICitation edited = null;
+            Dialogs.Run(d =>
+            {
+                d.AnswerPart<AddEditSource>(view =>
+                {
+                    Assert.Equal("Own words", Field<RichTextBox>(view, "richTextBoxFootnote").Text.Trim());
+                    Field<TabControl>(view, "tabWorkspaceAddEditSource").SelectedIndex = 1;
+                    Dialogs.Press(view, "buttonResetFootnote");
+                    Ok(view);
+                });
+                d.AnswerMessage(DialogResult.OK);
+                Job(root =>
+                {
+                    root.State["SelectedCitation"] = root.Services.Get<IDataService>().Citations.Get((SourceID)2);
+                    edited = Run(root, WellKnown.Citations.Command.EditSourceCitation);
+                });
+            });
+
+            Assert.Null(edited.Footnote);
         }
 
         [Fact]
