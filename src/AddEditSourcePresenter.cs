@@ -517,7 +517,7 @@ namespace VELBELIO.Sources.Views {
 					_mediaListView.MediaContainer = null;
 					_mediaListView.InitializeView(null, null).ContinueWith(_ => View.UpdateMedia(),
 							CancellationToken.None, TaskContinuationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
-				}, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.Default);
+				}, CancellationToken.None, TaskCreationOptions.None, TaskScheduler.FromCurrentSynchronizationContext());
 				return;
 			}
 
@@ -545,7 +545,7 @@ namespace VELBELIO.Sources.Views {
 				await _mediaListView.InitializeView(sortedMedia, selected);
 
 				MediaCommandStateEventArgs e = new MediaCommandStateEventArgs();
-				e.IsReadOnly = _dbManager.IsReadOnly;
+				e.IsReadOnly = DataManager.IsReadOnly;
 				e.HasMedia = _mediaListView.MediaCollection.Count > 0;
 				// Counts as selected whenever any media exists. Multiple selection is always
 				// reported as false here.
