@@ -202,6 +202,11 @@ namespace VELBELIO.Sources.Views
                 this.btnFindPrev.Enabled = true;
                 this.btnCopy.Enabled = true;
                 this.btnOK.Enabled = (this.lstSource?.Items?.Count ?? 0) != 0;
+                if (!this.btnCopy.Visible && this.lstSource.SelectedIndices.Count > 0)
+                {
+                    var citation = this.lstSource.GetCitationBySortedIndex(this.lstSource.SelectedIndices[0]);
+                    this.btnOK.Enabled = citation != null && this.Source.ID != citation.ID;
+                }
             }
 
             if (isShow)

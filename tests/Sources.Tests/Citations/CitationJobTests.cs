@@ -263,6 +263,9 @@ namespace Sources.Tests.Citations
                     Select(dialog, "lstSource", 0);
                     Assert.Equal("p. 12", Chosen(dialog).Location);
                     Assert.False(Field<Button>(dialog, "btnOK").Enabled);
+                    // Loaded again with the old one still selected.
+                    Show(dialog, 1, 1, 2);
+                    Assert.False(Field<Button>(dialog, "btnOK").Enabled);
                     Select(dialog, "lstSource", 1);
                     Dialogs.Press(dialog, "btnOK");
                 });
