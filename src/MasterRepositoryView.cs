@@ -237,6 +237,7 @@ namespace VELBELIO.Sources.Views
             if (_selectedRepository != null)
             {
                 _presenter.PerformDeleteRepository(_selectedRepository);
+                _selectedRepository = null;
                 UpdateRepositoryInfo();
             }
         }

@@ -135,6 +135,7 @@ namespace Sources.Tests.Repositories
                     list.SelectedIndex = 2;
                     Dialogs.Press(view, "buttonDelete");
                     Assert.Equal(new[] { "Town Hall Library", "State Archive" }, list.Items.Cast<string>());
+                    Assert.Equal("State Archive", Dialogs.Find<Label>(view, "labelInstitutionNameText").Text);
                     Dialogs.Press(view, "buttonClose");
                 })
                 .AnswerPart<AddEditMasterRepositoryView>(edit =>
