@@ -67,12 +67,13 @@ namespace VELBELIO.Sources.Views
             
             // call the repository dialog from the main form
             RepositoryID? repositoryID = null;
-            // On the add path repositoryID stays null, so the final lookup is given a null ID.
+            // On the add path repositoryID is read back from state after the add command runs.
             if (Add)
             {
                 // If we're adding a repository, pass in the name provided.
                 rootWorkItem.State["RepositoryName"] = name;
                 rootWorkItem.Commands["AddRepository"].Execute();            
+                repositoryID = (RepositoryID?)WorkItem.RootWorkItem.State["SelectedRepository"];
             }
             else
             {   // Set RepositoryName as the selected repository using the VolatileState class.
