@@ -144,8 +144,9 @@ namespace VELBELIO.Sources.Views
             WorkItem wi = (WorkItem.Services.Get<IWorkItemActivationService>(true) as WorkItemActivationService).ActiveWorkItem;
             SourceID? ID = null;
 
-            using (new VolatileState(WorkItem.State))
+            using (new VolatileState(wi.State))
             {
+                wi.State["SelectedMasterSource"] = null;
                 wi.Commands["AddMasterSource"].Execute();
 
                 RepositoryID? repID = (RepositoryID?)WorkItem.RootWorkItem.State["SelectedRepository"];
