@@ -54,9 +54,9 @@ namespace VELBELIO.Sources.Views
                     // locate all non-label controls to the right side of the parent control
                     // (need to take the control width into account when shifting location from the default designer size
                     // to the current parent control size)
-                    c.Width += this.Right - c.Right - 20;
+                    c.Width += this.ClientSize.Width - c.Right - 20;
                     // Widening first puts the right edge 20 px inside this control's right side.
-                    // With Right 400 and a control right of 300, the control grows by 80 px.
+                    // With a client width of 400 and a control right of 300, the control grows by 80 px.
                     // Anchoring then keeps that gap on later resizes.
                     c.Anchor |= System.Windows.Forms.AnchorStyles.Right;
                 }
