@@ -93,6 +93,10 @@ namespace VELBELIO.Sources.Adapters
       // different tables this may add a second handler to destTable.
       srcTable.ColumnChanging -= new DataColumnChangeEventHandler(ColumnChanging);
 
+      for (int i = 0; i < dest.Count; i++)
+        if (((DataRowView)dest[i]).Row == nr)
+          dest.Position = i;
+
       DataRowView outRow  = (DataRowView)dest.Current;
       // In an edit the required columns may be emptied until EndEdit.
       outRow.BeginEdit();
@@ -101,7 +105,7 @@ namespace VELBELIO.Sources.Adapters
       // being appended to them.
       for (int x = 0; x < destTable.Columns.Count; x++)
         if (!destTable.Columns[x].AllowDBNull && destTable.Columns[x].DataType == typeof(string))
-          outRow[x] = null;
+          outRow[x] = String.Empty;
 
       foreach (string key in mapping.Keys)
       {
