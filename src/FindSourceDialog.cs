@@ -152,10 +152,10 @@ namespace VELBELIO.Sources.Views
             this._delayTimer = new System.Windows.Forms.Timer { Interval = 500 };
             this._delayTimer.Tick += this.delayTimer_Tick;
 
-            this.btnFindPrev.Image = (Image)GlobalResources.NavStackBackButton;
-            this.btnFindNext.Image = (Image)GlobalResources.NavStackForwardButton;
+            this.btnFindPrev.Image = GlobalResources.NavStackBackButton;
+            this.btnFindNext.Image = GlobalResources.NavStackForwardButton;
 
-            this.imageList.Images[0] = (Image)GlobalResources.source_small;
+            this.imageList.Images[0] = GlobalResources.source_small;
             this.imageList.ImageSize = new Size(GlobalResources.source_small.Width, GlobalResources.source_small.Height);
 
             this.helpProvider.HelpNamespace = Utils.GetHelpFilePath();
@@ -627,10 +627,10 @@ namespace VELBELIO.Sources.Views
 
                             // Reselects the citation linked last time when it appears in the new
                             // list, and skips an index outside the visible item count.
-                            var lastLinkedSourceId = this._presenter.LastLinkedCitation;
-                            if (lastLinkedSourceId != null)
+                            var lastLinkedCitation = this._presenter.LastLinkedCitation;
+                            if (lastLinkedCitation != null)
                             {
-                                var index = this.lstSource.SortedCitations?.IndexOf((int)lastLinkedSourceId.ID) ?? 0;
+                                var index = this.lstSource.SortedCitations?.IndexOf((int)lastLinkedCitation.ID) ?? 0;
                                 if (index >= 0 && index < this.lstSource.Items.Count)
                                 {
                                     this.lstSource.SelectedIndices.Clear();
@@ -670,7 +670,7 @@ namespace VELBELIO.Sources.Views
         /// </summary>
         private void lstList_RetrieveVirtualItem(object sender, RetrieveVirtualItemEventArgs e)
         {
-            var changeSortFilterTypeByOuterFilering = false;
+            var isUnlinkedRow = false;
             switch ((SourceListFilterType)this._currentSortIndex)
             {
                 case SourceListFilterType.All:
@@ -690,13 +690,12 @@ namespace VELBELIO.Sources.Views
                     if (e.ItemIndex < this.lstLists.VirtualListSize - 1)
                     {
                         var masterSrc = this._presenter.MasterSourceList[e.ItemIndex];
-                        var title = masterSrc.ToString();
-                        e.Item = new ListViewItem(title);
+                        e.Item = new ListViewItem(masterSrc.ToString());
                         e.Item.Tag = masterSrc;
                     }
                     else
                     {
-                        changeSortFilterTypeByOuterFilering = true;
+                        isUnlinkedRow = true;
                     }
 
                     break;
@@ -704,13 +703,12 @@ namespace VELBELIO.Sources.Views
                     if (e.ItemIndex < this.lstLists.VirtualListSize - 1)
                     {
                         var repository = this._presenter.RepositoryList[e.ItemIndex];
-                        var title = repository.ToString();
-                        e.Item = new ListViewItem(title);
+                        e.Item = new ListViewItem(repository.ToString());
                         e.Item.Tag = repository;
                     }
                     else
                     {
-                        changeSortFilterTypeByOuterFilering = true;
+                        isUnlinkedRow = true;
                     }
 
                     break;
@@ -729,13 +727,13 @@ namespace VELBELIO.Sources.Views
                     }
                     else
                     {
-                        changeSortFilterTypeByOuterFilering = true;
+                        isUnlinkedRow = true;
                     }
 
                     break;
             }
 
-            if (changeSortFilterTypeByOuterFilering)
+            if (isUnlinkedRow)
             {
                 e.Item = new ListViewItem(GlobalStrings.SourceListUnlinked);
                 e.Item.Tag = null;
@@ -977,14 +975,14 @@ namespace VELBELIO.Sources.Views
             }
 
             var index = this.lstSource.SelectedIndices[0];
-            // Key values 40 and 38 are the Down and Up arrows. The search text is cleared and the
-            // selection moves one row, staying inside the list bounds.
-            if (e.KeyValue == 40 && index < this.lstSource.Items.Count - 1)
+            // On the Down and Up arrows the search text is cleared and the selection moves one row,
+            // staying inside the list bounds.
+            if (e.KeyCode == Keys.Down && index < this.lstSource.Items.Count - 1)
             {
                 this.txtFind.Text = string.Empty;
                 this.lstSource.Items[index + 1].Selected = true;
             }
-            else if (e.KeyValue == 38 && index > 0)
+            else if (e.KeyCode == Keys.Up && index > 0)
             {
                 this.txtFind.Text = string.Empty;
                 this.lstSource.Items[index - 1].Selected = true;
