@@ -347,7 +347,7 @@ namespace VELBELIO.Sources.Views
             textBoxTitle.Text = "";
         }
 
-        private void listBoxMasterSources_SelectedIndexChanged(object sender, EventArgs e)
+        private void listBoxMasterRepositories_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listBoxMasterRepositories.SelectedIndex > -1)
             {
@@ -378,18 +378,18 @@ namespace VELBELIO.Sources.Views
             }
         }
 
-        private void UpdateSelectedRepositoryInfo(IRepository _selectedRepository)
+        private void UpdateSelectedRepositoryInfo(IRepository repository)
         {
             // Leaves the text box alone while the user is typing in it, so type-ahead filtering is
             // not overwritten by the matched entry's name.
             if (!textBoxTitle.ContainsFocus)
             {
-                textBoxTitle.Text = _selectedRepository.Name;
+                textBoxTitle.Text = repository.Name;
             }
-            labelAddressText.Text = _selectedRepository.Address;
-            labelEmailAddressText.Text = _selectedRepository.Email;
-            labelInstitutionNameText.Text = _selectedRepository.Name;
-            labelPhoneNumberText.Text = _selectedRepository.Phone;
+            labelAddressText.Text = repository.Address;
+            labelEmailAddressText.Text = repository.Email;
+            labelInstitutionNameText.Text = repository.Name;
+            labelPhoneNumberText.Text = repository.Phone;
         }
 
         private void textBoxTitle_TextChanged(object sender, EventArgs e)
@@ -419,26 +419,26 @@ namespace VELBELIO.Sources.Views
             }
         }
 
-        private IRepository FindRepositoryFromList(IList<IRepository> _repositoryList, string text)
+        private IRepository FindRepositoryFromList(IList<IRepository> repositories, string text)
         {
             int index;
             // On no match, index ends at Count, which the range check below turns into null.
-            for (index = 0; 0 <= index && index < _repositoryList.Count; index++)
+            for (index = 0; 0 <= index && index < repositories.Count; index++)
             {
-                if  (_repositoryList[index].Name.ToUpper().Contains(text.ToUpper()))
+                if  (repositories[index].Name.ToUpper().Contains(text.ToUpper()))
                 {
                     break;
                 }
             }
 
-            if (0 <= index && index < _repositoryList.Count)
+            if (0 <= index && index < repositories.Count)
             {
                 // Guards against the backing list and the list box getting out of step, in which
                 // case no selection is made.
                 if (index < listBoxMasterRepositories.Items.Count)
                 {
                     listBoxMasterRepositories.SetSelected(index, true);
-                    return _repositoryList[index];
+                    return repositories[index];
                 }
                 return null;
             }
@@ -693,7 +693,7 @@ namespace VELBELIO.Sources.Views
             this.helpProvider.SetHelpString(this.listBoxMasterRepositories, resources.GetString("listBoxMasterRepositories.HelpString"));
             this.listBoxMasterRepositories.Name = "listBoxMasterRepositories";
             this.helpProvider.SetShowHelp(this.listBoxMasterRepositories, ((bool)(resources.GetObject("listBoxMasterRepositories.ShowHelp"))));
-            this.listBoxMasterRepositories.SelectedIndexChanged += new System.EventHandler(this.listBoxMasterSources_SelectedIndexChanged);
+            this.listBoxMasterRepositories.SelectedIndexChanged += new System.EventHandler(this.listBoxMasterRepositories_SelectedIndexChanged);
             this.listBoxMasterRepositories.DoubleClick += new System.EventHandler(this.listBoxMasterRepositories_DoubleClick);
             // 
             // buttonUsage
