@@ -516,24 +516,20 @@ namespace VELBELIO.Sources.Views
         private void richTextBoxFootnote_SelectionChanged(object sender, EventArgs e)
         {
             SetRichTextButtons(true);
-            int selectionStart = richTextBoxFootnote.SelectionStart;
-            FontStyle style = FontStyle.Regular;
             // When the caret is at the end of the text, the typing font is reset to regular, so
             // styling does not carry on past styled text.
-            if (selectionStart == richTextBoxFootnote.TextLength)
+            if (richTextBoxFootnote.SelectionStart == richTextBoxFootnote.TextLength)
             {
-                richTextBoxFootnote.SelectionFont = new Font(richTextBoxFootnote.SelectionFont, style);
+                richTextBoxFootnote.SelectionFont = new Font(richTextBoxFootnote.SelectionFont, FontStyle.Regular);
             }
         }
 
         private void richTextBoxFootnote_MouseClick(object sender, MouseEventArgs e)
         {
             SetRichTextButtons(true);
-            int selectionStart = richTextBoxFootnote.SelectionStart;
-            FontStyle style = FontStyle.Regular;
-            if (selectionStart == richTextBoxFootnote.TextLength)
+            if (richTextBoxFootnote.SelectionStart == richTextBoxFootnote.TextLength)
             {
-                richTextBoxFootnote.SelectionFont = new Font(richTextBoxFootnote.SelectionFont, style);
+                richTextBoxFootnote.SelectionFont = new Font(richTextBoxFootnote.SelectionFont, FontStyle.Regular);
             }
         }
 
@@ -921,7 +917,7 @@ namespace VELBELIO.Sources.Views
                 {
                     foreach (IMasterSource mSource in _masterSourceList)
                     {
-                        if (comboBoxMaster.Text.ToString().ToUpper().Equals(
+                        if (comboBoxMaster.Text.ToUpper().Equals(
                             mSource.ToString().ToUpper()))
                         {
                             found = true;
@@ -1208,7 +1204,7 @@ namespace VELBELIO.Sources.Views
                 newSourceData.Location = this.textBoxCitationDetail.Text;
                 newSourceData.Url = this.textBoxWebAddress.Text;
                 // Info starts at zero when adding, so only the two include flags can be set.
-                newSourceData.Info = 0;
+                newSourceData.Info = CitationInfo.None;
                 newSourceData.Info = this.checkBoxIncludeInFootnote.Checked ? newSourceData.Info | CitationInfo.IncludeCitationText : newSourceData.Info & ~CitationInfo.IncludeCitationText;
                 newSourceData.Info = this.checkBoxIncludeInFootnote2.Checked ? newSourceData.Info | CitationInfo.IncludeWebLink : newSourceData.Info & ~CitationInfo.IncludeWebLink;
 
