@@ -47,9 +47,9 @@ namespace VELBELIO.Sources.Views
         [EventPublication("MasterRepositoryChanged", PublicationScope.Global)]
         public event EventHandler<EventArgs<IRepository>> MasterRepositoryChanged;
 
-        internal IRepository CreateRepository(RepositoryData _data)
+        internal IRepository CreateRepository(RepositoryData data)
         {
-            return _dbManager.Repositories.Create(_data);
+            return _dbManager.Repositories.Create(data);
         }
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace VELBELIO.Sources.Views
         /// The usage dialog opens only if it is still enabled after the repository has been
         /// assigned, and it is disposed when closed.
         /// </summary>
-        public void ShowUsage(IRepository _selectedRepository)
+        public void ShowUsage(IRepository repository)
         {
             using (var usageView = new RepositoryUsageView(_dbManager))
             {
                 usageView.Size = Settings.Default.RepositoryUsageViewSize;
-                usageView.Repository = _selectedRepository;
+                usageView.Repository = repository;
 
                 if (usageView.Enabled)
                 {
