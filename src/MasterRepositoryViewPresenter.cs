@@ -63,7 +63,7 @@ namespace VELBELIO.Sources.Views
         internal IRepository ShowAddEditMasterRepositoryDialog(bool Add, IRepository repository, string name)
         {
             // Get the top-level tab workitem.
-            WorkItem rootWorkItem = ((WorkItemActivationService)WorkItem.Services.Get<IWorkItemActivationService>()).ActiveWorkItem;
+            WorkItem activeWorkItem = ((WorkItemActivationService)WorkItem.Services.Get<IWorkItemActivationService>()).ActiveWorkItem;
             
             // call the repository dialog from the main form
             RepositoryID? repositoryID = null;
@@ -71,21 +71,21 @@ namespace VELBELIO.Sources.Views
             if (Add)
             {
                 // If we're adding a repository, pass in the name provided.
-                rootWorkItem.State["RepositoryName"] = name;
-                rootWorkItem.Commands["AddRepository"].Execute();            
+                activeWorkItem.State["RepositoryName"] = name;
+                activeWorkItem.Commands["AddRepository"].Execute();            
                 repositoryID = (RepositoryID?)WorkItem.RootWorkItem.State["SelectedRepository"];
             }
             else
             {   // Set RepositoryName as the selected repository using the VolatileState class.
                 // Read SelectedRepository back after the command runs and inside the using block,
                 // since the edit command may change it before the VolatileState is disposed.
-                using (new VolatileState(rootWorkItem.State))
+                using (new VolatileState(activeWorkItem.State))
                 {
-                    rootWorkItem.State["SelectedRepository"] = ID.Get<RepositoryID>(repository);
-                    rootWorkItem.Commands["EditRepository"].Execute();
+                    activeWorkItem.State["SelectedRepository"] = ID.Get<RepositoryID>(repository);
+                    activeWorkItem.Commands["EditRepository"].Execute();
 
                     //Save currently selected repository id as default id if an edit event occurred
-                    repositoryID = (RepositoryID?)rootWorkItem.State["SelectedRepository"];
+                    repositoryID = (RepositoryID?)activeWorkItem.State["SelectedRepository"];
                 }
             }
             // Gets the current selected repository.
@@ -105,15 +105,15 @@ namespace VELBELIO.Sources.Views
         /// This method will display the Repository Usage View showing all of the selected master repository's
         /// master sources and its citations
         /// </summary>
-        /// <param name="_selectedRepository">the interface of the selected master repository being used in the view</param>
-        public void ShowUsage(IRepository _selectedRepository)
+        /// <param name="repository">the interface of the selected master repository being used in the view</param>
+        public void ShowUsage(IRepository repository)
         {
             // Displays the RepositoryUsageView.                    
             using (RepositoryUsageView repositoryUsageView = new RepositoryUsageView(_dbManager))
             {          
                 // The window size comes from saved settings.
                 repositoryUsageView.Size = Settings.Default.RepositoryUsageViewSize;
-                repositoryUsageView.Repository = _selectedRepository;
+                repositoryUsageView.Repository = repository;
 
                 //check to see if the usage view elements doesn't contain an empty master repository
                 if (repositoryUsageView.Enabled)
@@ -170,27 +170,26 @@ namespace VELBELIO.Sources.Views
         /// <returns>the edited repository</returns>
         internal IRepository PerformEditRepository(IRepository repository)
         {
-            // This local resolves the service from the work item with the required flag set, and
-            // hides the injected field inside this method.
-            IDataService _dbManager = this.WorkItem.Services.Get<IDataService>(true);
+            // The service is resolved from the work item with the required flag set.
+            IDataService dataService = this.WorkItem.Services.Get<IDataService>(true);
 
             // Get the top-level tab workitem.
-            WorkItem rootWorkItem = ((WorkItemActivationService)WorkItem.Services.Get<IWorkItemActivationService>()).ActiveWorkItem;
+            WorkItem activeWorkItem = ((WorkItemActivationService)WorkItem.Services.Get<IWorkItemActivationService>()).ActiveWorkItem;
             
             //set RepositoryName as the selected repository using the VolatileState class
             RepositoryID? repositoryID = null;
-            using (new VolatileState(rootWorkItem.State))
+            using (new VolatileState(activeWorkItem.State))
             {
-                rootWorkItem.State["SelectedRepository"] = ID.Get<RepositoryID>(repository);
+                activeWorkItem.State["SelectedRepository"] = ID.Get<RepositoryID>(repository);
                 // The edit command reads the repository ID from SelectedRepository, so the state
                 // must be set before Execute.
-                rootWorkItem.Commands["EditRepository"].Execute();
+                activeWorkItem.Commands["EditRepository"].Execute();
 
                 //save currently selected repository id as default id if an edit event occurred
-                repositoryID = (RepositoryID?)rootWorkItem.State["SelectedRepository"];              
+                repositoryID = (RepositoryID?)activeWorkItem.State["SelectedRepository"];              
             }
 
-            return _dbManager.Repositories.Get(ID.Get<RepositoryID>(repositoryID));
+            return dataService.Repositories.Get(ID.Get<RepositoryID>(repositoryID));
         }
         /// <summary>
         /// This method performs the adding of a new repository.
@@ -198,7 +197,7 @@ namespace VELBELIO.Sources.Views
         /// <returns>the new repository</returns>
         internal IRepository PerformAddRepository()
         {
-            IDataService _dbManager = this.WorkItem.Services.Get<IDataService>(true);
+            IDataService dataService = this.WorkItem.Services.Get<IDataService>(true);
 
             //Calls the add repository command which calls on to DataManager
             this.WorkItem.Commands["AddRepository"].Execute();
@@ -208,7 +207,7 @@ namespace VELBELIO.Sources.Views
 
             // The add command is expected to leave the new repository's ID in the root work item's
             // SelectedRepository state.
-            return _dbManager.Repositories.Get(ID.Get<RepositoryID>(repositoryID));
+            return dataService.Repositories.Get(ID.Get<RepositoryID>(repositoryID));
         }
         #endregion
     }
