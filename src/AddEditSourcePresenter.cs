@@ -343,23 +343,23 @@ namespace VELBELIO.Sources.Views {
 				PersonNoteDeleted(this, new EventArgs<NoteData>(new NoteData(note)));
 		}
 
-		internal void DeleteSource(ICitation _tempSource) {
-			this.DataManager.Citations.Delete(_tempSource);
+		internal void DeleteSource(ICitation citation) {
+			this.DataManager.Citations.Delete(citation);
 		}
 
 		/// <summary>
 		/// A citation's own address takes priority. Otherwise an endpoint is looked up from the
 		/// UTF-8 bytes of its ID text, and nothing opens when no endpoint is found.
 		/// </summary>
-		internal void LinkOnline(ICitation _source) {
-			if (!String.IsNullOrEmpty(_source.Url)) {
-				Utils.OpenUrlInBrowser(_source.Url);
+		internal void LinkOnline(ICitation citation) {
+			if (!String.IsNullOrEmpty(citation.Url)) {
+				Utils.OpenUrlInBrowser(citation.Url);
 				return;
 			}
 
 			ILocatorService locatorService = WorkItem.Services.Get<ILocatorService>(true);
 
-			SourceID id = _source.PID;
+			SourceID id = citation.PID;
 			byte[] hash = System.Text.Encoding.UTF8.GetBytes(id.ToString());
 			Endpoint endpoint = locatorService.GetEndpoint(Location.Source, hash);
 			if (endpoint != null) {
@@ -413,14 +413,14 @@ namespace VELBELIO.Sources.Views {
 		/// an empty list.
 		/// </summary>
 		private List<IPerson> DeDuplicateList(IList<IPerson> personList) {
-			List<PersonID> duplicates = new List<PersonID>();
+			List<PersonID> seenIds = new List<PersonID>();
 			List<IPerson> list = new List<IPerson>();
 			if (personList == null)
 				return list;
 
 			foreach (IPerson p in personList) {
-				if (!duplicates.Contains(p.ID)) {
-					duplicates.Add(p.ID);
+				if (!seenIds.Contains(p.ID)) {
+					seenIds.Add(p.ID);
 					list.Add(p);
 				}
 			}
