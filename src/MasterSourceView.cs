@@ -226,8 +226,8 @@ namespace VELBELIO.Sources.Views {
                     // Only sources with a non-zero TemplateId get image 0, the template icon added
                     // in the constructor. The rest show no icon.
                     ListViewItem item = listView.Items.Add(ms.ToString());
-                    ITemplatized temp = ms as ITemplatized;
-                    if (temp != null && temp.TemplateId != 0) {
+                    ITemplatized templatized = ms as ITemplatized;
+                    if (templatized != null && templatized.TemplateId != 0) {
                         item.ImageIndex = 0;
                     }
                 }
@@ -292,8 +292,8 @@ namespace VELBELIO.Sources.Views {
                 int i = 0;
                 foreach (IMasterSource source in ms) {
                     ListViewItem item = listView.Items.Add(source.ToString());
-                    ITemplatized temp = source as ITemplatized;
-                    if (temp != null && temp.TemplateId != 0) {
+                    ITemplatized templatized = source as ITemplatized;
+                    if (templatized != null && templatized.TemplateId != 0) {
                         item.ImageIndex = 0;
                     }
 
@@ -378,16 +378,16 @@ namespace VELBELIO.Sources.Views {
                 //  Only display the templated icon for real templated sources.
                 //
                 lblTemplated.Visible = true;
-                ITemplatized temp = masterSource as ITemplatized;
-                if (temp != null && temp.TemplateId != 0) {
+                ITemplatized templatized = masterSource as ITemplatized;
+                if (templatized != null && templatized.TemplateId != 0) {
                     MySourceTypeFormatter formatter = new MySourceTypeFormatter();
                     // get the text for the template name
-                    string tempItemName = formatter.Format("name", temp.TemplateId, formatter);
+                    string templateName = formatter.Format("name", templatized.TemplateId, formatter);
                     // The leading spaces leave room for the template image drawn at the label's
                     // left edge.
-                    lblTemplated.Text = "      " + tempItemName;
+                    lblTemplated.Text = "      " + templateName;
                     lblTemplated.Image = VELBELIO.Shared.GlobalResources.source_wTemplate;
-                    toolTip.SetToolTip(lblTemplated, tempItemName);
+                    toolTip.SetToolTip(lblTemplated, templateName);
                 } else {
                     lblTemplated.Text = GlobalStrings.NoTemplateUsed;
                     lblTemplated.Image = null;
@@ -406,18 +406,18 @@ namespace VELBELIO.Sources.Views {
         /// and it will have been taken off the view list.  
         /// </summary>
         /// <param name="_selectedMasterSource">The selected master source from the list</param>
-        private void UpdateSelectedSourceInfo(IMasterSource _selectedMasterSource) {
+        private void UpdateSelectedSourceInfo(IMasterSource masterSource) {
             // Leaves the title alone while the user is typing in it. Otherwise a selection made by
             // the title search would overwrite the text being typed.
             if (!textBoxTitle.ContainsFocus) {
-                textBoxTitle.Text = _selectedMasterSource.ToString();
+                textBoxTitle.Text = masterSource.ToString();
             }
             // The reference box shows the source alone. The box below shows the same source inside
             // a sample citation built from resource strings, so the user sees both forms.
-            SetRTF(richTextBoxSLE, (_selectedMasterSource as IFormattableEx).ToString("FRN"));
+            SetRTF(richTextBoxSLE, masterSource.ToString("FRN"));
 
             SourceCitation sourceCitation = new SourceCitation();
-            sourceCitation.Master = _selectedMasterSource;
+            sourceCitation.Master = masterSource;
             // Or-ing in the Citation flag keeps any flags already set and adds the citation part
             // to the formatted output.
             sourceCitation.Info |= CitationInfo.Citation;
@@ -465,21 +465,21 @@ namespace VELBELIO.Sources.Views {
         /// ignoring case, and select it in the list.
         /// </summary>
         /// 
-        private IMasterSource FindMasterSourceFromList(IList<IMasterSource> _masterSourceList, string text) {
+        private IMasterSource FindMasterSourceFromList(IList<IMasterSource> masterSources, string text) {
             // Linear, case-insensitive substring search that returns the first match. If nothing
             // matches, index ends at Count and null is returned.
             int index = 0;
-            while (0 <= index && index < _masterSourceList.Count &&
-                    _masterSourceList[index].ToString().ToUpper().Contains(text.ToUpper()) == false) {
+            while (0 <= index && index < masterSources.Count &&
+                    masterSources[index].ToString().ToUpper().Contains(text.ToUpper()) == false) {
                 index++;
             }
-            if (0 <= index && index < _masterSourceList.Count) {
+            if (0 <= index && index < masterSources.Count) {
                 // A match is only usable if the list view has a row at the same index. Otherwise
                 // null is returned, which disables the selection-dependent buttons.
                 if (index < listView.Items.Count) {
                     listView.Items[index].Selected = true;
                     listView.EnsureVisible(index);
-                    return _masterSourceList[index];
+                    return masterSources[index];
                 } else {
                     return null;
                 }
@@ -550,7 +550,7 @@ namespace VELBELIO.Sources.Views {
                     //  Ask the question whether we should delete the current master source.
                     string message = String.Format(GlobalStrings.MergeSourcesQuestion, _selectedMasterSource.ToString(), ms.ToString(), _selectedMasterSource.ToString());
                     if (DialogResult.Yes == MessageBox.Show(message, GlobalStrings.SourceReplaceTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question)) {
-                        Shared.Utils.InstrumentationTracer.TraceEvent(TraceEventType.Information, 4, "Sources.ReplaceSource", null);
+                        Shared.Utils.InstrumentationTracer.TraceEvent(TraceEventType.Information, (int)InstrumentationEvents.ModuleLevelFirstUsage, "Sources.ReplaceSource", null);
                         // The merge runs inside the command object's using block, which is
                         // disposed as soon as the merge returns. It is created with the target's
                         // ID and title.
@@ -591,7 +591,7 @@ namespace VELBELIO.Sources.Views {
         #endregion Process Data methods
 
         private void listView_MouseDoubleClick(object sender, MouseEventArgs e) {
-            // Per FT1202-121802  Double-Clicking on Master Source list should open Master Source Edit Details window
+            // Double-clicking the master source list opens the source for editing.
             this.buttonEdit_Click(this, EventArgs.Empty);
         }
 
