@@ -82,11 +82,11 @@ namespace VELBELIO.Sources.Views
         internal void MergeSources(IMasterSource selectedMasterSource, IMasterSource currentMasterSource)
         {
             IList<ICitation> citationList;
-            Predicate<ICitation> filterDlg;
+            Predicate<ICitation> citationFilter;
 
             // A null current source filters citations by SourceID.None.
-            filterDlg = _dbManager.FilterCitation_ByMasterSource(currentMasterSource == null ? SourceID.None : currentMasterSource.ID);
-            citationList = _dbManager.Citations.FindAll(filterDlg);
+            citationFilter = _dbManager.FilterCitation_ByMasterSource(currentMasterSource == null ? SourceID.None : currentMasterSource.ID);
+            citationList = _dbManager.Citations.FindAll(citationFilter);
 
             // Citations move to the kept source before the current one is deleted, so none are
             // left pointing at a deleted source.
@@ -118,7 +118,7 @@ namespace VELBELIO.Sources.Views
             IDataService dbManager = WorkItem.Services.Get<IDataService>(true);
             // The command runs on the active work item, which need not be this presenter's.
             WorkItem wi = (WorkItem.Services.Get<IWorkItemActivationService>(true) as WorkItemActivationService).ActiveWorkItem;
-            SourceID? ID = null;
+            SourceID? sourceID = null;
 
             using (new VolatileState(wi.State))
             {
@@ -132,17 +132,17 @@ namespace VELBELIO.Sources.Views
 
                 _selectedRepository = dbManager.Repositories.Get(TaldaTor.Shared.Data.ID.Get<RepositoryID>(repID));
 
-                ID = (SourceID?)wi.State["SelectedMasterSource"];
+                sourceID = (SourceID?)wi.State["SelectedMasterSource"];
             }
 
-            return dbManager.MasterSources.Get(TaldaTor.Shared.Data.ID.Get<SourceID>(ID));
+            return dbManager.MasterSources.Get(TaldaTor.Shared.Data.ID.Get<SourceID>(sourceID));
         }
 
         internal IMasterSource PerformAddMasterSource()
         {
             IDataService dbManager = WorkItem.Services.Get<IDataService>(true);
             WorkItem wi = (WorkItem.Services.Get<IWorkItemActivationService>(true) as WorkItemActivationService).ActiveWorkItem;
-            SourceID? ID = null;
+            SourceID? sourceID = null;
 
             using (new VolatileState(wi.State))
             {
@@ -153,10 +153,10 @@ namespace VELBELIO.Sources.Views
 
                 _selectedRepository = dbManager.Repositories.Get(TaldaTor.Shared.Data.ID.Get<RepositoryID>(repID));
 
-                ID = (SourceID?)wi.State["SelectedMasterSource"];
+                sourceID = (SourceID?)wi.State["SelectedMasterSource"];
             }
             
-            return dbManager.MasterSources.Get(TaldaTor.Shared.Data.ID.Get<SourceID>(ID));
+            return dbManager.MasterSources.Get(TaldaTor.Shared.Data.ID.Get<SourceID>(sourceID));
 
         }
 
