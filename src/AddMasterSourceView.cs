@@ -272,10 +272,10 @@ namespace VELBELIO.Sources.Views
                 {
                     // Validation failed. When a control carries an error text, focus it and keep
                     // the dialog open.
-                    var cnt = GetFirstControlInError(this);
-                    if (cnt != null)
+                    var controlInError = GetFirstControlInError(this);
+                    if (controlInError != null)
                     {
-                        cnt.Focus();
+                        controlInError.Focus();
 
                         // Overrides the OK button's DialogResult, so the host form does not close.
                         ParentForm.DialogResult = DialogResult.None;
@@ -358,14 +358,14 @@ namespace VELBELIO.Sources.Views
         {
             // Linking is enabled when this list has items or the database has any media at all.
             // Edit, details and unlink need a selected item in a non-empty list.
-            var allItems = mediaListView.MediaCollection != null && mediaListView.MediaCollection.Count > 0 ||
+            var canLinkMedia = mediaListView.MediaCollection != null && mediaListView.MediaCollection.Count > 0 ||
                 _presenter.DataManager.Media.Count > 0;
-            var singleitem = mediaListView.MediaCollection != null && mediaListView.MediaCollection.Count > 0 &&
+            var hasSelectedMedia = mediaListView.MediaCollection != null && mediaListView.MediaCollection.Count > 0 &&
                 mediaListView.SelectedItems.Count > 0;
-            buttonLinkToExistingMedia.Enabled = allItems;
-            editMediaFile.Enabled = buttonEditMediaFile.Enabled = singleitem;
-            editMediaDetails.Enabled = buttonMediaDetails.Enabled = singleitem;
-            unlinkMenuMedia.Enabled = buttonUnlinkMedia.Enabled = singleitem;
+            buttonLinkToExistingMedia.Enabled = canLinkMedia;
+            editMediaFile.Enabled = buttonEditMediaFile.Enabled = hasSelectedMedia;
+            editMediaDetails.Enabled = buttonMediaDetails.Enabled = hasSelectedMedia;
+            unlinkMenuMedia.Enabled = buttonUnlinkMedia.Enabled = hasSelectedMedia;
         }
 
         private void tabPageMedia_Enter(object sender, EventArgs e)
