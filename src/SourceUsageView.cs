@@ -83,8 +83,8 @@ namespace VELBELIO.Sources.Views
             {
                 // The shared default format is cloned so that clearing the RTF option here does
                 // not change it for other callers. Group headers get plain text.
-                var saveFormat = (CitationFormatInfo)CitationFormatInfo.Default.Clone();
-                saveFormat.Options &= ~RtfFormatInfo.FormatOptions.TextToRtf;
+                var plainTextFormat = (CitationFormatInfo)CitationFormatInfo.Default.Clone();
+                plainTextFormat.Options &= ~RtfFormatInfo.FormatOptions.TextToRtf;
 
                 var itemList = new List<ListViewItem>();
 
@@ -94,7 +94,7 @@ namespace VELBELIO.Sources.Views
                     if (source == null) 
                         continue;
 
-                    ListViewGroup lvg = new ListViewGroup(source.ToString(saveFormat));
+                    ListViewGroup lvg = new ListViewGroup(source.ToString(plainTextFormat));
                     lstLinks.Groups.Add(lvg);
 
                     var personList = ((IVelbelioPersonManager)_dbManager.People).GetLinkedPersons(source);

@@ -65,13 +65,13 @@ namespace VELBELIO.Sources.Views
                     && c.DataBindings != null && c.DataBindings.Count > 0)
                 {
                     HintTextBox hintTextBox = c as HintTextBox;
-                    Binding count = c.DataBindings[0];  // only HintText controls currently are single bound
+                    Binding binding = c.DataBindings[0];  // only HintText controls currently are single bound
 
                     // A hint already set, for example by a derived view, is kept.
                     if (String.IsNullOrEmpty(hintTextBox.HintText))
                     { //only grab a hint if one wasn't set on the control. Often the HintText is set by an inheriting class.
-                        string unfriendlyDataField = count.BindingMemberInfo.BindingField;
-                        string unfriendlyDataSource = (count.DataSource as BindingSource).DataMember;
+                        string unfriendlyDataField = binding.BindingMemberInfo.BindingField;
+                        string unfriendlyDataSource = (binding.DataSource as BindingSource).DataMember;
                         string hint = string.Empty;
                         // The lookup tries a key made of the binding source's member and the field
                         // first, then one made of the field alone. If neither exists, the hint is
@@ -85,7 +85,7 @@ namespace VELBELIO.Sources.Views
                     }
                     // Required-field wiring happens for every bound hint box, even when the hint
                     // was preset.
-                    WireRequired(count);
+                    WireRequired(binding);
                 }
             }
         }

@@ -279,8 +279,8 @@ namespace VELBELIO.Sources.Views
 				ICitation source = DataService.Citations.Get((SourceID)WorkItem.RootWorkItem.State["CopiedSourceID"]);
 				if (source != null)
 				{
-					RtfFormatInfo formatHtmlAsText = (RtfFormatInfo)CitationFormatInfo.Default.Clone();
-					formatHtmlAsText.Options = formatHtmlAsText.Options &
+					RtfFormatInfo plainTextFormat = (RtfFormatInfo)CitationFormatInfo.Default.Clone();
+					plainTextFormat.Options = plainTextFormat.Options &
 						~RtfFormatInfo.FormatOptions.Rtf;
 
 					ICitationContainer container = this.Fact as ICitationContainer;
@@ -288,7 +288,7 @@ namespace VELBELIO.Sources.Views
 					// instead of creating a duplicate link.
 					if (container.Citations.Get(source.ID) != null)
 					{
-						string sourceName = source.ToString(formatHtmlAsText);
+						string sourceName = source.ToString(plainTextFormat);
 						MessageBox.Show(string.Format(GlobalStrings.LinkToObjectExistsFormat, Fact.Type.Label.ToLower(), sourceName),
 							GlobalStrings.LinkToSourceExistsCaption);
 						return;
@@ -537,7 +537,7 @@ namespace VELBELIO.Sources.Views
 			SourceChanged?.Raise(this, new EventArgs<ICitation>(source));
 		}
 
-		#region defect 12469 - presenter - handle event, data needs updated
+		#region presenter - handle event, data needs updated
 		[EventSubscription("GlobalRefresh", Thread = ThreadOption.UserInterface)]
 		public void HandleRefresh(object sender, EventArgs e)
 		{
