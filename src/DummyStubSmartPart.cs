@@ -48,7 +48,7 @@ namespace VELBELIO.Sources.Views
 
                 windowInfo.Keys["ShowIcon"] = false;
 
-                info = (ISmartPartInfo)windowInfo;
+                info = windowInfo;
             }
             else
             {
