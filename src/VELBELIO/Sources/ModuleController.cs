@@ -155,9 +155,8 @@ namespace VELBELIO.Sources
                 if (media != null && media.Count > 0)
                 {
                     wi.State[WellKnown.Media.State.SelectedMedia] = media;
-                    // Media linking reads its target container from this state key. It is null if
-                    // the citation is not an IMediaContainer.
-                    wi.State["SelectedMediaContainer"] = c as IMediaContainer;
+                    // Media linking reads its target container from this state key.
+                    wi.State["SelectedMediaContainer"] = c;
                     wi.Commands[WellKnown.Media.Command.MediaLinkMedia].Execute();
                 }
             }
@@ -305,8 +304,6 @@ namespace VELBELIO.Sources
             {
                 WorkItemActivationService wis = WorkItem.Services.Get<IWorkItemActivationService>(true) as WorkItemActivationService;
 
-                IDataService k = WorkItem.Services.Get<IDataService>(true);
-
                 ControlledWorkItem<AddEditMasterRepositoryViewController> rwi = wis.ActiveWorkItem.WorkItems.AddNew<ControlledWorkItem<AddEditMasterRepositoryViewController>>();
                 // The global selection is used only when the controller does not already hold an
                 // ID. A null selection opens the dialog with no repository.
@@ -322,7 +319,7 @@ namespace VELBELIO.Sources
                 // repository is fetched again so they get the saved values.
                 if (rwi.Controller.RepositoryID != null)
                 {
-                    OnMasterRepositoryChanged(k.Repositories.Get(rwi.Controller.RepositoryID.Value));
+                    OnMasterRepositoryChanged(dm.Repositories.Get(rwi.Controller.RepositoryID.Value));
                 }
 
                 rwi.Terminate();
@@ -344,27 +341,25 @@ namespace VELBELIO.Sources
 
             if (dm.IsReadOnly == false)
             {
-                IDataService mData = WorkItem.Services.Get<IDataService>(true);
-
                 RepositoryID? id = (RepositoryID?)WorkItem.RootWorkItem.State[WellKnown.Sources.State.SelectedRepository];
-                IRepository repository = mData.Repositories.Get(ID.Get<RepositoryID>(id));
+                IRepository repository = dm.Repositories.Get(ID.Get<RepositoryID>(id));
 
                 if (repository != null)
                 {
                     // The repository is looked up from the global selection. The warning text
                     // differs depending on how many citations reference the repository.
-                    var predicate = mData.FilterCitation_ByRepository(repository.ID);
-                    IList<ICitation> citations = mData.Citations.FindAll(predicate);
+                    var predicate = dm.FilterCitation_ByRepository(repository.ID);
+                    IList<ICitation> citations = dm.Citations.FindAll(predicate);
 
                     if (citations != null)
                     {
-                        int cit = citations.Count;
+                        int citationCount = citations.Count;
                         DialogResult result;
 
-                        if (cit > 0)
+                        if (citationCount > 0)
                         {
                             result = MessageBox.Show(string.Format(GlobalStrings.AreYouSureYouWantToDeleteTheRepositoryItIsCurrentlyLinkedToSourceTitles
-                                               , repository.Name.ToString(), cit.ToString()), GlobalStrings.DeleteRepository, MessageBoxButtons.YesNo);
+                                               , repository.Name.ToString(), citationCount.ToString()), GlobalStrings.DeleteRepository, MessageBoxButtons.YesNo);
                         }
                         else
                         {
@@ -379,7 +374,7 @@ namespace VELBELIO.Sources
                             // object that was removed.
                             using (RepositoryCommandCreator rcc = RepositoryCommandCreator.Create<CommandDeleteRepository>(repository.ID, repository.ToString()))
                             {
-                                mData.Repositories.Delete(repository);
+                                dm.Repositories.Delete(repository);
                             }
 
                             if (MasterRepositoryDeleted != null)
@@ -466,11 +461,9 @@ namespace VELBELIO.Sources
                 InstrumentationTracer.TraceEvent(TraceEventType.Information, (int)InstrumentationEvents.ModuleLevelFirstUsage,
                                                "Sources.EditSource");
 
-                IDataService k = WorkItem.Services.Get<IDataService>(true);
+                WorkItemActivationService wis = WorkItem.Services.Get<IWorkItemActivationService>(true) as WorkItemActivationService;
 
-                WorkItemActivationService g = WorkItem.Services.Get<IWorkItemActivationService>(true) as WorkItemActivationService;
-
-                 ControlledWorkItem<AddMasterSourceController> aiw = g.ActiveWorkItem.WorkItems.AddNew<ControlledWorkItem<AddMasterSourceController>>();
+                 ControlledWorkItem<AddMasterSourceController> aiw = wis.ActiveWorkItem.WorkItems.AddNew<ControlledWorkItem<AddMasterSourceController>>();
                  // Like repository editing, a null global selection reaches the controller
                  // unchanged.
                  if (aiw.Controller.SourceID == null)
@@ -494,25 +487,23 @@ namespace VELBELIO.Sources
                 InstrumentationTracer.TraceEvent(TraceEventType.Information, (int)InstrumentationEvents.ModuleLevelFirstUsage,
                         "Sources.DeleteSource");
 
-                IDataService mData = WorkItem.Services.Get<IDataService>(true);
-
                 SourceID? id = (SourceID?)WorkItem.RootWorkItem.State[WellKnown.Sources.State.SelectedMasterSource];
-                IMasterSource mSource = mData.MasterSources.Get(ID.Get<SourceID>(id));
+                IMasterSource mSource = dm.MasterSources.Get(ID.Get<SourceID>(id));
 
                 if (mSource != null)
                 {
-                    var predicate = mData.FilterCitation_ByMasterSource(mSource.ID);
-                    IList<ICitation> citations = mData.Citations.FindAll(predicate);
+                    var predicate = dm.FilterCitation_ByMasterSource(mSource.ID);
+                    IList<ICitation> citations = dm.Citations.FindAll(predicate);
                     if (citations != null)
                     {
-                        int cit = citations.Count;
+                        int citationCount = citations.Count;
                         System.Windows.Forms.DialogResult result = System.Windows.Forms.DialogResult.None;
 
                         // Once citations are linked, the dedicated deletion dialog replaces the
                         // plain Yes/No box. The count is passed as text for display.
-                        if (citations != null && cit > 0)
+                        if (citations != null && citationCount > 0)
                         {
-                            using (MasterSourceDeletionDialog dialog = new MasterSourceDeletionDialog(mSource, cit.ToString(), mData))
+                            using (MasterSourceDeletionDialog dialog = new MasterSourceDeletionDialog(mSource, citationCount.ToString(), dm))
                             {
                                 if (dialog.Enabled)
                                 {
@@ -552,18 +543,17 @@ namespace VELBELIO.Sources
                                     // The citation list is fetched again rather than reusing the
                                     // count shown in the dialog. A BeforeMasterSourceDelete
                                     // subscriber may have changed the citations in the meantime.
-                                    var pdct = mData.FilterCitation_ByMasterSource(mSource.ID);
-                                    IList<ICitation> cits = mData.Citations.FindAll(pdct);
+                                    IList<ICitation> cits = dm.Citations.FindAll(predicate);
                                     if (cits != null && cits.Count > 0)
                                     {
                                         foreach (var citation in cits)
                                         {
-                                            mData.Citations.Delete(citation);
+                                            dm.Citations.Delete(citation);
                                         }
                                         deletedCit = true;
                                     }
 
-                                    MasterSourceData ms = mData.MasterSources.Delete(mSource);
+                                    MasterSourceData ms = dm.MasterSources.Delete(mSource);
 
                                     // This is raised only after the master source is deleted, and
                                     // it carries the data the delete returned, not the live
@@ -887,13 +877,12 @@ namespace VELBELIO.Sources
                 }
             }
             // Listeners are always told the citation changed, even if the dialog was cancelled.
-            // The cast assumes every citation is an IMediaContainer. MediaAdded is raised only
-            // when the citation has media, and it carries all of that media.
+            // MediaAdded is raised only when the citation has media, and it carries all of that
+            // media.
             OnSourceChanged(this, new EventArgs<ICitation>(citation));
-            IMediaContainer mc = (IMediaContainer)citation;
-            if (mc.Media.Count > 0 && MediaAdded != null)
+            if (citation.Media.Count > 0 && MediaAdded != null)
             {
-                MediaAdded(this, new MediaEventArgs(mc, mc.Media.GetAll()));
+                MediaAdded(this, new MediaEventArgs(citation, citation.Media.GetAll()));
             }
         }
 
