@@ -27,7 +27,7 @@ namespace VELBELIO.Sources.Adapters
             dt.ColumnChanging += ColumnChanging;
             if (_sourceID.IsValid)
             {
-                ISource src = _data.MasterSources.Get(_sourceID) as ISource;
+                ISource src = _data.MasterSources.Get(_sourceID);
                 DataRow row = dt.NewRow();
                 Initialize(row, src);
                 dt.Rows.Add(row);
@@ -69,7 +69,7 @@ namespace VELBELIO.Sources.Adapters
             ITemplatized tmpl = src as ITemplatized;
             // Data may be null or shorter than the template columns. Columns past its length keep
             // their current values.
-            int cdval = tmpl.Data == null ? 0 : ((object[])tmpl.Data).Length;
+            int dataLength = tmpl.Data == null ? 0 : ((object[])tmpl.Data).Length;
             dest["ID"] = (int)src.ID;
             dest["RepositoryID"] = (int)(src.Repository == null ? 0 : src.Repository.ID);
             dest["CallNumber"] = src.CallNumber;
@@ -79,7 +79,7 @@ namespace VELBELIO.Sources.Adapters
             {
                 if (dest.Table.Columns[i].AllowDBNull)
                 {
-                    if (j < cdval)
+                    if (j < dataLength)
                         dest[i] = (string)((object[])tmpl.Data)[j];
                 }
                 else
@@ -138,7 +138,7 @@ namespace VELBELIO.Sources.Adapters
             {
                 Title = GetRowTitle(row) ?? "",
             };
-            ISource src = _data.MasterSources.Create(mdata) as ISource;
+            ISource src = _data.MasterSources.Create(mdata);
             (src as IEditableObject).BeginEdit();
             try
             {
@@ -161,7 +161,7 @@ namespace VELBELIO.Sources.Adapters
 
         void UpdateSource(DataRow row)
         {
-            ISource src = _data.MasterSources.Get((SourceID)(int)row["ID"]) as ISource;
+            ISource src = _data.MasterSources.Get((SourceID)(int)row["ID"]);
             (src as IEditableObject).BeginEdit();
             try
             {

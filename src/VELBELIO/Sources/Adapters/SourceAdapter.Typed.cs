@@ -36,7 +36,7 @@ namespace VELBELIO.Sources.Adapters
 
       if (_sourceID.IsValid)
       {
-        ISource src  = (ISource)_data.MasterSources.Get(_sourceID);
+        ISource src  = _data.MasterSources.Get(_sourceID);
 
         TRow nr = (TRow)table.NewRow();
 
@@ -77,7 +77,7 @@ namespace VELBELIO.Sources.Adapters
 
       object obj  = bs.DataSource;
 
-      PropertyDescriptorCollection pc =  bs.GetItemProperties(null);
+      bs.GetItemProperties(null);
 
       foreach (TRow row in ((TTable)TypeDescriptor.GetProperties(obj)[bs.DataMember].GetValue(obj)).Rows)
       {
@@ -98,7 +98,7 @@ namespace VELBELIO.Sources.Adapters
       // string.
       data.Title = GetRowTitle(row) ?? String.Empty;
 
-      ISource src  = (ISource)_data.MasterSources.Create(data);
+      ISource src  = _data.MasterSources.Create(data);
 
       ((IEditableObject)src).BeginEdit();
 
@@ -131,7 +131,7 @@ namespace VELBELIO.Sources.Adapters
 
     private void UpdateSource(TRow row)
     {
-      ISource  src  = (ISource)_data.MasterSources.Get((SourceID)(int)row["ID"]);
+      ISource  src  = _data.MasterSources.Get((SourceID)(int)row["ID"]);
 
       ((IEditableObject)src).BeginEdit();
 
