@@ -87,15 +87,15 @@ namespace VELBELIO.Sources
                 return;
             }
             
-            AddEditMasterRepositoryView _AddEditMasterRepository;
+            AddEditMasterRepositoryView view;
 
-            _AddEditMasterRepository = WorkItem.Items.AddNew<AddEditMasterRepositoryView>();
-            _AddEditMasterRepository._add = _add;
-            _AddEditMasterRepository._name = _name;
-            _AddEditMasterRepository.Repository = _data.Repositories.Get(_id);
+            view = WorkItem.Items.AddNew<AddEditMasterRepositoryView>();
+            view._add = _add;
+            view._name = _name;
+            view.Repository = _data.Repositories.Get(_id);
             // Show blocks as a modal window, so the ID is read back only after the dialog closes.
-            WorkItem.Workspaces["ModalWindows"].Show(_AddEditMasterRepository);
-            _id = TaldaTor.Shared.Data.ID.Get(_AddEditMasterRepository.Repository);
+            WorkItem.Workspaces["ModalWindows"].Show(view);
+            _id = TaldaTor.Shared.Data.ID.Get(view.Repository);
         }
     }
 }

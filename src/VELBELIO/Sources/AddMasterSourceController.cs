@@ -55,14 +55,14 @@ namespace VELBELIO.Sources
             SourceTemplateFactory factory = WorkItem.Services.Get<SourceTemplateFactory>(true);
             // The template's adapter reads the source to load from this work item's state.
             WorkItem.State["SelectedMasterSource"] = _id;
-            AddMasterSourceView _AddSource;
-            _AddSource = WorkItem.Items.AddNew<AddMasterSourceView>();
-            _AddSource.CurrentWorkItem = WorkItem;
+            AddMasterSourceView view;
+            view = WorkItem.Items.AddNew<AddMasterSourceView>();
+            view.CurrentWorkItem = WorkItem;
             // A null _id gets a fresh template from the static factory method; otherwise the
             // registered factory loads the existing source.
             SourceTemplate template = _id == null ? SourceTemplateFactory.CreateTemplate() : factory.CreateTemplate((SourceID)_id);
-            _AddSource.Adding = _adding;
-            _AddSource.Initialize(template.Type);
+            view.Adding = _adding;
+            view.Initialize(template.Type);
 
             // The view is created and initialised before this check, so Starter editions stop here
             // with a message for non-local templates and the dialog never opens.
@@ -72,10 +72,10 @@ namespace VELBELIO.Sources
                 return;
             }
 
-            WorkItem.Workspaces["ModalWindows"].Show(_AddSource);
+            WorkItem.Workspaces["ModalWindows"].Show(view);
             // The dialog result is read from the parent form hosting the view, which the modal
             // workspace supplies.
-            if (DialogResult.OK == (_AddSource.Parent as Form).DialogResult)
+            if (DialogResult.OK == (view.Parent as Form).DialogResult)
             {
                 // A full refresh follows only a confirmed dialog, never on cancel.
                 if (GlobalRefresh != null) GlobalRefresh(this, new EventArgs<RefreshType>(RefreshType.SourceAdded));

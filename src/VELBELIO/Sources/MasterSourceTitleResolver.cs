@@ -65,7 +65,7 @@ namespace VELBELIO.Sources
         {
             // QUOTE tables start their template fields at column 0; the other types start at
             // column 4.
-            firstTemplateColumnIndex = sourceType == SourceType.QUOTE ? 0 : 4;
+            firstTemplateColumnIndex = sourceType == SourceType.QUOTE ? 0 : Adapters.GenericSourceAdapter.FirstTemplateColumn;
             // The table is looked up by the enum member's name.
             var tableName = sourceType.ToString();
             if (!_dataSet.Tables.Contains(tableName))
