@@ -65,7 +65,7 @@ namespace VELBELIO.Sources.Views.Templates
 			authorSurnameLabel.Size = new System.Drawing.Size(84, 13);
 			authorSurnameLabel.TabIndex = 0;
 			authorSurnameLabel.Text = "&Author surname:";
-			this.authorSurnameHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorSurname", true));
+			this.authorSurnameHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "AuthorSurname", true));
 			this.authorSurnameHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.authorSurnameHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.authorSurnameHintTextBox.HintText = null;
@@ -81,7 +81,7 @@ namespace VELBELIO.Sources.Views.Templates
 			authorForenamesLabel.Size = new System.Drawing.Size(99, 13);
 			authorForenamesLabel.TabIndex = 2;
 			authorForenamesLabel.Text = "Author &forename(s):";
-			this.authorForenamesHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorForenames", true));
+			this.authorForenamesHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "AuthorForenames", true));
 			this.authorForenamesHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.authorForenamesHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.authorForenamesHintTextBox.HintText = null;
@@ -97,7 +97,7 @@ namespace VELBELIO.Sources.Views.Templates
 			authorCredentialsLabel.Size = new System.Drawing.Size(95, 13);
 			authorCredentialsLabel.TabIndex = 4;
 			authorCredentialsLabel.Text = "Author cre&dentials:";
-			this.authorCredentialsHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorCredentials", true));
+			this.authorCredentialsHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "AuthorCredentials", true));
 			this.authorCredentialsHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.authorCredentialsHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.authorCredentialsHintTextBox.HintText = null;
@@ -113,7 +113,7 @@ namespace VELBELIO.Sources.Views.Templates
 			authorOtherLabel.Size = new System.Drawing.Size(80, 13);
 			authorOtherLabel.TabIndex = 6;
 			authorOtherLabel.Text = "Other a&uthor(s):";
-			this.authorOtherHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "AuthorOther", true));
+			this.authorOtherHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "AuthorOther", true));
 			this.authorOtherHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.authorOtherHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.authorOtherHintTextBox.HintText = null;
@@ -129,7 +129,7 @@ namespace VELBELIO.Sources.Views.Templates
 			mainTitleLabel.Size = new System.Drawing.Size(52, 13);
 			mainTitleLabel.TabIndex = 8;
 			mainTitleLabel.Text = "Main &title:";
-			this.mainTitleHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "MainTitle", true));
+			this.mainTitleHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "MainTitle", true));
 			this.mainTitleHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.mainTitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.mainTitleHintTextBox.HintText = null;
@@ -145,7 +145,7 @@ namespace VELBELIO.Sources.Views.Templates
 			subtitleLabel.Size = new System.Drawing.Size(45, 13);
 			subtitleLabel.TabIndex = 10;
 			subtitleLabel.Text = "Su&btitle:";
-			this.subtitleHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "Subtitle", true));
+			this.subtitleHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "Subtitle", true));
 			this.subtitleHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.subtitleHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.subtitleHintTextBox.HintText = null;
@@ -161,7 +161,7 @@ namespace VELBELIO.Sources.Views.Templates
 			publisherLabel.Size = new System.Drawing.Size(53, 13);
 			publisherLabel.TabIndex = 12;
 			publisherLabel.Text = "&Publisher:";
-			this.publisherHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "Publisher", true));
+			this.publisherHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "Publisher", true));
 			this.publisherHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.publisherHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.publisherHintTextBox.HintText = null;
@@ -177,7 +177,7 @@ namespace VELBELIO.Sources.Views.Templates
 			publicationPlaceLabel.Size = new System.Drawing.Size(91, 13);
 			publicationPlaceLabel.TabIndex = 14;
 			publicationPlaceLabel.Text = "Publ&ication place:";
-			this.publicationPlaceHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "PublicationPlace", true));
+			this.publicationPlaceHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "PublicationPlace", true));
 			this.publicationPlaceHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.publicationPlaceHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.publicationPlaceHintTextBox.HintText = null;
@@ -193,7 +193,7 @@ namespace VELBELIO.Sources.Views.Templates
 			yearLabel.Size = new System.Drawing.Size(32, 13);
 			yearLabel.TabIndex = 16;
 			yearLabel.Text = "&Year:";
-			this.yearHintTextBox.DataBindings.Add(new Binding("Text", (BindingSource)this.bindingSource, "Year", true));
+			this.yearHintTextBox.DataBindings.Add(new Binding("Text", this.bindingSource, "Year", true));
 			this.yearHintTextBox.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.yearHintTextBox.HintColor = System.Drawing.SystemColors.GrayText;
 			this.yearHintTextBox.HintText = null;
