@@ -202,11 +202,7 @@ namespace VELBELIO.Sources.Views
                 this.btnFindPrev.Enabled = true;
                 this.btnCopy.Enabled = true;
                 this.btnOK.Enabled = (this.lstSource?.Items?.Count ?? 0) != 0;
-                if (!this.btnCopy.Visible && this.lstSource.SelectedIndices.Count > 0)
-                {
-                    var citation = this.lstSource.GetCitationBySortedIndex(this.lstSource.SelectedIndices[0]);
-                    this.btnOK.Enabled = citation != null && this.Source.ID != citation.ID;
-                }
+                this.DisableOkOnReplacedCitation();
             }
 
             if (isShow)
@@ -616,14 +612,7 @@ namespace VELBELIO.Sources.Views
                             this.lstSource.Refresh();
 
                             this.btnCopy.Enabled = this.btnOK.Enabled = this.lstSource.SelectedIndices.Count > 0;
-                            // A hidden copy button means the dialog is replacing a citation. OK
-                            // then stays disabled while the citation being replaced is itself
-                            // selected.
-                            if (!this.btnCopy.Visible && this.lstSource.SelectedIndices.Count > 0)
-                            {
-                                var citation = this.lstSource.GetCitationBySortedIndex(this.lstSource.SelectedIndices[0]);
-                                this.btnOK.Enabled = citation != null && this.Source.ID != citation.ID;
-                            }
+                            this.DisableOkOnReplacedCitation();
 
                             // Reselects the citation linked last time when it appears in the new
                             // list, and skips an index outside the visible item count.
@@ -857,8 +846,15 @@ namespace VELBELIO.Sources.Views
         private void lstSource_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.btnOK.Enabled = this.btnCopy.Enabled = this.lstSource.SelectedIndices.Count != 0;
+            this.DisableOkOnReplacedCitation();
+        }
 
-            // A hidden copy button indicates the form is called for replacing a source
+        /// <summary>
+        /// A hidden copy button means the dialog is replacing a citation. OK then stays disabled
+        /// while the citation being replaced is itself selected.
+        /// </summary>
+        private void DisableOkOnReplacedCitation()
+        {
             if (!this.btnCopy.Visible && this.lstSource.SelectedIndices.Count > 0)
             {
                 var citation = this.lstSource.GetCitationBySortedIndex(this.lstSource.SelectedIndices[0]);
