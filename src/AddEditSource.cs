@@ -578,10 +578,11 @@ namespace VELBELIO.Sources.Views
             this.Cursor = Cursors.WaitCursor;
             _hiddenRTB.Rtf = richTextBoxFootnote.SelectedRtf;
         
-            Font currentFont = richTextBoxFootnote.SelectionFont;
+            Font currentFont = richTextBoxFootnote.SelectionFont != null ? richTextBoxFootnote.SelectionFont : richTextBoxFootnote.Font;
             FontStyle newFontStyle = currentFont.Style;
             int length2 = _hiddenRTB.Text.Length;
             bool add = false;
+            _hiddenRTB.Select(0, 1);
             if ((_hiddenRTB.SelectionFont.Style & style) == 0)
             {
                 add = true;

@@ -176,6 +176,12 @@ namespace Sources.Tests.Citations
                 {
                     Assert.Equal("Own words", Field<RichTextBox>(view, "richTextBoxFootnote").Text.Trim());
                     Field<TabControl>(view, "tabWorkspaceAddEditSource").SelectedIndex = 1;
+                    var footnote = Field<RichTextBox>(view, "richTextBoxFootnote");
+                    footnote.Select(4, 5);
+                    Dialogs.Press(view, "buttonItalicizeFootnote");
+                    footnote.SelectAll();
+                    Dialogs.Press(view, "buttonItalicizeFootnote");
+                    Assert.True(footnote.SelectionFont.Italic);
                     Dialogs.Press(view, "buttonResetFootnote");
                     Ok(view);
                 });
