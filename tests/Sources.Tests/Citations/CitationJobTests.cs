@@ -174,9 +174,9 @@ namespace Sources.Tests.Citations
             {
                 d.AnswerPart<AddEditSource>(view =>
                 {
-                    Assert.Equal("Own words", Field<RichTextBox>(view, "richTextBoxFootnote").Text.Trim());
-                    Field<TabControl>(view, "tabWorkspaceAddEditSource").SelectedIndex = 1;
                     var footnote = Field<RichTextBox>(view, "richTextBoxFootnote");
+                    Assert.Equal("Own words", footnote.Text.Trim());
+                    Field<TabControl>(view, "tabWorkspaceAddEditSource").SelectedIndex = 1;
                     footnote.Select(4, 5);
                     Dialogs.Press(view, "buttonItalicizeFootnote");
                     footnote.SelectAll();
